@@ -1,0 +1,101 @@
+namespace Agilent.Vsa.Instrument
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+
+    /// <summary>
+    /// Data Registers object for VSA measurement.
+    /// </summary>
+    public abstract class DataReg : AnalyzerBase, IEquatable<DataReg>
+    {
+        /// <summary>
+        /// Creates a data register object.
+        /// </summary>
+        /// <param name="oApp">Owning application.</param>
+        /// <param name="index">Zero based register index.</param>
+        internal DataReg( Application oApp, int index )
+            : base( oApp, index )
+        {
+        }
+
+        /// <summary>
+        /// Is register empty?  (Cleared?)
+        /// </summary>
+        public abstract bool IsEmpty { get; }
+
+        /// <summary>
+        /// Restort from file
+        /// </summary>
+        /// <param name="filename">File to be recalled from.</param>
+        /// <param name="format">"CSV", "BIN", "CompCsv"</param>
+        public abstract void RecallFile(string filename, string format);
+
+        /// <summary>
+        /// Remove Data from Register
+        /// </summary>
+        public abstract void Remove();
+
+        /// <summary>
+        /// Test to see if two objects are equal.
+        /// </summary>
+        /// <param name="obj">Other object to test equality.</param>
+        /// <returns>Boolean result of the test.</returns>
+        /// <exception cref="ArgumentNullException">If obj is null.</exception>
+        public override bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(this, obj))
+                return true;
+
+            // A null argument throws rather than returning false.
+            if (obj == null)
+                throw new ArgumentNullException("obj");
+
+            // Different subclasses:
+            if (obj.GetType() == this.GetType())
+                return this.Equals((DataReg)obj);
+
+            // A different runtime type is never equal.
+            return false;
+        }
+
+        /// <summary>
+        /// Test to see if two objects are equal.
+        /// </summary>
+        /// <param name="other">Other object to test equality.</param>
+        /// <returns>Boolean result of the test.</returns>
+        /// <exception cref="ArgumentNullException">If other is null.</exception>
+        public bool Equals(DataReg other)
+        {
+            if (object.ReferenceEquals(this, other))
+                return true;
+
+            if (other == null)
+                throw new ArgumentNullException("other");
+
+            // Only public properties of the runtime type are compared, each read through COM for
+            // both registers.
+            foreach (PropertyInfo pi in this.GetType().GetProperties())
+            {
+                object thisValue = pi.GetValue(this, BindingFlags.GetProperty, null, null, null);
+                object otherValue = pi.GetValue(other, BindingFlags.GetProperty, null, null, null);
+
+                if (!object.Equals(thisValue, otherValue))
+                    return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Hash function for this class.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        [ExcludeFromCodeCoverage]
+        public override int GetHashCode()
+        {
+            // The hash ignores the compared property values.
+            return base.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace Agilent.Vsa.Instrument
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+
+    /// <summary>
+    /// Data Registers object used to access DataReg objects.
+    /// </summary>
+    public abstract class DataRegs : AnalyzerBase, IEquatable<DataRegs>
+    {
+        /// <summary>
+        /// Creates the data registers collection for an application.
+        /// </summary>
+        /// <param name="oApp">Owning application.</param>
+        internal DataRegs( Application oApp )
+            : base( oApp )
+        {
+        }
+
+        /// <summary>
+        /// Return the number of valid registers.
+        /// </summary>
+        public abstract int Count { get; }
+
+        /// <summary>
+        /// Return data register item.
+        /// </summary>
+        /// <param name="index">Zero based index to the data register item.</param>
+        /// <returns>Data register item.</returns>
+        /// <exception cref="ArgumentOutOfRangeException">
+        /// When index is out of range.
+        /// </exception>
+        public abstract DataReg Item( int index );
+
+        /// <summary>
+        /// Clear All Registers
+        /// </summary>
+        public abstract void RemoveAll();
+
+        /// <summary>
+        /// Test to see if two objects are equal.
+        /// </summary>
+        /// <param name="obj">Other object to test equality.</param>
+        /// <returns>Boolean result of the test.</returns>
+        /// <exception cref="ArgumentNullException">If obj is null.</exception>
+        public override bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(this, obj))
+                return true;
+
+            // A null argument throws rather than returning false.
+            if (obj == null)
+                throw new ArgumentNullException("obj");
+
+            // Different subclasses:
+            if (obj.GetType() == this.GetType())
+                return this.Equals((DataRegs)obj);
+
+            // A different runtime type is never equal.
+            return false;
+        }
+
+        /// <summary>
+        /// Test to see if two objects are equal.
+        /// </summary>
+        /// <param name="other">Other object to test equality.</param>
+        /// <returns>Boolean result of the test.</returns>
+        /// <exception cref="ArgumentNullException">If other is null.</exception>
+        public bool Equals(DataRegs other)
+        {
+            if (object.ReferenceEquals(this, other))
+                return true;
+
+            if (other == null)
+                throw new ArgumentNullException("other");
+
+            // Compares properties such as Count through live COM reads.
+            foreach (PropertyInfo pi in this.GetType().GetProperties())
+            {
+                object thisValue = pi.GetValue(this, BindingFlags.GetProperty, null, null, null);
+                object otherValue = pi.GetValue(other, BindingFlags.GetProperty, null, null, null);
+
+                if (!object.Equals(thisValue, otherValue))
+                    return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Hash function for this class.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        [ExcludeFromCodeCoverage]
+        public override int GetHashCode()
+        {
+            // The hash ignores the compared values.
+            return base.GetHashCode();
+        }
+    }
+}

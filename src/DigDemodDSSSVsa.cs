@@ -1,0 +1,138 @@
+using System;
+using AgtVsaVector;
+using Ivi.Visa.Interop;
+
+namespace Agilent.Vsa.Instrument
+{
+    /// <summary>
+    /// Adapter that maps each DSSS demodulation setting onto the automation object of the current
+    /// measurement. Most members are read-only here; only FilterBT, MeasOffset, MirrorFreq,
+    /// Normalize and RefFilter can be written.
+    /// </summary>
+    internal class DigDemodDSSSVsa: DigDemodDSSS
+    {
+        /// <summary>
+        /// Resolved again on every access rather than cached, so each read or write goes to
+        /// whatever measurement the application holds at that moment. It depends on _oApp being an
+        /// ApplicationVsa, and the cast throws otherwise.
+        /// </summary>
+        AgtVsaVector.DigDemodDSSS obj { get { return ((ApplicationVsa)_oApp).obj.Measurement.DigDemodDSSS; } }
+
+        internal DigDemodDSSSVsa(Application oApp): base(oApp)
+        {
+        }
+
+        //	-----
+        //	properties
+        //	----------
+        // ChipRate (Double)
+        public override Double ChipRate
+        {
+            get { return obj.ChipRate; }
+        }
+        // ClockAdjust (Double)
+        public override Double ClockAdjust
+        {
+            get { return obj.ClockAdjust; }
+        }
+        // DataModFormat (MetAgilentVSASCPILib.MetAgilentVSASCPI.msModTypes)
+        public override DigDemodDSSS.ModFormatType DataModFormat
+        {
+            get { return obj.DataModFormat; }
+        }
+        // DataModType (msDataModTypes)
+        public override DigDemodDSSS.DataModulationType DataModType
+        {
+            get { return obj.DataModType; }
+        }
+        // DescrambleMode (msDescrambleTypes)
+        public override DigDemodDSSS.DescrambleType DescrambleMode
+        {
+            get { return obj.DescrambleMode; }
+        }
+        // EqFilterLen (Integer, read-only)
+        public override Int32 EqFilterLen
+        {
+            get { return obj.EqFilterLen; }
+        }
+        // Equalize (Boolean)
+        public override Boolean Equalize
+        {
+            get { return obj.Equalize; }
+        }
+        // FilterBT (Double)
+        public override Double FilterBT
+        {
+            get { return obj.FilterBT; }
+            // The value is narrowed to Single before it is sent, so precision beyond float is
+            // lost. For example, 0.35 set here can read back as 0.349999994039536.
+            set { obj.FilterBT=(Single)value; }
+        }
+        // MaxResultLen (Integer, read-only)
+        public override Int32 MaxResultLen
+        {
+            get { return obj.MaxResultLen; }
+        }
+        // MeasInterval (Integer, read-only)
+        public override Int32 MeasInterval
+        {
+            get { return obj.MeasInterval; }
+        }
+        // MeasOffset (Integer)
+        public override Int32 MeasOffset
+        {
+            get { return obj.MeasOffset; }
+            set { obj.MeasOffset=value; }
+        }
+        // MirrorFreq (Boolean)
+        public override Boolean MirrorFreq
+        {
+            get { return obj.MirrorFreq; }
+            set { obj.MirrorFreq=value; }
+        }
+        // Normalize (Boolean)
+        public override Boolean Normalize
+        {
+            get { return obj.Normalize; }
+            set { obj.Normalize=value; }
+        }
+        // RefFilter (refFilterTypes)
+        public override DigDemodDSSS.RefFilterType RefFilter
+        {
+            get { return obj.RefFilter; }
+            set { obj.RefFilter=value; }
+        }
+        // ResultLen (Integer)
+        public override Int32 ResultLen
+        {
+            get { return obj.ResultLen; }
+        }
+        // ResultLenType (ResultLengthTypes)
+        public override DigDemodDSSS.ResultLengthType ResultLenType
+        {
+            get { return obj.ResultLenType; }
+        }
+        // SearchLen (Double)
+        public override double SearchLen
+        {
+            get { return obj.SearchLen; }
+        }
+
+        //	-----
+        //	methods
+        //	-------
+        // SetDefault (Void)
+        public override void SetDefault(DigDemodDSSS.StandardsType standard)
+        {
+            // Resets the DSSS settings on the analyzer to the chosen standard, so values read
+            // earlier through this adapter may no longer match.
+            obj.SetDefault(standard);
+        }
+
+        // TrackPhase (Boolean)
+        public override bool TrackPhase
+        {
+            get { return obj.TrackPhase; }
+        }
+    }
+}

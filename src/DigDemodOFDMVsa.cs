@@ -1,0 +1,152 @@
+using System;
+using Ivi.Visa.Interop;
+using AgtVsaVector;
+
+namespace Agilent.Vsa.Instrument
+{
+    /// <summary>
+    /// Adapter for OFDM demodulation settings. Only MeasOffset, MirrorFreq, Normalize and
+    /// SubCarrierNum can be written, and the rest are read-only through this type.
+    /// </summary>
+    internal class DigDemodOFDMVsa: DigDemodOFDM
+    {
+        /// <summary>
+        /// Re-read from the application on every use so that it follows the current measurement. It
+        /// requires an ApplicationVsa.
+        /// </summary>
+        AgtVsaVector.DigDemodOFDM obj { get { return ((ApplicationVsa)_oApp).obj.Measurement.DigDemodOFDM; } }
+
+        internal DigDemodOFDMVsa(Application oApp): base(oApp)
+        {
+        }
+
+        //	-----
+        //	properties
+        //	----------
+        // EqualizerTraining (msOfdmEqTrainingTypes)
+        public override DigDemodOFDM.EqTrainingType EqualizerTraining
+        {
+            get { return obj.EqualizerTraining; }
+        }
+        // GuardInterval (Double)
+        public override Double GuardInterval
+        {
+            get { return obj.GuardInterval; }
+        }
+        // MaxResultLen (Integer, read-only)
+        public override Int32 MaxResultLen
+        {
+            get { return obj.MaxResultLen; }
+        }
+        // MeasInterval (Integer, read-only)
+        public override Int32 MeasInterval
+        {
+            get { return obj.MeasInterval; }
+        }
+        // MeasOffset (Integer)
+        public override Int32 MeasOffset
+        {
+            get { return obj.MeasOffset; }
+            set { obj.MeasOffset=value; }
+        }
+        // MirrorFreq (Boolean)
+        public override Boolean MirrorFreq
+        {
+            get { return obj.MirrorFreq; }
+            set { obj.MirrorFreq=value; }
+        }
+        // Normalize (Boolean)
+        public override Boolean Normalize
+        {
+            get { return obj.Normalize; }
+            set { obj.Normalize=value; }
+        }
+        // PilotTrackAmpl (Boolean)
+        public override Boolean PilotTrackAmpl
+        {
+            get { return obj.PilotTrackAmpl; }
+        }
+        // PilotTrackPhase (Boolean)
+        public override Boolean PilotTrackPhase
+        {
+            get { return obj.PilotTrackPhase; }
+        }
+        // PilotTrackTiming (Boolean)
+        public override Boolean PilotTrackTiming
+        {
+            get { return obj.PilotTrackTiming; }
+        }
+        // ResultLen (Integer, read-only)
+        public override Int32 ResultLen
+        {
+            get { return obj.ResultLen; }
+        }
+        // ResultLenType (ResultLengthTypes)
+        public override DigDemodOFDM.ResultLengthType ResultLenType
+        {
+            get { return obj.ResultLenType; }
+        }
+        // SearchLen (Double)
+        public override double SearchLen
+        {
+            get { return obj.SearchLen; }
+        }
+        // SubCarrierModFormat (msOfdmSubCarrierFormatTypes)
+        public override DigDemodOFDM.SubCarrierFormatType SubCarrierModFormat
+        {
+            get { return obj.SubCarrierModFormat; }
+        }
+        // SubCarrierModType (msOfdmSubCarrierModTypes)
+        public override DigDemodOFDM.SubCarrierModulationType SubCarrierModType
+        {
+            get { return obj.SubCarrierModType; }
+        }
+        // SubCarrierNum (Integer)
+        public override Int32 SubCarrierNum
+        {
+            get { return obj.SubCarrierNum; }
+            // This is the only subcarrier setting with a setter. Set, format, type and spacing can
+            // be read but not written through this adapter.
+            set { obj.SubCarrierNum=value; }
+        }
+        // SubCarrierSet (msOfdmStandardSubCarrierTypes)
+        public override DigDemodOFDM.SubCarrierSetType SubCarrierSet
+        {
+            get { return obj.SubCarrierSet; }
+        }
+        // SubCarrierSpacing (Double)
+        public override Double SubCarrierSpacing
+        {
+            get { return obj.SubCarrierSpacing; }
+        }
+        // SymbolTimeAdjust (Double)
+        public override Double SymbolTimeAdjust
+        {
+            get { return obj.SymbolTimeAdjust; }
+        }
+        // SyncType (msOfdmFrameSyncTypes)
+        public override DigDemodOFDM.FrameSyncType SyncType
+        {
+            get { return obj.SyncType; }
+        }
+
+        //	-----
+        //	methods
+        //	-------
+        // SetDefault (Void)
+        public override void SetDefault(DigDemodOFDM.StandardsType standard)
+        {
+            // Reconfigures the OFDM settings for the given standard. Afterwards Standard and the
+            // read-only properties reflect that choice rather than earlier values.
+            obj.SetDefault(standard);
+        }
+        // Standard (msOfdmStandardTypes)
+        public override DigDemodOFDM.StandardsType Standard
+        {
+            // This reports the standard now set on the analyzer, which is normally the one last
+            // passed to SetDefault.
+            get { return obj.Standard; }
+        }
+		
+    }
+}

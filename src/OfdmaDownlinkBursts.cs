@@ -1,0 +1,67 @@
+using System.Windows.Forms;
+using Medium;
+using Medium.Display;
+using Medium.Pov.Visa;
+
+namespace Agilent.Vsa.Instrument
+{
+	/// <summary>
+	/// Summary description for OfdmaDownlinkBursts.
+	/// </summary>
+	public partial class OfdmaDownlinkBursts : Agilent.Vsa.Instrument.OfdmaBursts
+	{
+    internal OfdmaDownlinkBursts() : base()
+		{}
+    internal OfdmaDownlinkBursts(Application oApp, string mfName, int index, string zName) : base(oApp, mfName, index, zName)
+		{}
+    
+    /// <summary>
+    /// Each Real override sends the base lookups to the typed downlink members, so every path
+    /// returns the same objects.
+    /// </summary>
+    protected override OfdmaBurst RealOfdmaItem(int index)
+    {
+      return Item(index);
+    }
+
+    protected override object RealItem(int index)
+    {
+      return Item(index);
+    }
+
+    [System.Runtime.CompilerServices.IndexerName("IndexerName")]
+    public new OfdmaDownlinkBurst this[int index]
+    {
+      get { return Item(index); }
+    }
+
+    protected override OfdmaBurst RealItem(string key)
+    {
+      return Item(key);
+    }
+
+    [System.Runtime.CompilerServices.IndexerName("IndexerName")]
+    public new OfdmaDownlinkBurst this[string key]
+    {
+      get { return Item(key); }
+    }
+
+    /// <summary>
+    /// NewBurst here must resolve to a member of this class that takes no parameters. If it
+    /// resolves to the inherited virtual instead, that calls RealNewBurst again and recurses
+    /// without end.
+    /// </summary>
+    protected override OfdmaBurst RealNewBurst()
+    {
+      return NewBurst();
+    }
+
+    /// <summary>
+    /// The same rule applies to the overload that takes a name.
+    /// </summary>
+    protected override OfdmaBurst RealNewBurst(string name)
+    {
+      return NewBurst(name);
+    }
+  }
+}

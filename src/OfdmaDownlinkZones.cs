@@ -1,0 +1,65 @@
+using System.Windows.Forms;
+using Medium;
+using Medium.Display;
+using Medium.Pov.Visa;
+
+namespace Agilent.Vsa.Instrument
+{
+	/// <summary>
+	/// Summary description for OfdmaDownlinkZones.
+	/// </summary>
+	public partial class OfdmaDownlinkZones : Agilent.Vsa.Instrument.OfdmaZones
+	{
+    internal OfdmaDownlinkZones() : base()
+		{}
+    internal OfdmaDownlinkZones(Application oApp, string name, int index) : base(oApp, name, index)
+		{}
+    
+    /// <summary>
+    /// These overrides send every base lookup and creation call to the typed downlink members.
+    /// </summary>
+    protected override OfdmaZone RealOfdmaItem(int index)
+    {
+      return Item(index);
+    }
+
+    protected override object RealItem(int index)
+    {
+      return Item(index);
+    }
+
+    [System.Runtime.CompilerServices.IndexerName("IndexerName")]
+    public new OfdmaDownlinkZone this[int index]
+    {
+      get { return Item(index); }
+    }
+
+    protected override OfdmaZone RealItem(string name)
+    {
+      return Item(name);
+    }
+
+    [System.Runtime.CompilerServices.IndexerName("IndexerName")]
+    public new OfdmaDownlinkZone this[string key]
+    {
+      get { return Item(key); }
+    }
+
+    /// <summary>
+    /// NewZone must resolve to a member of this class that takes no parameters. If it resolves to
+    /// the inherited virtual instead, the call loops back through RealNewZone.
+    /// </summary>
+    protected override OfdmaZone RealNewZone()
+    {
+      return NewZone();
+    }
+
+    /// <summary>
+    /// The same rule applies to the overload that takes a name.
+    /// </summary>
+    protected override OfdmaZone RealNewZone(string name)
+    {
+      return NewZone(name);
+    }
+  }
+}

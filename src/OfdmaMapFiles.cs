@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+
+namespace Agilent.Vsa.Instrument
+{
+	public partial class OfdmaMapFiles : AnalyzerBaseCollection
+	{
+		internal OfdmaMapFiles() {}
+		internal OfdmaMapFiles(Application oApp) : base(oApp)
+		{
+		}
+		
+		/// <summary>
+		/// Routes the base collection's untyped lookup to the typed Item so both give the same map
+		/// file.
+		/// </summary>
+		protected override object RealItem(int index)
+		{
+			return this.Item(index);
+		}
+		
+		[IndexerName("IndexerName")]
+		public Instrument.OfdmaMapFile this[int index]
+		{
+		    get {
+					return this.Item(index); 
+				}
+		}
+		
+		/// <summary>
+		/// String lookup sits beside the int indexer under the same indexer name.
+		/// </summary>
+		[IndexerName("IndexerName")]
+		public Instrument.OfdmaMapFile this[string key]
+		{
+		    get {
+					return this.Item(key);
+				}
+		}
+		
+		/// <summary>
+		/// An empty name is passed on to NewMapFile(string); what name results is up to that
+		/// overload.
+		/// </summary>
+		public OfdmaMapFile NewMapFile() {return NewMapFile("");}
+	}
+}
