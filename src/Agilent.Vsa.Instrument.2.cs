@@ -547,7 +547,7 @@ namespace Agilent.Vsa.Instrument
 
 	/// <summary>
 	/// Every setter here discards its value, and every getter returns a fixed default. Demod
-	/// variants that are not overridden here (802.16 OFDM and OFDMA, LTE, MBOFDM, OFDM11n, RFID,
+	/// variants that are not overridden here (802.16 OFDMA, LTE, MBOFDM, OFDM11n, RFID,
 	/// TEDS) still throw NotSupportedException from the base. RecallSignalStudioFile(string, bool)
 	/// still throws NotImplementedException.
 	/// </summary>
@@ -634,6 +634,13 @@ namespace Agilent.Vsa.Instrument
 			get 
 			{
 				return((DigDemod3GPPSafe)CachedObject(typeof(DigDemod3GPPSafe)));
+			}
+		}
+		public override DigDemod802_16OFDM DigDemod802_16OFDM
+		{
+			get 
+			{
+				return((DigDemod802_16OFDMSafe)CachedObject(typeof(DigDemod802_16OFDMSafe)));
 			}
 		}
 		public override DigDemodCdma2000 DigDemodCdma2000

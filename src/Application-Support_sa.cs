@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-using TallalorVsaScalar = Agilent.Vsa.TallalorVsaScalar.Interop;
 using TallalorVsaDataLib = Agilent.Vsa.DataLib.Interop;
 
 using Ivi.Visa.Interop;
@@ -799,12 +798,12 @@ namespace Agilent.Vsa.Instrument
 			public void NegativeEvent(TallalorVsaScalar.VsaStatusBits newStatus)
 			{
 				if (_ncb != null)
-					_ncb(newStatus);
+					_ncb((StatusBitsType)newStatus);
 			}
 			public void PositiveEvent(TallalorVsaScalar.VsaStatusBits newStatus)
 			{
 				if (_pcb != null)
-					_pcb(newStatus);
+					_pcb((StatusBitsType)newStatus);
 			}
 		}
 	}

@@ -613,6 +613,33 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
+        /// Shows the named dialog with the specified title.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        protected virtual void ShowDialog(string dialogName, string dialogTitle)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Shows the calibration dialog with the specified title for the given number of channels.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public virtual void ShowCalibrationDialogChans(string sTitle, int nChans)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Shows the recording information dialog.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public virtual void ShowRecInfoDialog()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
         /// Shows the extended calibration dialog.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -741,10 +768,10 @@ namespace Agilent.Vsa.Instrument
             Status.StatusBitsType eDoneBits = Status.StatusBitsType.MeasDone;
             string error = "";
             Average.StyleType eAvgStyle = oMeas.Average.Style;
-            if ((eAvgStyle != Average.StyleType.Off) &&
+            if ((eAvgStyle != Average.StyleType.None) &&
                 (eAvgStyle != Average.StyleType.RMS))
             {
-                // With averaging other than Off or RMS, WaitRefLock also counts as done.
+                // With averaging other than None or RMS, WaitRefLock also counts as done.
                 eDoneBits |= Status.StatusBitsType.WaitRefLock;
             }
             eDoneBits |= failOnStatus;

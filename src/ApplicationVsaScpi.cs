@@ -1196,11 +1196,11 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                return app.DemodConfig;
+                return (DemodConfigType)app.DemodConfig;
             }
             set
             {
-                app.DemodConfig = value;
+                app.DemodConfig = (VsaMeasDemodConfig)value;
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using Inputs = Agilent.Vsa.Hardware.DataAcquisition;
 using System.Windows.Forms;
 
 namespace Agilent.Vsa.Instrument

@@ -5,9 +5,13 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// Summary description for Calibration.
 	/// </summary>
-	public class Calibration : AnalyzerBase 
+	public partial class Calibration : AnalyzerBase 
   {
     internal Calibration() {}
+    /// <summary>
+    /// Creates the calibration object for an application.
+    /// </summary>
+    /// <param name="oApp">Owning application.</param>
     internal Calibration( Application oApp ) : base( oApp )
     {}
 
@@ -26,26 +30,52 @@ namespace Agilent.Vsa.Instrument
 
 
     /// <summary>
+    /// External or Internal Calibration
+    /// </summary>
+    /// <returns>The CRTN.</returns>
+    /// <remarks>
     /// The paired overloads that take newValue act as setters that return a value. In the fallback
     /// they return the current default, not newValue.
-    /// </summary>
+    /// </remarks>
     public virtual bool CrtnEnable 
     { 
       get { throw new NotImplementedException(); }
       set { throw new NotImplementedException(); }
     }
+    /// <summary>
+    /// Query DC offset calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>The DC offset value.</returns>
     public virtual double DcOffset( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change DC offset calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">New DC offset value.</param>
+    /// <returns>The previous DC offset value.</returns>
     public virtual double DcOffset( int chan, double newValue )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Query Delay calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>The delay.</returns>
     public virtual double Delay( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change delay calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">New delay.</param>
+    /// <returns>The previous delay value.</returns>
     public virtual double Delay( int chan, double newValue )
     {
       throw new NotImplementedException();
@@ -86,54 +116,110 @@ namespace Agilent.Vsa.Instrument
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Determine whether an external constant is used.
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>Return true to use an external constant.</returns>
     public virtual bool ExtConstChanEnable( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change whether the external constant overrides the table lookup.
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">Set true to use an external constant.</param>
+    /// <returns>The previous value.</returns>
     public virtual bool ExtConstChanEnable( int chan, bool newValue )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// External converter bandwidth
+    /// </summary>
     public virtual double ExtConverterBW 
     { 
       get { throw new NotImplementedException(); }
       set { throw new NotImplementedException(); }
     }
+    /// <summary>
+    /// External converter center frequency
+    /// </summary>
     public virtual double ExtConverterCF 
     { 
       get { throw new NotImplementedException(); }
       set { throw new NotImplementedException(); }
     }
+    /// <summary>
+    /// External converter IF
+    /// </summary>
     public virtual double ExtConverterIF 
     { 
       get { throw new NotImplementedException(); }
       set { throw new NotImplementedException(); }
     }
+    /// <summary>
+    /// Query gain calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>The relative gain value in dB.</returns>
     public virtual double Gain( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change gain calibration
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">New relative gain in dB.</param>
+    /// <returns>The previous gain value in dB.</returns>
     public virtual double Gain( int chan, double newValue )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// IF external channel status
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>Return true to enable.</returns>
     public virtual bool IfExtChanEnable( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Turn on or off an IF external cal file
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">Set true to enable.</param>
+    /// <returns>The previous value.</returns>
     public virtual bool IfExtChanEnable( int chan, bool newValue )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Query IF external channel file name
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>The filename.</returns>
     public virtual string IfExtChanFile( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change IF external channel file name
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">New filename.</param>
+    /// <returns>The previous filename.</returns>
     public virtual string IfExtChanFile( int chan, string newValue )
     {
       throw new NotImplementedException();
     }
 
+    /// <summary>
+    /// Whether the mirror frequency is calibrated out.
+    /// </summary>
     public virtual bool MirrorFreq 
     { 
       get { throw new NotImplementedException(); }
@@ -143,18 +229,40 @@ namespace Agilent.Vsa.Instrument
     public virtual void QuickCalibrate()
     { throw new NotImplementedException(); }
 
+    /// <summary>
+    /// RF external channel status
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>Return true to enable.</returns>
     public virtual bool RfExtChanEnable( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Turn on or off an RF external cal file
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">Set true to enable.</param>
+    /// <returns>The previous value.</returns>
     public virtual bool RfExtChanEnable( int chan, bool newValue )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Query RF external channel file name
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <returns>The filename.</returns>
     public virtual string RfExtChanFile( int chan )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Change RF external channel file name
+    /// </summary>
+    /// <param name="chan">Zero-based index for channel.</param>
+    /// <param name="newValue">New filename.</param>
+    /// <returns>The previous filename.</returns>
     public virtual string RfExtChanFile( int chan, string newValue )
     {
       throw new NotImplementedException();
@@ -172,6 +280,9 @@ namespace Agilent.Vsa.Instrument
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// External converter flag
+    /// </summary>
     public virtual bool UseExtConverter 
     { 
       get { throw new NotImplementedException(); }

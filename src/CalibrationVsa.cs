@@ -1,9 +1,5 @@
 using System;
-using AgilentCommon.Exceptions;
 
-using TallalorVsaVector;
-using TallalorVsaScalar;
-using AVAIoLib;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -39,13 +39,13 @@ namespace Agilent.Vsa.Instrument
         public override void QuickCalibrate()
         {
             AutoCalStates orgAutoCalState = (AutoCalStates)app.ReadEnum(":CAL:AUTO", AutoCalEnums);
-            if (orgAutoCalState != AutoCalStates.On && (app.Measurement.Status.Value & StatusBitsType.CalNeeded) == StatusBitsType.CalNeeded)
+            if (orgAutoCalState != AutoCalStates.On && (app.Measurement.Status.Value & Status.StatusBitsType.CalNeeded) == Status.StatusBitsType.CalNeeded)
             {
                 app.Write(":CAL:AUTO ON");
                 do
                 {
                     Thread.Sleep(100);
-                } while ((app.Measurement.Status.Value & StatusBitsType.Calibrating) == StatusBitsType.Calibrating);
+                } while ((app.Measurement.Status.Value & Status.StatusBitsType.Calibrating) == Status.StatusBitsType.Calibrating);
 
                 app.Write(":CAL:AUTO", (int)orgAutoCalState, AutoCalEnums);
             }

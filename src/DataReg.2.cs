@@ -7,35 +7,8 @@ namespace Agilent.Vsa.Instrument
     /// <summary>
     /// Data Registers object for VSA measurement.
     /// </summary>
-    public abstract class DataReg : AnalyzerBase, IEquatable<DataReg>
+    public abstract partial class DataReg : AnalyzerBase, IEquatable<DataReg>
     {
-        /// <summary>
-        /// Creates a data register object.
-        /// </summary>
-        /// <param name="oApp">Owning application.</param>
-        /// <param name="index">Zero based register index.</param>
-        internal DataReg( Application oApp, int index )
-            : base( oApp, index )
-        {
-        }
-
-        /// <summary>
-        /// Is register empty?  (Cleared?)
-        /// </summary>
-        public abstract bool IsEmpty { get; }
-
-        /// <summary>
-        /// Restort from file
-        /// </summary>
-        /// <param name="filename">File to be recalled from.</param>
-        /// <param name="format">"CSV", "BIN", "CompCsv"</param>
-        public abstract void RecallFile(string filename, string format);
-
-        /// <summary>
-        /// Remove Data from Register
-        /// </summary>
-        public abstract void Remove();
-
         /// <summary>
         /// Test to see if two objects are equal.
         /// </summary>

@@ -5,7 +5,7 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// Summary description for Registers.
 	/// </summary>
-	public class DataReg : AnalyzerBase 
+	public partial class DataReg : AnalyzerBase 
   {
     /// <summary>
     /// The default is -1 when no index has been given. The value is kept as a short.
@@ -14,6 +14,11 @@ namespace Agilent.Vsa.Instrument
 
     internal DataReg()
     {}
+    /// <summary>
+    /// Creates a data register object.
+    /// </summary>
+    /// <param name="oApp">Owning application.</param>
+    /// <param name="index">Zero based register index.</param>
     internal DataReg( Application oApp, int index ): base( oApp )
     {
       // The cast truncates to 16 bits, so an index outside the short range wraps to a different
@@ -21,14 +26,25 @@ namespace Agilent.Vsa.Instrument
       _index = (short)index;
     }
 
+	  /// <summary>
+	  /// Is register empty?  (Cleared?)
+	  /// </summary>
 	  public virtual bool IsEmpty 
 	  { 
 	    get { throw new NotImplementedException(); }
 	  }
+	  /// <summary>
+	  /// Restort from file
+	  /// </summary>
+	  /// <param name="filename">File to be recalled from.</param>
+	  /// <param name="format">"CSV", "BIN", "CompCsv"</param>
 	  public virtual void RecallFile( string filename, string format )
     {
       throw new NotImplementedException();
     }
+    /// <summary>
+    /// Remove Data from Register
+    /// </summary>
     public virtual void Remove()
     {
       throw new NotImplementedException();
@@ -56,16 +72,23 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// This is a 1-based register collection that inherits enumeration from AnalyzerBaseCollection.
 	/// </summary>
-	public class DataRegs : AnalyzerBaseCollection
+	public partial class DataRegs : AnalyzerBaseCollection
 	{
     internal DataRegs() {}
+    /// <summary>
+    /// Creates the data registers collection for an application.
+    /// </summary>
+    /// <param name="oApp">Owning application.</param>
     internal DataRegs( Application oApp ) :  base( oApp )
     {}
     /// <summary>
     /// Returns the DataReg object, based on index.
     /// </summary>
-    /// <param name="index"></param>
-    /// <returns></returns>
+    /// <param name="index">Zero based index to the data register item.</param>
+    /// <returns>Data register item.</returns>
+    /// <exception cref="ArgumentOutOfRangeException">
+    /// When index is out of range.
+    /// </exception>
     public virtual DataReg Item( int index )
     {
       throw new NotImplementedException();

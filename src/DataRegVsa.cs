@@ -1,8 +1,5 @@
 using System;
-using AgilentCommon.Exceptions;
 
-using TallalorVsaVector;
-using AVAIoLib;
 
 namespace Agilent.Vsa.Instrument
 {

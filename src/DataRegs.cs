@@ -7,36 +7,12 @@ namespace Agilent.Vsa.Instrument
     /// <summary>
     /// Data Registers object used to access DataReg objects.
     /// </summary>
-    public abstract class DataRegs : AnalyzerBase, IEquatable<DataRegs>
+    public abstract partial class DataRegs : AnalyzerBaseCollection, IEquatable<DataRegs>
     {
-        /// <summary>
-        /// Creates the data registers collection for an application.
-        /// </summary>
-        /// <param name="oApp">Owning application.</param>
-        internal DataRegs( Application oApp )
-            : base( oApp )
-        {
-        }
-
         /// <summary>
         /// Return the number of valid registers.
         /// </summary>
-        public abstract int Count { get; }
-
-        /// <summary>
-        /// Return data register item.
-        /// </summary>
-        /// <param name="index">Zero based index to the data register item.</param>
-        /// <returns>Data register item.</returns>
-        /// <exception cref="ArgumentOutOfRangeException">
-        /// When index is out of range.
-        /// </exception>
-        public abstract DataReg Item( int index );
-
-        /// <summary>
-        /// Clear All Registers
-        /// </summary>
-        public abstract void RemoveAll();
+        public abstract override int Count { get; }
 
         /// <summary>
         /// Test to see if two objects are equal.

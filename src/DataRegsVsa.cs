@@ -1,8 +1,4 @@
-using AgilentCommon.Exceptions;
 
-using TallalorVsaVector;
-using TallalorVsaScalar;
-using AVAIoLib;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -2,8 +2,6 @@ namespace Agilent.Vsa.Instrument {
     using System.Windows.Forms;
     using System.ComponentModel;
     using System;
-    using Agilent.Vsa.Primitive;
-    using Agilent.Vsa.IO.Clr;
 
     /// <summary>
     /// The DigDemod1xEVDO class can do digital demodulation on a 1x-EV-DO Release 0 waveform. 

@@ -1,7 +1,4 @@
 using System;
-using AgilentCommon.Exceptions;
-using TallalorVsaVector;
-using AVAIoLib;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -29,15 +26,14 @@ namespace Agilent.Vsa.Instrument
 
         #region Public Methods
 
-        /// <summary>
-        /// Several properties here, this one included, have only a getter, so this wrapper cannot
-        /// change them.
-        /// </summary>
         public override DigDemod1xEVDO.ActiveChanDetectType
         ActiveChannelDetectionMode
         {
             // returns: ActiveChanDetectType enumeration.
             get { return obj.ActiveChannelDetectionMode; }
+
+            // parameter(Input): ActiveChanDetectType enumeration.
+            set { obj.ActiveChannelDetectionMode = value; }
         }
         
         public override Int32
@@ -45,6 +41,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: CDL code walsh code length.
             get { return obj.CDLWalshCodeLength; }
+
+            // parameter(Input): CDL code walsh code length.
+            set { obj.CDLWalshCodeLength = value; }
         }
         
         public override Double
@@ -62,6 +61,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: FALSE or TRUE.
             get { return obj.CompositeCombineTDM; }
+
+            // parameter(Input): FALSE or TRUE.
+            set { obj.CompositeCombineTDM = value; }
         }
 
         /// <summary>
@@ -94,6 +96,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: FwdTDMChanType enumeration.
             get { return obj.FwdAnalysisChannel; }
+
+            // parameter(Input): FwdTDMChanType enumeration.
+            set { obj.FwdAnalysisChannel = value; }
         }
         
         public override DigDemod1xEVDO.ModFormatType
@@ -111,6 +116,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: False or True.
             get { return obj.IncludeIQOffset; }
+
+            // parameter(Input): False or True.
+            set { obj.IncludeIQOffset = value; }
         }
         
         public override Boolean
@@ -118,6 +126,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: False or True.
             get { return obj.IncludePreamble; }
+
+            // parameter(Input): False or True.
+            set { obj.IncludePreamble = value; }
         }
         
         /// <summary>
@@ -138,6 +149,9 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: False or True.
             get { return obj.IQCombined; }
+
+            // parameter(Input): False or True.
+            set { obj.IQCombined = value; }
         }
         
         public override String

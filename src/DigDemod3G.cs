@@ -1,8 +1,6 @@
 namespace Agilent.Vsa.Instrument {
     using System.Windows.Forms;
     using System;
-    using Agilent.Vsa.Primitive;
-    using Agilent.Vsa.IO.Clr;
 
     /// <summary>
     /// The <b>Agilent.Vsa.Instrument.DigDemod3G</b> measurement class enables digital demodulation of CDMA2000 and WCDMA signals to be analyzed. This base class gives access to most of the settable measurement properties and results to be generated. Some properties, however, still reside in the child classes, (CDMA/EVDO in <b>DigDemod3GPP</b> and <b>DigDemod3GPP2</b> respectively) to ensure that only properties relevant to the standard measurement are available. Sub-classing instead of a single monolithic instrument results in a cleaner programming interface. 

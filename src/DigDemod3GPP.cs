@@ -2,8 +2,6 @@ namespace Agilent.Vsa.Instrument {
     using System.Windows.Forms;
     using System.ComponentModel;
     using System;
-    using Agilent.Vsa.Primitive;
-    using Agilent.Vsa.IO.Clr;
 
     /// <summary>
     /// The <b>Agilent.Vsa.Instrument.DigDemod3GPP</b> measurement can do demodulation on a 3GPP Rel'9 waveform. 
@@ -562,6 +560,162 @@ namespace Agilent.Vsa.Instrument {
         public abstract bool ChannelSuppressSCH {
             get;
             set;
+        }
+        // The members below are virtual, not abstract, because only DigDemod3GPPVsa overrides them;
+        // DigDemod3GPPSafe does not.
+        /// <summary>
+        /// Up-link channel modulation scheme.  Valid settings are <code>BPSK</code> and <code>PAM4</code>.
+        /// </summary>
+        public virtual DigDemod3GPP.ChanModSchemeUpType ChanModSchemeUp {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// When <code>true</code>, the up-link channel modulation scheme is detected automatically.
+        /// </summary>
+        public virtual bool ChanModSchemeUpAuto {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// When <code>true</code>, DTX bursts are detected.
+        /// </summary>
+        public virtual bool DTXBurstDetect {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// Enables HSPA analysis.
+        /// </summary>
+        public virtual bool EnableHSPA {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// When <code>true</code>, transient periods are excluded from the analysis.
+        /// </summary>
+        public virtual bool ExcludeTransient {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// When <code>true</code>, multi-channel estimation is used.
+        /// </summary>
+        public virtual bool MultiChanEst {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// The PICH code number.
+        /// </summary>
+        public virtual int PICHCodeNumber {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// The sub-measurement interval.
+        /// </summary>
+        public virtual int SubMeasInterval {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// The sub-measurement offset.
+        /// </summary>
+        public virtual int SubMeasOffset {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// The slot at which synchronization starts.
+        /// </summary>
+        public virtual int SyncStartSlot {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// When <code>true</code>, the synchronization start slot is chosen automatically.
+        /// </summary>
+        public virtual bool SyncStartSlotAuto {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// The <code>THSDPCCH</code> setting of the up-link analysis.
+        /// </summary>
+        public virtual int THSDPCCH {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// For a transport channel of UL-DPCCH-S256-35 type, specifies the UL-DPCCH-S256-35 subchannel.
+        /// </summary>
+        public virtual DigDemod3GPP.THSDPCCHLocType THSDPCCHLocation {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
+        }
+        /// <summary>
+        /// Uplink frequency error tolerance range.  Valid settings are <code>Normal</code> and <code>Wide</code>.
+        /// </summary>
+        public virtual DigDemod3GPP.FreqTolRangeType UplinkFreqErrorTolRange {
+            get {
+                throw new NotImplementedException();
+            }
+            set {
+                throw new NotImplementedException();
+            }
         }
     }
 

@@ -1,7 +1,6 @@
 namespace Agilent.Vsa.Instrument
 {
     using System;
-    using Agilent.Vsa.DataLib.Interop;
 
     /// <summary>
     /// Controls the IEEE 802.16 OFDMA measurement/

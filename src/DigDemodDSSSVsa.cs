@@ -1,5 +1,4 @@
 using System;
-using AgtVsaVector;
 using Ivi.Visa.Interop;
 
 namespace Agilent.Vsa.Instrument

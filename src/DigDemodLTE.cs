@@ -180,5 +180,361 @@ namespace Agilent.Vsa.Instrument
             RS = 2,
         }
 	#endregion
+
+        #region Members
+        /// <summary>
+        /// Gets or sets the analysis start boundary.
+        /// </summary>
+        public virtual AnalysisBoundType AnalysisStartBoundary
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets the collection of LTE bursts.
+        /// </summary>
+        public virtual LteBursts Bursts
+        {
+            get { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the BW.
+        /// </summary>
+        public virtual BWType BW
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the cell ID.
+        /// </summary>
+        public virtual CellIDType CellID
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the cp length mode.
+        /// </summary>
+        public virtual CpLengthModeType CpLengthMode
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the DLRS scale factor.
+        /// </summary>
+        public virtual double DLRSScaleFactor
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the downlink pilot OS.
+        /// </summary>
+        public virtual PilotOSType DownlinkPilotOS
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the downlink pilot PRS.
+        /// </summary>
+        public virtual PilotPRSType DownlinkPilotPRS
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable CCPCH flag.
+        /// </summary>
+        public virtual bool EnableCCPCH
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable inactive flag.
+        /// </summary>
+        public virtual bool EnableInactive
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable PDCCH flag.
+        /// </summary>
+        public virtual bool EnablePDCCH
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable PSCH flag.
+        /// </summary>
+        public virtual bool EnablePSCH
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable RS flag.
+        /// </summary>
+        public virtual bool EnableRS
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the enable SSCH flag.
+        /// </summary>
+        public virtual bool EnableSSCH
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the equalizer training.
+        /// </summary>
+        public virtual EqTrainingType EqualizerTraining
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the half subcarrier shift flag.
+        /// </summary>
+        public virtual bool HalfSubcarrierShift
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the link type.
+        /// </summary>
+        public virtual LinkDirection LinkType
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas interval slots.
+        /// </summary>
+        public virtual int MeasIntervalSlots
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas interval symbols.
+        /// </summary>
+        public virtual int MeasIntervalSymbols
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas offset slots.
+        /// </summary>
+        public virtual int MeasOffsetSlots
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas offset symbols.
+        /// </summary>
+        public virtual int MeasOffsetSymbols
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the mirror freq flag.
+        /// </summary>
+        public virtual bool MirrorFreq
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets the PDCCH allocation of the given subframe.
+        /// </summary>
+        public virtual int PdcchAllocation(int subFrame)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Sets the PDCCH allocation of the given subframe.
+        /// </summary>
+        public virtual void PdcchAllocation(int subFrame, int newval)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track ampl flag.
+        /// </summary>
+        public virtual bool PilotTrackAmpl
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track phase flag.
+        /// </summary>
+        public virtual bool PilotTrackPhase
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track timing flag.
+        /// </summary>
+        public virtual bool PilotTrackTiming
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the PSCH scale factor.
+        /// </summary>
+        public virtual double PSCHScaleFactor
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the rb auto detect flag.
+        /// </summary>
+        public virtual bool RbAutoDetect
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the result len.
+        /// </summary>
+        public virtual int ResultLen
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets the reference signal subcarrier offset of the given subframe.
+        /// </summary>
+        public virtual int RsSubcarrierOffset(int subFrame)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Sets the reference signal subcarrier offset of the given subframe.
+        /// </summary>
+        public virtual void RsSubcarrierOffset(int subFrame, int newval)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Sets the demodulation parameters to the defaults of the given standard.
+        /// </summary>
+        public virtual void SetDefault(StandardsType newval)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Gets or sets the symbol time adjust.
+        /// </summary>
+        public virtual double SymbolTimeAdjust
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync type.
+        /// </summary>
+        public virtual SynchronizationType SyncType
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the time scale factor.
+        /// </summary>
+        public virtual double TimeScaleFactor
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the tx antenna.
+        /// </summary>
+        public virtual AntennaPortType TxAntenna
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the UL center index shift flag.
+        /// </summary>
+        public virtual bool ULCenterIndexShift
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ULDMRS scale factor.
+        /// </summary>
+        public virtual double ULDMRSScaleFactor
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the zadoff chu index.
+        /// </summary>
+        public virtual int ZadoffChuIndex
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+        #endregion
 	}
 }

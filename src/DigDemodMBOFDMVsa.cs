@@ -1,6 +1,5 @@
 using System;
 using Ivi.Visa.Interop;
-using AgtVsaVector;
 
 namespace Agilent.Vsa.Instrument
 {

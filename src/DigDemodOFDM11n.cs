@@ -88,5 +88,249 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public enum TrkMIMOType { PostEQ, PreEQ }
         #endregion
+
+        #region Members
+        /// <summary>
+        /// Gets or sets the equalizer training.
+        /// </summary>
+        public virtual EqTrainingType EqualizerTraining
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fft size.
+        /// </summary>
+        public virtual FftSizeType FftSize
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the guard interval.
+        /// </summary>
+        public virtual double GuardInterval
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the guard interval type.
+        /// </summary>
+        public virtual GuardIntType GuardIntervalType
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the input channel.
+        /// </summary>
+        public virtual InputChannelType InputChannel
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the max result len.
+        /// </summary>
+        public virtual int MaxResultLen
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas interval.
+        /// </summary>
+        public virtual int MeasInterval
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas offset.
+        /// </summary>
+        public virtual int MeasOffset
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the mirror freq flag.
+        /// </summary>
+        public virtual bool MirrorFreq
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the normalize flag.
+        /// </summary>
+        public virtual bool Normalize
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track ampl flag.
+        /// </summary>
+        public virtual bool PilotTrackAmpl
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track phase flag.
+        /// </summary>
+        public virtual bool PilotTrackPhase
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track timing flag.
+        /// </summary>
+        public virtual bool PilotTrackTiming
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the pilot track type.
+        /// </summary>
+        public virtual TrkMIMOType PilotTrackType
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the result len.
+        /// </summary>
+        public virtual int ResultLen
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the result len type.
+        /// </summary>
+        public virtual ResultLengthType ResultLenType
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the search len.
+        /// </summary>
+        public virtual double SearchLen
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Sets the demodulation parameters to the defaults of the given standard.
+        /// </summary>
+        public virtual void SetDefault(StandardsType std)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Gets or sets the standard.
+        /// </summary>
+        public virtual StandardsType Standard
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the streams.
+        /// </summary>
+        public virtual int Streams
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the streams type.
+        /// </summary>
+        public virtual StreamType StreamsType
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sub carrier mod format.
+        /// </summary>
+        public virtual SubCarrierFormatType SubCarrierModFormat
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sub carrier mod type.
+        /// </summary>
+        public virtual SubCarrierModulationType SubCarrierModType
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sub carrier num.
+        /// </summary>
+        public virtual int SubCarrierNum
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sub carrier set.
+        /// </summary>
+        public virtual SubCarrierSetType SubCarrierSet
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sub carrier spacing.
+        /// </summary>
+        public virtual double SubCarrierSpacing
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the symbol time adjust.
+        /// </summary>
+        public virtual double SymbolTimeAdjust
+        {
+            get { throw new NotImplementedException(); }
+            set { throw new NotImplementedException(); }
+        }
+        #endregion
     }
 }

@@ -47,6 +47,18 @@ namespace Agilent.Vsa.Instrument
             SetDefaultEx(newStd, bitrate, true);
         }
 
+        /// <summary>
+        /// This method sets the demodulation parameters corresponding to default sets<para/>
+        /// of the demodulator with the given bit rate and link type.
+        /// </summary>
+        /// <param name="newStd">The communication standard type to demodulate.</param>
+        /// <param name="bitrate">Bit rate in Hz.</param>
+        /// <param name="passive">True for a passive return link.</param>
+        public virtual void SetDefaultEx(DigDemodRFID.StandardsType newStd, double bitrate, bool passive)
+        {
+            throw new System.NotImplementedException();
+        }
+
         #region Enumeration
         /// <summary>
         /// The enumeration of the transport direction.
@@ -99,6 +111,358 @@ namespace Agilent.Vsa.Instrument
         /// The synchronization search enumeration.
         /// </summary>
         public enum SyncSrchType { Std, Bit }
+        #endregion
+
+        #region Members
+        /// <summary>
+        /// Gets or sets the acq length.
+        /// </summary>
+        public virtual double AcqLength
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ASK pulse lower threshold.
+        /// </summary>
+        public virtual double ASKPulseLowerThreshold
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ASK pulse upper threshold.
+        /// </summary>
+        public virtual double ASKPulseUpperThreshold
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the auto bit rate flag.
+        /// </summary>
+        public virtual bool AutoBitRate
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the auto direction flag.
+        /// </summary>
+        public virtual bool AutoDirection
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the burst index.
+        /// </summary>
+        public virtual int BurstIndex
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the burst search flag.
+        /// </summary>
+        public virtual bool BurstSearch
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the CW lower threshold.
+        /// </summary>
+        public virtual double CWLowerThreshold
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the CW settling threshold.
+        /// </summary>
+        public virtual double CWSettlingThreshold
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the CW upper threshold.
+        /// </summary>
+        public virtual double CWUpperThreshold
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the direction.
+        /// </summary>
+        public virtual DirectionType Direction
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the filter alpha.
+        /// </summary>
+        public virtual double FilterAlpha
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fwd bit rate.
+        /// </summary>
+        public virtual double FwdBitRate
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fwd format.
+        /// </summary>
+        public virtual ModFmtType FwdFormat
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fwd line coding.
+        /// </summary>
+        public virtual LineCodeType FwdLineCoding
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fwd line coding invert flag.
+        /// </summary>
+        public virtual bool FwdLineCodingInvert
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the fwd tari.
+        /// </summary>
+        public virtual double FwdTari
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas filter.
+        /// </summary>
+        public virtual MeasFilterType MeasFilter
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the meas mode.
+        /// </summary>
+        public virtual MeasModeType MeasMode
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the mirror freq flag.
+        /// </summary>
+        public virtual bool MirrorFreq
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the normalize flag.
+        /// </summary>
+        public virtual bool Normalize
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the passive return link flag.
+        /// </summary>
+        public virtual bool PassiveReturnLink
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the points per symbol.
+        /// </summary>
+        public virtual int PointsPerSymbol
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ref filter.
+        /// </summary>
+        public virtual RefFilterType RefFilter
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the result len.
+        /// </summary>
+        public virtual double ResultLen
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the result offset.
+        /// </summary>
+        public virtual double ResultOffset
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ret bit rate.
+        /// </summary>
+        public virtual double RetBitRate
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ret format.
+        /// </summary>
+        public virtual ModFmtType RetFormat
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ret line coding.
+        /// </summary>
+        public virtual LineCodeType RetLineCoding
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the ret line coding invert flag.
+        /// </summary>
+        public virtual bool RetLineCodingInvert
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Sets the demodulation parameters to the defaults of the given standard.
+        /// </summary>
+        public virtual void SetDefault(StandardsType newStd)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        /// <summary>
+        /// Gets or sets the symbol timing adjust.
+        /// </summary>
+        public virtual double SymbolTimingAdjust
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync offset.
+        /// </summary>
+        public virtual double SyncOffset
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search flag.
+        /// </summary>
+        public virtual bool SyncSearch
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search bit pattern.
+        /// </summary>
+        public virtual string SyncSearchBitPattern
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search length.
+        /// </summary>
+        public virtual double SyncSearchLength
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search offset.
+        /// </summary>
+        public virtual double SyncSearchOffset
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search std pattern.
+        /// </summary>
+        public virtual StdSyncPatType SyncSearchStdPattern
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
+
+        /// <summary>
+        /// Gets or sets the sync search type.
+        /// </summary>
+        public virtual SyncSrchType SyncSearchType
+        {
+            get { throw new System.NotImplementedException(); }
+            set { throw new System.NotImplementedException(); }
+        }
         #endregion
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;  // Marshaling
-using Agilent.Vsa.DataLib;             // VsaDataLib
 using Agilent.Vsa.Instrument;          // VsaInstrument
-using Agilent.Vsa.SpecAnLib;           // VsaSpecAnLib
 using System.Windows.Forms;            // VsaForms
 using System.Drawing;                  // VsaDrawing
 

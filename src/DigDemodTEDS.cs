@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
-using Medium.Meas;
-using DataLibrary;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -119,6 +114,194 @@ namespace Agilent.Vsa.Instrument
       /// Default shares the value of L4, which is -4.
       /// </summary>
       Default = L4
+    }
+
+    /// <summary>
+    /// Gets or sets the acp alpha.
+    /// </summary>
+    public virtual double AcpAlpha
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the acp bandwidth.
+    /// </summary>
+    public virtual double AcpBandwidth
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the acp offset.
+    /// </summary>
+    public virtual double AcpOffset
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the analysis sub chan.
+    /// </summary>
+    public virtual SubChannelType AnalysisSubChan
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the channel bandwidth.
+    /// </summary>
+    public virtual ChannelBandwidthType ChannelBandwidth
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the channel bandwidth auto flag.
+    /// </summary>
+    public virtual bool ChannelBandwidthAuto
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the extend freq lock range flag.
+    /// </summary>
+    public virtual bool ExtendFreqLockRange
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the filter alpha.
+    /// </summary>
+    public virtual double FilterAlpha
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the include droop flag.
+    /// </summary>
+    public virtual bool IncludeDroop
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the include header syms flag.
+    /// </summary>
+    public virtual bool IncludeHeaderSyms
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the include sync pilot syms flag.
+    /// </summary>
+    public virtual bool IncludeSyncPilotSyms
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the mirror freq flag.
+    /// </summary>
+    public virtual bool MirrorFreq
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the modulation type.
+    /// </summary>
+    public virtual ModFormatType ModulationType
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the normalize flag.
+    /// </summary>
+    public virtual bool Normalize
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the pilot track flag.
+    /// </summary>
+    public virtual bool PilotTrack
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the pvt off post.
+    /// </summary>
+    public virtual double PvtOffPost
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the pvt off pre.
+    /// </summary>
+    public virtual double PvtOffPre
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the search len.
+    /// </summary>
+    public virtual double SearchLen
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Sets the demodulation parameters to the defaults of the given preset.
+    /// </summary>
+    public virtual void SetDefault(PresetType std)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Gets or sets the slot format.
+    /// </summary>
+    public virtual SlotFormatType SlotFormat
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the time scale factor.
+    /// </summary>
+    public virtual double TimeScaleFactor
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
     }
   }
 }

@@ -1,17 +1,15 @@
 using System;
 using System.Runtime.InteropServices;  // Marshaling
-using Agilent.Vsa.DataLib;             // VsaDataLib
 using Agilent.Vsa.Instrument;          // VsaInstrument
-using Agilent.Vsa.SpecAnLib;           // VsaSpecAnLib
 using System.Windows.Forms;            // VsaForms
 using System.Drawing;                  // VsaDrawing
 
 namespace Agilent.Vsa.Instrument
 {
 	/// <summary>
-	/// Gets access to the display system.
+	/// The display controls the graphical view of the VSA instrument.
 	/// </summary>
-	public class Display : AnalyzerBase
+	public abstract class Display : AnalyzerBase
 	{
 		#region Enums
 		/// <summary>
@@ -100,6 +98,10 @@ namespace Agilent.Vsa.Instrument
 		/// Parameterless constructor for derived types; members here throw NotImplementedException.
 		/// </summary>
 		internal Display() { }
+		/// <summary>
+		/// Creates the display object for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal Display(Application oApp) : base(oApp) { }
 		/// <summary>
 		///  Returns or modifies the CAE Subject color for the specified data type.
@@ -126,6 +128,15 @@ namespace Agilent.Vsa.Instrument
 		///  DN_BLACK
 		///  Specifies the color to assign to the specified data type.
 		/// </summary>
+		/// <param name="what">Select parameter to change.</param>
+		/// <param name="traceNum">
+		/// Select trace number to change.  With all but TraceColor, this argument is ignored.
+		/// </param>
+		/// <param name="newColor">New color.</param>
+		/// <returns>Previous color</returns>
+		/// <exception cref="ArgumentOutOfRangeException">
+		/// What is "TraceColor" and traceIndex is not 0..5.
+		/// </exception>
 		public virtual Color Color(ColorType what, int traceNum, Color newColor)
 		{
 			throw new System.NotImplementedException();
@@ -142,6 +153,12 @@ namespace Agilent.Vsa.Instrument
 		///  COLOR_YELLOW
 		///  COLOR_BLACK
 		/// </summary>
+		/// <param name="what">Select parameter to query.</param>
+		/// <param name="traceNum">Select trace number to query.</param>
+		/// <returns>Color.</returns>
+		/// <exception cref="ArgumentOutOfRangeException">
+		/// What is "TraceColor" and traceIndex is not 0..5.
+		/// </exception>
 		public virtual Color Color(ColorType what, int traceNum)
 		{
 			throw new System.NotImplementedException();
@@ -159,14 +176,16 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 		/// <summary>
-		/// Sets default display parameters..
+		/// Restore the colors, fonts and other display settings to
+		/// the state that the measurement was installed in.
 		/// </summary>
 		public virtual void Default()
 		{
 			throw new System.NotImplementedException();
 		}
 		/// <summary>
-		/// Restores default user colors.
+		/// Resets the Custom Trace Colors to their default values. Does NOT
+		/// (re)define them to be custom.
 		/// </summary>
 		public virtual void DefaultMapUserColor()
 		{
@@ -184,6 +203,9 @@ namespace Agilent.Vsa.Instrument
 		///  If newVal is passed in, the CAE Subject font is assigned. 
 		///  This always returns the current CAE Subject font setting.
 		/// </summary>
+		/// <param name="what">Select parameter to query.</param>
+		/// <param name="newFont">New font.</param>
+		/// <returns>The previous font.</returns>
 		public virtual Font Font(FontType what, Font newFont)
 		{
 			throw new System.NotImplementedException();
@@ -194,6 +216,8 @@ namespace Agilent.Vsa.Instrument
 		///  String
 		///  Returns the CAE Subject font for the specified data type.
 		/// </summary>
+		/// <param name="what">Select parameter to query.</param>
+		/// <returns>The font.</returns>
 		public virtual Font Font(FontType what)
 		{
 			throw new System.NotImplementedException();
@@ -204,6 +228,8 @@ namespace Agilent.Vsa.Instrument
 		///  Boolean
 		///  Specifies the data type associated with color by trace.
 		/// </summary>
+		/// <param name="what">Determine if this type is mapped.</param>
+		/// <returns>True if the color type a color that can be mapped.</returns>
 		public virtual bool IsColorByTrace(ColorType what)
 		{
 			throw new System.NotImplementedException();
@@ -214,6 +240,9 @@ namespace Agilent.Vsa.Instrument
 		///  Color
 		///  Specifies the map user color at the the specified array index.
 		/// </summary>
+		/// <param name="index">Select trace number to query.</param>
+		/// <param name="newColor">New color.</param>
+		/// <returns>The previous color.</returns>
 		public virtual Color MapUserColor(int index, Color newColor)
 		{
 			throw new System.NotImplementedException();
@@ -224,6 +253,11 @@ namespace Agilent.Vsa.Instrument
 		///  Color
 		///  Returns the map user color at the the specified array index.
 		/// </summary>
+		/// <param name="index">
+		/// Select trace number to query. Careful! Only the index list that is
+		/// returned by the collection is read properly.
+		/// </param>
+		/// <returns>The element color.</returns>
 		public virtual Color MapUserColor(int index)
 		{
 			throw new System.NotImplementedException();
@@ -245,10 +279,8 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 		/// <summary>
-		///  Display.MapUserColorData
-		///  Color
-		///  Array
-		///  Returns the custom color map.
+		/// Set of colors that are available of mapping.  This will
+		/// always return a full set of available colors
 		/// </summary>
 		public virtual Color[] MapUserColorData
 		{
@@ -263,6 +295,9 @@ namespace Agilent.Vsa.Instrument
 		///  Array
 		///  specifies the custom color map.
 		/// </summary>
+		/// <param name="colorArray">
+		/// Full set of user mapping colors to change to.
+		/// </param>
 		public virtual void MapUserColorDataSet(Color[] colorArray)
 		{
 			throw new System.NotImplementedException();

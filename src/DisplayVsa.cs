@@ -1,5 +1,4 @@
 using System.Drawing;
-using Agilent.Vsa.IO.Err;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -1,17 +1,15 @@
 using System;
 using System.Runtime.InteropServices;  // Marshaling
-using Agilent.Vsa.DataLib;             // VsaDataLib
 using Agilent.Vsa.Instrument;          // VsaInstrument
-using Agilent.Vsa.SpecAnLib;           // VsaSpecAnLib
 using System.Windows.Forms;            // VsaForms
 using System.Drawing;                  // VsaDrawing
 
 namespace Agilent.Vsa.Instrument
 {
 	/// <summary>
-	/// Represents a frequency command.
+	/// This object represents the VSA analysis frequency.
 	/// </summary>
-	public class Frequency : AnalyzerBase
+	public abstract class Frequency : AnalyzerBase
 	{
 		#region Enums
 		/// <summary>
@@ -46,6 +44,10 @@ namespace Agilent.Vsa.Instrument
 		/// NotSupportedException.
 		/// </summary>
 		internal Frequency() { }
+		/// <summary>
+		/// Creates the frequency object for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal Frequency(Application oApp) : base(oApp) { }
 		/// <summary>
 		///  Frequency.AutoFreqPoints
@@ -97,6 +99,8 @@ namespace Agilent.Vsa.Instrument
 		/// Integer
 		/// Gets the start frequency for the specified band.
 		/// </summary>
+		/// <param name="band">Band number 1-based.</param>
+		/// <returns>Start frequency of band.</returns>
 		public virtual double BandStart(int band)
 		{
 			throw new System.NotImplementedException();
@@ -107,6 +111,8 @@ namespace Agilent.Vsa.Instrument
 		/// Integer
 		/// Gets the stop frequency for the specified band.
 		/// </summary>
+		/// <param name="band">Band number 1-based.</param>
+		/// <returns>Stop frequency of band.</returns>
 		public virtual double BandStop(int band)
 		{
 			throw new System.NotImplementedException();
@@ -237,9 +243,8 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 		/// <summary>
-		///  disFreqPointsIsDisplay
-		///  Boolean
-		/// Toggles the points being displayed or used for analysis.
+		/// Selects the display points for frequency domain averaging
+		/// (display update count) and display domain (frequency or time).
 		/// </summary>
 		public virtual bool PointsIsDisplay
 		{
@@ -290,9 +295,8 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 		/// <summary>
-		/// Frequency.ResBWArbitrary
-		/// Boolean
-		/// Sets the resolution bandwidth arbitrary or standard.
+		/// ResBW/Span coupling override. True sets ResBW independent of
+		/// span.  False sets ResBW to ResBW/Span coupling ratio
 		/// </summary>
 		public virtual bool ResBWArbitrary
 		{
@@ -330,6 +334,8 @@ namespace Agilent.Vsa.Instrument
 		/// Resolution BW value must be between 10 mHz and 3 MHz for SA. 
 		/// Range for VSA can be smaller than 10 mHz and larger than 3 Mhz.
 		/// </summary>
+		/// <param name="resBW">Resolution bandwidth.</param>
+		/// <returns>Switching point value.</returns>
 		public virtual double ResBWNearest(double resBW)
 		{
 			throw new System.NotImplementedException();

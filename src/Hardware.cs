@@ -7,7 +7,7 @@ namespace Agilent.Vsa.Instrument
 	/// Use the "X" methods to specify channel.
 	/// Valid channels go from 1 to the maximum number of analog input channels.
 	/// </summary>
-	public class Hardware : AnalyzerBase
+	public abstract class Hardware : AnalyzerBase
 	{
 
 		/// <summary>
@@ -20,6 +20,7 @@ namespace Agilent.Vsa.Instrument
 		/// The application is handed to AnalyzerBase, which the overrides use to reach the
 		/// analyzer.
 		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal Hardware(Application oApp) : base(oApp)
 		{
 		}
@@ -38,8 +39,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the adapter address associated with the specified hardware type and channel.
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The module address.</returns>
 		virtual public string Address(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -61,9 +63,13 @@ namespace Agilent.Vsa.Instrument
 		/// Reads the default address for the specified module type and channel from the registry
 		/// If Simulate is true, reads the simulated default address
 		/// </summary>
-		/// <param name="simulate">True: simulate</param>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="simulate">
+		/// true to used a hardware simulator instead of real hardware.
+		/// false to use real hardware.
+		/// </param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The default module address.</returns>
 		virtual public string DefaultAddress(bool simulate, ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -82,8 +88,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Reads the driver revision string if the specified data hardware and channel are supported (executable only)
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The driver revision.</returns>
 		virtual public string DriverRev(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -102,8 +109,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the analog HW Search Reflock Enable state
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>Return true for enable reference locking.</returns>
 		virtual public bool EnableRefLock(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -122,8 +130,10 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sets the analog HW Search Reflock Enable state
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <param name="newVal">true to enable reference locking.</param>
+		/// <returns>Return old value for true for enable reference locking.</returns>
 		virtual public bool EnableRefLock(ModuleType hw, int chan, bool newVal)
 		{
 			throw new System.NotImplementedException();
@@ -142,8 +152,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the external reference frequency if the specified analog hardware and channel are supported
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>Return the frequency of the external reference.</returns>
 		virtual public double ExtRefFreq(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -163,8 +174,10 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sets the external reference frequency if the specified analog hardware and channel are supported
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <param name="newVal">New value for the external reference frequency.</param>
+		/// <returns>Return previous frequency of the external reference.</returns>
 		virtual public double ExtRefFreq(ModuleType hw, int chan, double newVal)
 		{
 			throw new System.NotImplementedException();
@@ -183,8 +196,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the master/slave timebase state of the specified analog data hardware and channel if is supported
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>Return true to use the external reference.</returns>
 		virtual public bool ExtRefMaster(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -203,8 +217,10 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sets the master/slave timebase state of the specified analog data hardware and channel if is supported
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <param name="newVal">New value.</param>
+		/// <returns>Return old value for true for use an external reference.</returns>
 		virtual public bool ExtRefMaster(ModuleType hw, int chan, bool newVal)
 		{
 			throw new System.NotImplementedException();
@@ -223,8 +239,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Reads the firmware revision string if the specified hardware and channel are supported (executable only)
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The firmware revision.</returns>
 		virtual public string FirmwareRev(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -233,8 +250,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the model number of the specified hardware and channel
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The model string.</returns>
 		virtual public string Model(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -243,9 +261,14 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the state of the specified hardware parameter and channel
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
-        /// <param name="name">The parameter name</param>
+        /// <param name="hw">Type of hardware module of interest.</param>
+        /// <param name="chan">
+        /// Channel of interest.  Only used for channel-specific virtual hardware.
+        /// </param>
+        /// <param name="name">
+        /// Name of hardware parameter.  This parameter is case-sensitive.
+        /// </param>
+        /// <returns>Parameter value.</returns>
         virtual public object Parameter(
             ModuleType hw,
 			int chan,
@@ -258,10 +281,15 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sets the state of the specified hardware parameter and channel
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
-        /// <param name="name">The parameter name</param>
-		/// <param name="newVal">A variant specifying the new value</param>
+        /// <param name="hw">Type of hardware module of interest.</param>
+        /// <param name="chan">
+        /// Channel of interest.  Only used for channel-specific virtual hardware.
+        /// </param>
+        /// <param name="name">
+        /// Name of hardware parameter.  This parameter is case-sensitive.
+        /// </param>
+        /// <param name="newVal">The New value to change the parameter to.</param>
+        /// <returns>Previous parameter value.</returns>
         virtual public object Parameter(
             ModuleType hw,
 			int chan,
@@ -275,8 +303,11 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Returns an array of parameter names for the specified hardware
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module of interest.</param>
+		/// <param name="chan">
+		/// Channel of interest.  Only used for channel-specific virtual hardware.
+		/// </param>
+		/// <returns>String array of parameter names.</returns>
 		virtual public string[] ParameterNames(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -311,8 +342,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the adapter address saved in the registry of the specified hardware type and channel
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The address.</returns>
 		virtual public string SavedAddress(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -347,8 +379,9 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the serial number of the specified hardware type and channel
 		/// </summary>
-        /// <param name="hw">Hardware type</param>
-		/// <param name="chan">Channel</param>
+		/// <param name="hw">Type of hardware module.</param>
+		/// <param name="chan">Channel (or 0 for DAC).</param>
+		/// <returns>The serial number.</returns>
 		virtual public string SerialNumber(ModuleType hw, int chan)
 		{
 			throw new System.NotImplementedException();
@@ -397,10 +430,10 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sets the adapter addresses of each module type and channel
 		/// </summary>
-		/// <param name="adc">Analog data channel board addresses</param>
-        /// <param name="converter">Converter driver adaptor board addresses</param>
-        /// <param name="input">Input device driver adaptor board addresses</param>
-        /// <param name="source">Source driver adaptor board address</param>
+        /// <param name="adc">Digitizer hardware resources to use (one per channel).</param>
+        /// <param name="converter">Analyzer converter hardware resources to use (one per channel).</param>
+        /// <param name="input">Analyzer input hardware resources to use (one per channel).</param>
+        /// <param name="source">Frequency reference signal source (and power supply to it).</param>
         virtual public void SetAddressesMultiChan(
 			string[] adc,
 			string[] converter, 
@@ -448,6 +481,11 @@ namespace Agilent.Vsa.Instrument
             /// MT_Source
             /// </summary>
             Source = 3,
+
+            /// <summary>
+            /// MT_IfSource
+            /// </summary>
+            IfSource = 4,
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Agilent.Vsa.Instrument
 	/// One analog input channel. The dBm helpers convert peak volts to and from power across a
 	/// resistance, where P(mW) = Vpk² / (2R) × 1000.
 	/// </summary>
-	public class InpChannel : AnalyzerBase
+	public abstract class InpChannel : AnalyzerBase
 	{
         /// <summary>
         /// Converts dBm to peak voltage.  Source impedance is entered in order to define the base level for the dBm
@@ -99,6 +99,8 @@ namespace Agilent.Vsa.Instrument
 		/// The index is narrowed to short, so values above 32767 wrap. The parameterless
 		/// constructor leaves it at -1.
 		/// </summary>
+		/// <param name="oApp">Owning application.</param>
+		/// <param name="index">Zero based channel index.</param>
 		internal InpChannel(Application oApp, int index) : base(oApp)
 		{
 			_index = (short)index;
@@ -248,6 +250,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Returns the range value that most closely corresponds to the range requested.
 		/// </summary>
+		/// <param name="range">A range value.</param>
+		/// <returns>The switching point value.</returns>
 		virtual public double RangeNearest(double range)
 		{
 			throw new System.NotImplementedException();
@@ -258,6 +262,8 @@ namespace Agilent.Vsa.Instrument
 		/// In general should be either Auto-Detect, unbalanced with 50 ohm impedance, or balanced with 100 ohm.
 		/// Always read impedance after executing.
 		/// </summary>
+		/// <param name="conn">Type of connector of interest</param>
+		/// <param name="imp">Impedance value of that connector</param>
 		virtual public void SetConnectorImpedance(ChanConnectorType conn, double imp)
 		{
 			throw new System.NotImplementedException();

@@ -1,5 +1,4 @@
 using System;
-using Agilent.Testing.Instrument.Support;
 
 namespace Agilent.Vsa.Instrument
 {

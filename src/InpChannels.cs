@@ -5,7 +5,7 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// Collection of input channels. Items are fetched through Item, which a subclass must supply.
 	/// </summary>
-	public class InpChannels : AnalyzerBaseCollection
+	public partial class InpChannels : AnalyzerBaseCollection
 	{
 		/// <summary>
 		/// internal constructor
@@ -13,14 +13,21 @@ namespace Agilent.Vsa.Instrument
 		internal InpChannels() : base()
 		{
 		}
+		/// <summary>
+		/// Creates the input channel collection for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal InpChannels(Application oApp) : base(oApp)
 		{
 		}
 		/// <summary>
 		/// Returns an InpChannel object from a analog data channel index
 		/// </summary>
-		/// <param name="index">The AnalogChPtr index</param>
-		/// <returns>InpChannel</returns>
+		/// <param name="index">Zero based index to the channel item.</param>
+		/// <returns>Channel item.</returns>
+		/// <exception cref="ArgumentOutOfRangeException">
+		/// When index is out of range.
+		/// </exception>
 		virtual public InpChannel Item(int index)
 		{
 			throw new System.NotImplementedException();

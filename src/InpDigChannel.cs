@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -43,6 +40,107 @@ namespace Agilent.Vsa.Instrument
     {
       TwosComplement,
       OffsetBinary
+    }
+
+    /// <summary>
+    /// Gets or sets the center.
+    /// </summary>
+    public virtual double Center
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the data bus of the given part.
+    /// </summary>
+    public virtual string DataBus(int iPart)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Sets the data bus of the given part and returns the value it replaces.
+    /// </summary>
+    public virtual string DataBus(int iPart, string newVal)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Gets the data bus names of the given module.
+    /// </summary>
+    public virtual string[] DataBusNamesModule(string sModule)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Gets or sets the data module.
+    /// </summary>
+    public virtual string DataModule
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the names of the available data modules.
+    /// </summary>
+    public virtual string[] DataModuleNames
+    {
+      get { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the data part.
+    /// </summary>
+    public virtual DataPartType DataPart
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the data scale of the given part.
+    /// </summary>
+    public virtual double DataScale(int iPart)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Sets the data scale of the given part and returns the value it replaces.
+    /// </summary>
+    public virtual double DataScale(int iPart, double newVal)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Gets or sets the data sign.
+    /// </summary>
+    public virtual DataSignType DataSign
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets whether the digital input is enabled.
+    /// </summary>
+    public virtual bool Enabled
+    {
+      get { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the sample rate.
+    /// </summary>
+    public virtual double SampleRate
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
     }
   }
 }

@@ -7,7 +7,7 @@ namespace Agilent.Vsa.Instrument
 	/// NotImplementedException, which tells callers the feature is absent rather than not yet
 	/// supplied.
 	/// </summary>
-	public class Inputs : AnalyzerBase
+	public abstract class Inputs : AnalyzerBase
 	{
         /// <summary>
         /// Input Channel Configuration
@@ -39,12 +39,16 @@ namespace Agilent.Vsa.Instrument
 		internal Inputs() : base()
 		{
 		}
+		/// <summary>
+		/// Creates the inputs object for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal Inputs(Application oApp) : base(oApp)
 		{
 		}
 
 		/// <summary>
-		/// Gets or sets the instrument input configuration. 
+		/// Determines if inputs are used as a single channel or dual channel
 		/// </summary>
 		virtual public ChannelConfigType ChannelConfig
 		{

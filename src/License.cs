@@ -5,7 +5,7 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// Licence queries. Option values are the codes passed to the analyzer, not bit flags.
 	/// </summary>
-	public class License : AnalyzerBase
+	public abstract class License : AnalyzerBase
 	{
 		public enum OptionType : int
 		{
@@ -44,6 +44,10 @@ namespace Agilent.Vsa.Instrument
 		internal License() : base()
 		{
 		}
+		/// <summary>
+		/// Creates the license object for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal License(Application oApp) : base(oApp)
 		{
 		}
@@ -73,6 +77,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Checks if specified option is enabled. Includes "Eval" state as Enabled
 		/// </summary>
+		/// <param name="opt">Option of interest.</param>
+		/// <returns>If either A or B are enabled.</returns>
 		virtual public bool OptionAnyEnable(OptionType opt)
         {
 			throw new System.NotImplementedException();
@@ -81,6 +87,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the license string associated with the specified option
 		/// </summary>
+		/// <param name="opt">Option of interest.</param>
+		/// <returns>Option code string.</returns>
 		virtual public string OptionCode(OptionType opt)
         {
 			throw new System.NotImplementedException();
@@ -100,6 +108,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Checks if the specified option is enabled
 		/// </summary>
+		/// <param name="opt">Option of interest.</param>
+		/// <returns>Whether the option is enabled.</returns>
 		virtual public bool OptionEnable(OptionType opt)
 		{
 			throw new System.NotImplementedException();
@@ -108,6 +118,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Gets the name of the specified option. Returns an empty string if not enabled.
 		/// </summary>
+		/// <param name="opt">Option of interest.</param>
+		/// <returns>Option name.</returns>
 		virtual public string OptionName(OptionType opt)
         {
 			throw new System.NotImplementedException();
@@ -128,6 +140,11 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Sends the license key to the application.  Write only.
 		/// </summary>
+		/// <param name="value1">Upper 8 hex digits.</param>
+		/// <param name="value2">Lower 8 hex digits.</param>
+		/// <param name="value3">
+		/// May be used to input string containing options to be authorized. Exact requirements will vary.
+		/// </param>
 		/// <remarks> This method is for internal use only and is not supported.</remarks>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		virtual public void KeyTo(int value1, int value2, string value3)

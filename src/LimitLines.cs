@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -38,13 +35,61 @@ namespace Agilent.Vsa.Instrument
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new LimitLine this[int index]
     {
-      get { return Item(index); }
+      get { return (LimitLine)Item(index); }
     }
 
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new LimitLine this[string key]
     {
       get { return Item(key); }
+    }
+
+    /// <summary>
+    /// Returns the limit line with the given name.
+    /// </summary>
+    public virtual LimitLine Item(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Moves the limit line at one index to another index.
+    /// </summary>
+    public virtual void MoveTo(int inxFrom, int inxTo)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a new limit line and returns it.
+    /// </summary>
+    public virtual LimitLine NewLimitLine()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a new limit line with the given name and returns it.
+    /// </summary>
+    public virtual LimitLine NewLimitLine(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes the limit line at the given index.
+    /// </summary>
+    public virtual void Remove(int inx)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes all limit lines.
+    /// </summary>
+    public virtual void RemoveAll()
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -20,5 +17,47 @@ namespace Agilent.Vsa.Instrument
 		{
 		  _name = name;
 		}
+
+    /// <summary>
+    /// Gets or sets whether it is shared.
+    /// </summary>
+    public virtual bool IsShared
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the limit lines of the test.
+    /// </summary>
+    public virtual LimitLines LimitLines
+    {
+      get { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets or sets the name.
+    /// </summary>
+    public virtual string Name
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Removes this limit test.
+    /// </summary>
+    public virtual void Remove()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Saves this limit test.
+    /// </summary>
+    public virtual void Save()
+    {
+      throw new System.NotImplementedException();
+    }
   }
 }

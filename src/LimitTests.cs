@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -29,7 +26,7 @@ namespace Agilent.Vsa.Instrument
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new LimitTest this[int index]
     {
-      get { return Item(index); }
+      get { return (LimitTest)Item(index); }
     }
 
     /// <summary>
@@ -39,6 +36,38 @@ namespace Agilent.Vsa.Instrument
     public new LimitTest this[string key]
     {
       get { return Item(key); }
+    }
+
+    /// <summary>
+    /// Returns the limit test with the given name.
+    /// </summary>
+    public virtual LimitTest Item(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a new limit test and returns it.
+    /// </summary>
+    public virtual LimitTest NewLimitTest()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a new limit test with the given name and returns it.
+    /// </summary>
+    public virtual LimitTest NewLimitTest(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes all limit tests.
+    /// </summary>
+    public virtual void RemoveAll()
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -29,7 +26,31 @@ namespace Agilent.Vsa.Instrument
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new LteBurst this[int index]
     {
-      get { return Item(index); }
+      get { return (LteBurst)Item(index); }
+    }
+
+    /// <summary>
+    /// Adds a new burst and returns it.
+    /// </summary>
+    public virtual LteBurst NewBurst()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes the burst at the given index.
+    /// </summary>
+    public virtual void Remove(int inx)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes all bursts.
+    /// </summary>
+    public virtual void RemoveAll()
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

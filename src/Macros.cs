@@ -6,7 +6,7 @@ namespace Agilent.Vsa.Instrument
 	/// Macro collection with lookup by position or by name. Both indexers are renamed to avoid a
 	/// clash with the Item methods.
 	/// </summary>
-	public class Macros : AnalyzerBaseCollection
+	public partial class Macros : AnalyzerBaseCollection
 	{
 		/// <summary>
 		/// internal constructor
@@ -14,6 +14,10 @@ namespace Agilent.Vsa.Instrument
 		internal Macros() : base()
 		{
 		}
+		/// <summary>
+		/// Creates the macros collection for an application.
+		/// </summary>
+		/// <param name="oApp">Owning application.</param>
 		internal Macros(Application oApp) : base(oApp)
 		{
 		}
@@ -22,6 +26,7 @@ namespace Agilent.Vsa.Instrument
 		/// Checks the syntax of the script in the supplied macro text.
 		/// Generates a COM exception containing the error line and details if there is a problem.
 		/// </summary>
+		/// <param name="code">Code to check.</param>
 		virtual public void CheckSyntax(string code)
         {
 			throw new System.NotImplementedException();
@@ -30,6 +35,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Returns a macro object from index.
 		/// </summary>
+		/// <param name="index">Macro index number.</param>
+		/// <returns>The macro item.</returns>
 		virtual public Macro Item(int index)
         {
 			throw new System.NotImplementedException();
@@ -57,6 +64,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Returns a macro object from a key.
 		/// </summary>
+		/// <param name="name">Macro name.</param>
+		/// <returns>The macro item.</returns>
 		virtual public Macro Item(string name)
         {
 			throw new System.NotImplementedException();
@@ -78,6 +87,7 @@ namespace Agilent.Vsa.Instrument
 		/// This name is unique to the set of personal and shared macros.
 		/// The macro must be assigned a unique name before it may be saved.
 		/// </summary>
+		/// <returns>New macro item.</returns>
 		virtual public Macro NewMacro()
         {
 			throw new System.NotImplementedException();
@@ -86,6 +96,8 @@ namespace Agilent.Vsa.Instrument
 		/// <summary>
 		/// Creates a new macro object with the specified name and a blank script.
 		/// </summary>
+		/// <param name="name">The macro name.</param>
+		/// <returns>New macro item.</returns>
 		virtual public Macro NewMacro(string name)
         {
 			throw new System.NotImplementedException();

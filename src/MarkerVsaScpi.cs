@@ -1,7 +1,6 @@
 using System;
 
 using Agilent.Vsa.AgtVsaVector;
-using Agilent.Testing.Instrument.Support;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -558,8 +557,8 @@ namespace Agilent.Vsa.Instrument
                     return double.NaN;
 
                 // since I can't read the carrier frequency result
-                // directly, read it from the current marker, under DISP
-                string cmd = app.DISP + "TRAC" + MarkerInx.ToString() + ":";
+                // directly, read it from this marker's trace, under DISP
+                string cmd = app.DISP + "TRAC" + _index.ToString() + ":";
                 return app.ReadDouble(cmd + "CARR:FREQ"); 
             }
         }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -53,6 +50,42 @@ namespace Agilent.Vsa.Instrument
     public virtual OfdmaBurst NewBurst(string name)
     {
       return RealNewBurst(name);
+    }
+
+    /// <summary>
+    /// Returns the burst with the given name; derived collections override it to supply their own
+    /// burst type.
+    /// </summary>
+    protected virtual OfdmaBurst RealItem(string key)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a burst for NewBurst(); derived collections override it to supply their own burst
+    /// type.
+    /// </summary>
+    protected virtual OfdmaBurst RealNewBurst()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a named burst for NewBurst(string); derived collections override it to supply their
+    /// own burst type.
+    /// </summary>
+    protected virtual OfdmaBurst RealNewBurst(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Returns the burst at the given index; derived collections override it to supply their own
+    /// burst type.
+    /// </summary>
+    protected virtual OfdmaBurst RealOfdmaItem(int index)
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -21,7 +18,7 @@ namespace Agilent.Vsa.Instrument
     /// </summary>
     protected override OfdmaBurst RealOfdmaItem(int index)
     {
-      return Item(index);
+      return (OfdmaBurst)Item(index);
     }
 
     protected override object RealItem(int index)
@@ -32,7 +29,7 @@ namespace Agilent.Vsa.Instrument
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new OfdmaDownlinkBurst this[int index]
     {
-      get { return Item(index); }
+      get { return (OfdmaDownlinkBurst)Item(index); }
     }
 
     protected override OfdmaBurst RealItem(string key)
@@ -62,6 +59,30 @@ namespace Agilent.Vsa.Instrument
     protected override OfdmaBurst RealNewBurst(string name)
     {
       return NewBurst(name);
+    }
+
+    /// <summary>
+    /// Returns the burst with the given name.
+    /// </summary>
+    public virtual OfdmaDownlinkBurst Item(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes the burst at the given index.
+    /// </summary>
+    public virtual void Remove(int index)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes all bursts.
+    /// </summary>
+    public virtual void RemoveAll()
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

@@ -30,7 +30,7 @@ namespace Agilent.Vsa.Instrument
         /// Same skip count as MathFuncsVsa.Item: index 0 reads Current before MoveNext and returns
         /// null; any error yields null.
         /// </summary>
-        public override OfdmaDownlinkBurst Item(int index)
+        public override object Item(int index)
 {
             TallalorVsaVector.OfdmaDownlinkBurst obj0 = (TallalorVsaVector.OfdmaDownlinkBurst)null;
             try
@@ -64,7 +64,7 @@ namespace Agilent.Vsa.Instrument
             }
             return (OfdmaDownlinkBurstVsa)null;
             }
-        public override OfdmaDownlinkBurst NewBurst()
+        public override OfdmaBurst NewBurst()
 {
             TallalorVsaVector.OfdmaDownlinkBurst obj0 = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).NewBurst();
             return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name);
@@ -73,7 +73,7 @@ namespace Agilent.Vsa.Instrument
         /// The burst is created first and renamed afterwards. If the rename throws, the unnamed new
         /// burst stays in the collection.
         /// </summary>
-        public override OfdmaDownlinkBurst NewBurst(string name)
+        public override OfdmaBurst NewBurst(string name)
 {
             TallalorVsaVector.OfdmaDownlinkBurst obj0 = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).NewBurst();
             ((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name = name;

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -17,5 +14,22 @@ namespace Agilent.Vsa.Instrument
 		{}
     internal OfdmaDownlinkSubframe(Application oApp, string name, short index) : base(oApp, name, index)
 		{}
+
+    /// <summary>
+    /// Gets or sets the name.
+    /// </summary>
+    public virtual string Name
+    {
+      get { throw new System.NotImplementedException(); }
+      set { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the downlink zones of the subframe.
+    /// </summary>
+    public virtual OfdmaDownlinkZones Zones
+    {
+      get { throw new System.NotImplementedException(); }
+    }
   }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -20,7 +17,7 @@ namespace Agilent.Vsa.Instrument
     /// </summary>
     protected override OfdmaZone RealOfdmaItem(int index)
     {
-      return Item(index);
+      return (OfdmaZone)Item(index);
     }
 
     protected override object RealItem(int index)
@@ -31,7 +28,7 @@ namespace Agilent.Vsa.Instrument
     [System.Runtime.CompilerServices.IndexerName("IndexerName")]
     public new OfdmaDownlinkZone this[int index]
     {
-      get { return Item(index); }
+      get { return (OfdmaDownlinkZone)Item(index); }
     }
 
     protected override OfdmaZone RealItem(string name)
@@ -60,6 +57,30 @@ namespace Agilent.Vsa.Instrument
     protected override OfdmaZone RealNewZone(string name)
     {
       return NewZone(name);
+    }
+
+    /// <summary>
+    /// Returns the zone with the given name.
+    /// </summary>
+    public virtual OfdmaDownlinkZone Item(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes the zone at the given index.
+    /// </summary>
+    public virtual void Remove(int index)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Removes all zones.
+    /// </summary>
+    public virtual void RemoveAll()
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

@@ -33,7 +33,7 @@ namespace Agilent.Vsa.Instrument
         /// MoveNext when index is 0. Any failure, including an index out of range, is caught and
         /// returns null.
         /// </summary>
-        public override OfdmaDownlinkZone Item(int index)
+        public override object Item(int index)
         {
             TallalorVsaVector.OfdmaDownlinkZone zone = null;
             try
@@ -76,13 +76,13 @@ namespace Agilent.Vsa.Instrument
             return null;
         }
 
-        public override OfdmaDownlinkZone NewZone()
+        public override OfdmaZone NewZone()
         {
             TallalorVsaVector.OfdmaDownlinkZone zone = this.obj.NewZone();
             return new OfdmaDownlinkZoneVsa(this._oApp, this._name, this._index, zone.Name);
         }
 
-        public override OfdmaDownlinkZone NewZone(string name)
+        public override OfdmaZone NewZone(string name)
         {
             TallalorVsaVector.OfdmaDownlinkZone zone = this.obj.NewZone();
             // The new zone is renamed straight away. The wrapper is built with the requested name,

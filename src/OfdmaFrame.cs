@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -26,5 +23,29 @@ namespace Agilent.Vsa.Instrument
 		  _name = name;
       _index = index;
 		}
+
+    /// <summary>
+    /// Gets the downlink subframe of the frame.
+    /// </summary>
+    public virtual OfdmaDownlinkSubframe DownlinkSubframe
+    {
+      get { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the index.
+    /// </summary>
+    public virtual int Index
+    {
+      get { throw new System.NotImplementedException(); }
+    }
+
+    /// <summary>
+    /// Gets the uplink subframe of the frame.
+    /// </summary>
+    public virtual OfdmaUplinkSubframe UplinkSubframe
+    {
+      get { throw new System.NotImplementedException(); }
+    }
   }
 }

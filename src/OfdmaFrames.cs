@@ -28,8 +28,32 @@ namespace Agilent.Vsa.Instrument
 		public Instrument.OfdmaFrame this[int index]
 		{
 		    get {
-					return this.Item(index); 
+					return (Instrument.OfdmaFrame)this.Item(index); 
 				}
+		}
+
+		/// <summary>
+		/// Adds a new frame and returns it.
+		/// </summary>
+		public virtual OfdmaFrame NewFrame()
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes the frame at the given index.
+		/// </summary>
+		public virtual void Remove(int inx)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes all frames.
+		/// </summary>
+		public virtual void RemoveAll()
+		{
+			throw new System.NotImplementedException();
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Agilent.Vsa.Instrument
         /// the frame's Index property cast to short, and later lookups treat that value as an
         /// enumeration step count.
         /// </summary>
-        public override OfdmaFrame Item(int index)
+        public override object Item(int index)
         {
             TallalorVsaVector.OfdmaFrame frame = null;
             try

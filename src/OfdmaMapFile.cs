@@ -14,5 +14,47 @@ namespace Agilent.Vsa.Instrument
 		{
 			_name=name;
 		}
+
+		/// <summary>
+		/// Gets the frames of the map file.
+		/// </summary>
+		public virtual OfdmaFrames Frames
+		{
+			get { throw new System.NotImplementedException(); }
+		}
+
+		/// <summary>
+		/// Gets or sets whether it is shared.
+		/// </summary>
+		public virtual bool IsShared
+		{
+			get { throw new System.NotImplementedException(); }
+			set { throw new System.NotImplementedException(); }
+		}
+
+		/// <summary>
+		/// Gets or sets the name.
+		/// </summary>
+		public virtual string Name
+		{
+			get { throw new System.NotImplementedException(); }
+			set { throw new System.NotImplementedException(); }
+		}
+
+		/// <summary>
+		/// Removes this map file.
+		/// </summary>
+		public virtual void Remove()
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Saves this map file.
+		/// </summary>
+		public virtual void Save()
+		{
+			throw new System.NotImplementedException();
+		}
 	}
 }

@@ -22,7 +22,7 @@ namespace Agilent.Vsa.Instrument
 		public Instrument.OfdmaMapFile this[int index]
 		{
 		    get {
-					return this.Item(index); 
+					return (Instrument.OfdmaMapFile)this.Item(index); 
 				}
 		}
 		
@@ -42,5 +42,29 @@ namespace Agilent.Vsa.Instrument
 		/// overload.
 		/// </summary>
 		public OfdmaMapFile NewMapFile() {return NewMapFile("");}
+
+		/// <summary>
+		/// Returns the map file with the given name.
+		/// </summary>
+		public virtual OfdmaMapFile Item(string name)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Creates a new map file with the given name and returns it.
+		/// </summary>
+		public virtual OfdmaMapFile NewMapFile(string name)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes all map files.
+		/// </summary>
+		public virtual void RemoveAll()
+		{
+			throw new System.NotImplementedException();
+		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Agilent.Vsa.Instrument
         /// The enumerator is advanced index times from Reset, and index 0 reads Current before any
         /// MoveNext. Any exception, including an index out of range, is swallowed and returns null.
         /// </summary>
-        public override OfdmaMapFile Item(int index)
+        public override object Item(int index)
         {
             TallalorVsaVector.OfdmaMapFile file = null;
             try

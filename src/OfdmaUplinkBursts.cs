@@ -16,7 +16,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		protected override OfdmaBurst RealOfdmaItem(int index)
 		{
-			return this.Item(index);
+			return (OfdmaBurst)this.Item(index);
 		}
 		
 		protected override object RealItem(int index)
@@ -28,7 +28,7 @@ namespace Agilent.Vsa.Instrument
 		public OfdmaUplinkBurst this[int index]
 		{
 		    get {
-					return this.Item(index); 
+					return (OfdmaUplinkBurst)this.Item(index); 
 				}
 		}
 		
@@ -60,6 +60,30 @@ namespace Agilent.Vsa.Instrument
 		protected override OfdmaBurst RealNewBurst(string name)
 		{
 			return NewBurst(name);
+		}
+
+		/// <summary>
+		/// Returns the burst with the given name.
+		/// </summary>
+		public virtual OfdmaUplinkBurst Item(string name)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes the burst at the given index.
+		/// </summary>
+		public virtual void Remove(int index)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes all bursts.
+		/// </summary>
+		public virtual void RemoveAll()
+		{
+			throw new System.NotImplementedException();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace Agilent.Vsa.Instrument
         /// The enumerator is advanced index times, and index 0 reads Current before any MoveNext.
         /// Any failure, including an index out of range, returns null.
         /// </summary>
-        public override OfdmaUplinkBurst Item(int index)
+        public override object Item(int index)
         {
             TallalorVsaVector.OfdmaUplinkBurst burst = null;
             try
@@ -73,13 +73,13 @@ namespace Agilent.Vsa.Instrument
             return null;
         }
 
-        public override OfdmaUplinkBurst NewBurst()
+        public override OfdmaBurst NewBurst()
         {
             TallalorVsaVector.OfdmaUplinkBurst burst = this.obj.NewBurst();
             return new OfdmaUplinkBurstVsa(this._oApp, this._mfName, this._index, this._zName, burst.Name);
         }
 
-        public override OfdmaUplinkBurst NewBurst(string name)
+        public override OfdmaBurst NewBurst(string name)
         {
             TallalorVsaVector.OfdmaUplinkBurst burst = this.obj.NewBurst();
             burst.Name = name;

@@ -10,5 +10,22 @@ namespace Agilent.Vsa.Instrument
 				base(oApp, name, index)
 		{
 		}
+
+		/// <summary>
+		/// Gets or sets the name.
+		/// </summary>
+		public virtual string Name
+		{
+			get { throw new System.NotImplementedException(); }
+			set { throw new System.NotImplementedException(); }
+		}
+
+		/// <summary>
+		/// Gets the uplink zones of the subframe.
+		/// </summary>
+		public virtual OfdmaUplinkZones Zones
+		{
+			get { throw new System.NotImplementedException(); }
+		}
 	}
 }

@@ -16,7 +16,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		protected override OfdmaZone RealOfdmaItem(int index)
 		{
-			return this.Item(index);
+			return (OfdmaZone)this.Item(index);
 		}
 		
 		protected override object RealItem(int index)
@@ -28,7 +28,7 @@ namespace Agilent.Vsa.Instrument
 		public OfdmaUplinkZone this[int index]
 		{
 		    get {
-					return this.Item(index); 
+					return (OfdmaUplinkZone)this.Item(index); 
 				}
 		}
 		
@@ -60,5 +60,29 @@ namespace Agilent.Vsa.Instrument
 		{
 			return NewZone(name);
 		}	
+
+		/// <summary>
+		/// Returns the zone with the given name.
+		/// </summary>
+		public virtual OfdmaUplinkZone Item(string name)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes the zone at the given index.
+		/// </summary>
+		public virtual void Remove(int index)
+		{
+			throw new System.NotImplementedException();
+		}
+
+		/// <summary>
+		/// Removes all zones.
+		/// </summary>
+		public virtual void RemoveAll()
+		{
+			throw new System.NotImplementedException();
+		}
 	}
 }

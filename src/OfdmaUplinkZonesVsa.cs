@@ -31,7 +31,7 @@ namespace Agilent.Vsa.Instrument
         /// The enumerator is advanced index times from Reset, and index 0 reads Current before any
         /// MoveNext. Any exception returns null.
         /// </summary>
-        public override OfdmaUplinkZone Item(int index)
+        public override object Item(int index)
         {
             TallalorVsaVector.OfdmaUplinkZone zone = null;
             try
@@ -72,13 +72,13 @@ namespace Agilent.Vsa.Instrument
             return null;
         }
 
-        public override OfdmaUplinkZone NewZone()
+        public override OfdmaZone NewZone()
         {
             TallalorVsaVector.OfdmaUplinkZone zone = this.obj.NewZone();
             return new OfdmaUplinkZoneVsa(this._oApp, this._name, this._index, zone.Name);
         }
 
-        public override OfdmaUplinkZone NewZone(string name)
+        public override OfdmaZone NewZone(string name)
         {
             TallalorVsaVector.OfdmaUplinkZone zone = this.obj.NewZone();
             // The new zone is renamed straight away. The wrapper is built with the requested name,

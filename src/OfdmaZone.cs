@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -43,9 +40,18 @@ namespace Agilent.Vsa.Instrument
     }
 
     // ---------------------- Properties ----------------------------------
-    public OfdmaBursts Bursts
+    public virtual OfdmaBursts Bursts
     {
       get {return RealBursts;}
+    }
+
+    /// <summary>
+    /// Gets the burst collection behind Bursts; derived zones override it to supply their own
+    /// collection type.
+    /// </summary>
+    protected virtual OfdmaBursts RealBursts
+    {
+      get { throw new System.NotImplementedException(); }
     }
   }
 }

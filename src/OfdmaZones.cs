@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Medium;
-using Medium.Display;
-using Medium.Pov.Visa;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -47,6 +44,41 @@ namespace Agilent.Vsa.Instrument
     public virtual OfdmaZone NewZone(string name)
     {
       return RealNewZone(name);
+    }
+
+    /// <summary>
+    /// Returns the zone with the given name; derived collections override it to supply their own
+    /// zone type.
+    /// </summary>
+    protected virtual OfdmaZone RealItem(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a zone for NewZone(); derived collections override it to supply their own zone type.
+    /// </summary>
+    protected virtual OfdmaZone RealNewZone()
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Creates a named zone for NewZone(string); derived collections override it to supply their
+    /// own zone type.
+    /// </summary>
+    protected virtual OfdmaZone RealNewZone(string name)
+    {
+      throw new System.NotImplementedException();
+    }
+
+    /// <summary>
+    /// Returns the zone at the given index; derived collections override it to supply their own
+    /// zone type.
+    /// </summary>
+    protected virtual OfdmaZone RealOfdmaItem(int index)
+    {
+      throw new System.NotImplementedException();
     }
   }
 }

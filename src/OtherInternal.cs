@@ -2,7 +2,6 @@ using System;
 
 using AgtVsaVector = Agilent.Vsa.AgtVsaVector;
 using AgtVsaScalar = Agilent.Vsa.AgtVsaScalar;
-using VsaDataLib = Agilent.Vsa.DataLib;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -273,7 +272,7 @@ namespace Agilent.Vsa.Instrument
         /// the first line and index 0 leaves Current unpositioned. For example, index 3 calls
         /// MoveNext three times and returns the third line.
         /// </summary>
-        public override LimitLine Item(int index)
+        public override object Item(int index)
         {
             AgtVsaVector.LimitLine line = null;
             try
@@ -371,7 +370,7 @@ namespace Agilent.Vsa.Instrument
         /// Uses the same 1-based enumerator walk as LimitLinesVsa.Item. Index 1 is the first test,
         /// and a failure returns null.
         /// </summary>
-        public override LimitTest Item(int index)
+        public override object Item(int index)
         {
             AgtVsaVector.LimitTest test = null;
             try
@@ -548,7 +547,7 @@ namespace Agilent.Vsa.Instrument
         /// Indexing is 1-based through enumerator steps, as in the other collections. A failure
         /// returns null.
         /// </summary>
-        public override LteBurst Item(int index)
+        public override object Item(int index)
         {
             AgtVsaVector.LteBurst burst = null;
             try

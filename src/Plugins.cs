@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using AgtVsaDataLib = Agilent.Vsa.DataLib.Interop;
-using AgtVsaScalar = Agilent.Vsa.AgtVsaScalar.Interop;
-using AgtVsaVector = Agilent.Vsa.AgtVsaVector.Interop;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -1,4 +1,3 @@
-using Agilent.Testing.Instrument.Support;
 using Ivi.Visa.Interop;
 using Agilent.Vsa.AgtVsaScalar;
 

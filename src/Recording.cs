@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using AgtVsaVector = Agilent.Vsa.AgtVsaVector.Interop;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -1,4 +1,3 @@
-using AgtVsaVector = Agilent.Vsa.AgtVsaVector.Interop;
 
 namespace Agilent.Vsa.Instrument
 {

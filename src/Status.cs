@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using AgtVsaVector = Agilent.Vsa.AgtVsaVector.Interop;
 
 namespace Agilent.Vsa.Instrument
 {
@@ -137,8 +136,7 @@ namespace Agilent.Vsa.Instrument
             {
                 if (_ncb != null)
                 {
-                    // The cast to the same enum type does nothing and has no effect.
-                    _ncb((AgtVsaVector.VsaStatusBits)newStatus);
+                    _ncb((Status.StatusBitsType)newStatus);
                 }
             }
 
@@ -146,7 +144,7 @@ namespace Agilent.Vsa.Instrument
             {
                 if (_pcb != null)
                 {
-                    _pcb((AgtVsaVector.VsaStatusBits)newStatus);
+                    _pcb((Status.StatusBitsType)newStatus);
                 }
             }
         }

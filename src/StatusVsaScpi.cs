@@ -54,8 +54,8 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Entry n maps register bit n+1, because the loop tests 2 &lt;&lt; n; Clear entries are
-        /// bits with no mapped status.
+        /// Entry n maps register bit n (value 1 &lt;&lt; n); Clear entries are bits with no mapped
+        /// status.
         /// </summary>
         private StatusBitsType[] StatusOperBitMap = {   StatusBitsType.Calibrating,
                                                         StatusBitsType.Settling,
@@ -74,8 +74,8 @@ namespace Agilent.Vsa.Instrument
                                                         StatusBitsType.Clear };
 
         /// <summary>
-        /// Register bit 0 is never tested, since the first mask is 2. For example, a value of 34
-        /// (bits 1 and 5) gives Calibrating | WaitTrig, plus MeasDone because Measuring is absent.
+        /// For example, a value of 33 (bits 0 and 5) gives Calibrating | WaitTrig, plus MeasDone
+        /// because Measuring (bit 4, 16) is absent.
         /// </summary>
         private StatusBitsType StatusOperBits(int value) 
         {
@@ -83,7 +83,7 @@ namespace Agilent.Vsa.Instrument
 
             for (int bit = 0; bit < StatusOperBitMap.Length; bit++) 
             {
-                if ((value & (2 << bit)) != 0) 
+                if ((value & (1 << bit)) != 0) 
                 {
                     results |= StatusOperBitMap[bit];
                 }

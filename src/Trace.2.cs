@@ -1,5 +1,3 @@
-using AgtVsaScalar = Agilent.Vsa.AgtVsaScalar.Interop;
-using AgtVsaVector = Agilent.Vsa.AgtVsaVector.Interop;
 
 namespace Agilent.Vsa.Instrument
 {

@@ -1,5 +1,4 @@
 using System;
-using Agilent.Vsa.TallalorVsaVector.Interop;
 using Ivi.Visa.Interop;
 
 namespace Agilent.Vsa.Instrument

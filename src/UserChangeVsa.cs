@@ -132,7 +132,7 @@ namespace Agilent.Vsa.Instrument
                 if (_ucb != null)
                 {
                     //Pass the event along to the user handler
-                    _ucb(newStatus);
+                    _ucb((UserChange.UserChangeBitsType)newStatus);
                 }
             }
         }

@@ -1,7 +1,6 @@
 namespace Agilent.Vsa.Instrument
 {
     using System;
-    using Agilent.Vsa.DataLib.Interop;
 
     /// <summary>
     /// Controls the User Input subsystem.
@@ -584,15 +583,11 @@ namespace Agilent.Vsa.Instrument
             }
 		}
 
-		/// <summary>
-		/// Returns null for the same reason as Status; dereferencing it throws
-		/// NullReferenceException.
-		/// </summary>
 		public override UserChange UserChange
 		{
 			get
             {
-                return null;
+                return (UserChangeSafe)CachedObject(typeof(UserChangeSafe));
             }
         }
 

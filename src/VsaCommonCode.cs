@@ -2,7 +2,6 @@ namespace Agilent.Vsa.Instrument
 {
     using System;
     using System.Resources;
-    using Agilent.Vsa.DataLib.Interop;
     
 	class Constants
 	{

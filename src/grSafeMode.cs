@@ -329,7 +329,15 @@ namespace Agilent.Vsa.Instrument
         //Return -1 if not found.
         public int InxAtChan(short iChan)
         {
+            int slot;
+            return InxAtChan(iChan, out slot);
+        }
+
+        //Also give the slot (index into _file) holding that channel, -1 if not found.
+        internal int InxAtChan(short iChan, out int slot)
+        {
             short chan1 = 1;
+            slot = -1;
             for (int i = 0; i < ChannelsMax; i++)
             {
                 // Only adjacent slots naming the same file are treated as one two-channel file.
@@ -337,14 +345,14 @@ namespace Agilent.Vsa.Instrument
                     i > 0 && _file[i-1].FileName == _file[i].FileName; //1 file has 2 channels
                 if (isChanDup && FileContents.DblLength(_file[i].Y2) > 0)
                 {
-                    if (iChan == chan1) { return 1; }
+                    if (iChan == chan1) { slot = i; return 1; }
                     ++chan1;
                     continue;
                 }
 
                 if (FileContents.DblLength(_file[i].Y) > 0)
                 {
-                    if (iChan == chan1) { return 0; }
+                    if (iChan == chan1) { slot = i; return 0; }
                     ++chan1;
                 }
             }
@@ -451,10 +459,10 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                int dataInx = App.InxAtChan(_index);
-                // The index from InxAtChan selects Y or Y2 range within the caller's own slot;
-                // unmatched channels report 1.0.
-                return dataInx < 0 ? 1.0 : App._file[_index - 1].InputRange[dataInx];
+                int slot, dataInx = App.InxAtChan(_index, out slot);
+                // The index from InxAtChan selects Y or Y2 range within the slot holding the
+                // channel; unmatched channels report 1.0.
+                return dataInx < 0 ? 1.0 : App._file[slot].InputRange[dataInx];
             }
             set { }
         }
@@ -521,6 +529,11 @@ namespace Agilent.Vsa.Instrument
     internal class MeasurementFile : MeasurementSafe
     {
         internal MeasurementFile(Application oApp) : base(oApp){}
+
+        public override Inputs Inputs
+        {
+            get { return new InputsFile(_oApp); }
+        }
 
         public override Frequency Frequency
         {
@@ -589,13 +602,13 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                int dataInx = App.InxAtChan(_index);
+                int slot, dataInx = App.InxAtChan(_index, out slot);
                 int numPts = ((TimeFile)App.Measurement.Time).MainLenPoints;
                 // No data until a channel matches and a time length has been set.
                 if (dataInx < 0 || numPts <= 0) { return null; }
 
-                double[] y = (dataInx == 0) ? App._file[_index - 1].Y : App._file[_index - 1].Y2;
-                bool isComplex = (dataInx == 0) ? App._file[_index - 1].IsYComplex : App._file[_index - 1].IsY2Complex;
+                double[] y = (dataInx == 0) ? App._file[slot].Y : App._file[slot].Y2;
+                bool isComplex = (dataInx == 0) ? App._file[slot].IsYComplex : App._file[slot].IsY2Complex;
                 // Complex output needs two doubles per point; anything beyond the loaded data
                 // stays zero.
                 double[] data = new double[numPts * (isComplex ? 2 : 1)];
@@ -609,28 +622,34 @@ namespace Agilent.Vsa.Instrument
         {
             get 
             {
-                int dataInx = App.InxAtChan(_index);
+                int slot, dataInx = App.InxAtChan(_index, out slot);
                 if (dataInx < 0) { return false; }
                 return (dataInx == 0) ?
-                    App._file[_index - 1].IsYComplex :
-                    App._file[_index - 1].IsY2Complex;
+                    App._file[slot].IsYComplex :
+                    App._file[slot].IsY2Complex;
             }
         }
 
+        // Read from the slot holding this trace's channel, or the trace's own slot when none matches.
         public override double RawDataXDelta
         {
-            get { return App._file[_index - 1].XDelta; }
+            get { int slot; App.InxAtChan(_index, out slot); return App._file[slot < 0 ? _index - 1 : slot].XDelta; }
         }
 
         public override double RawDataXStart
         {
-            get { return App._file[_index - 1].XStart; }
+            get { int slot; App.InxAtChan(_index, out slot); return App._file[slot < 0 ? _index - 1 : slot].XStart; }
         }
     }
 
     internal class TracesFile : TracesSafe
     {
         internal TracesFile(Application oApp) : base(oApp){}
+
+        public override int Count
+        {
+            get { return ((ApplicationFile)_oApp).ChannelCount; }
+        }
 
         public override Trace Item(int index)
         {

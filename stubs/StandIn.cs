@@ -1,0 +1,243 @@
+// Stand-in support shared by the stand-ins for the analyzer's vector and scalar host programs
+// (see README): every host object keeps the settings last written to it, its indexed settings
+// and the child objects it hands out.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace Agilent.Vsa.StandIn
+{
+	public class HostObject
+	{
+		/// <summary>The object that handed this one out; null for an application.</summary>
+		public HostObject HostParent;
+		private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+		private static string SettingKey(string name, object[] index)
+		{
+			return name + "(" + string.Join(",", index) + ")";
+		}
+
+		/// <summary>An indexed setting, as last written with Set; the type's default before that.</summary>
+		protected T GetSetting<T>(string name, params object[] index)
+		{
+			object value;
+			return _values.TryGetValue(SettingKey(name, index), out value) ? (T)value : default(T);
+		}
+
+		protected void SetSetting(string name, object value, params object[] index)
+		{
+			_values[SettingKey(name, index)] = value;
+		}
+
+		protected T Child<T>(ref T field) where T : HostObject, new()
+		{
+			if (field == null) { field = new T(); field.HostParent = this; }
+			return field;
+		}
+
+		/// <summary>The child object at an index, made on first use and kept.</summary>
+		protected T Child<T>(string name, params object[] index) where T : HostObject, new()
+		{
+			T child = GetSetting<T>(name, index);
+			if (child == null) { child = new T(); child.HostParent = this; SetSetting(name, child, index); }
+			return child;
+		}
+
+		/// <summary>The nearest object of type T above this one (or this one).</summary>
+		public T Up<T>() where T : HostObject
+		{
+			HostObject o = this;
+			while (o != null && !(o is T)) o = o.HostParent;
+			return (T)o;
+		}
+	}
+
+	/// <summary>
+	/// The host program's process: a separate process that lives until it is told to quit. Its
+	/// window handle is its process id, which the User32 stand-in maps back to the process.
+	/// </summary>
+	public sealed class HostProgram
+	{
+		private readonly Process _process;
+
+		public HostProgram()
+		{
+			ProcessStartInfo info = new ProcessStartInfo("/bin/sh", "-c \"read line; exit 0\"");
+			info.UseShellExecute = false;
+			info.RedirectStandardInput = true;
+			_process = Process.Start(info);
+		}
+
+		public int WindowHandle { get { return _process.Id; } }
+
+		public bool HasExited { get { return _process.HasExited; } }
+
+		/// <summary>Ends the program the way its own exit does, with exit code 0.</summary>
+		public void Quit()
+		{
+			if (_process.HasExited) return;
+			_process.StandardInput.WriteLine("quit");
+			_process.StandardInput.Close();
+			_process.WaitForExit(5000);
+		}
+	}
+
+	/// <summary>
+	/// A host status register: the condition bits, the positive and negative transition masks,
+	/// the event sums (cleared when read) and the connection point through which the host calls
+	/// the status sinks that clients advise.
+	/// </summary>
+	public abstract class StatusRegister<TBits> : HostObject, IConnectionPointContainer, IConnectionPoint where TBits : struct
+	{
+		private readonly Dictionary<int, object> _sinks = new Dictionary<int, object>();
+		private int _nextCookie = 1;
+		private int _positiveSum, _negativeSum;
+
+		public int Value { get; private set; }
+		public TBits PositiveMask { get; set; }
+		public TBits NegativeMask { get; set; }
+		public string MeasError { get; set; } = "";
+		public string EventName { get; set; } = "";
+
+		public int PositiveEventSum
+		{
+			get { lock (_sinks) { int sum = _positiveSum; _positiveSum = 0; return sum; } }
+		}
+
+		public int NegativeEventSum
+		{
+			get { lock (_sinks) { int sum = _negativeSum; _negativeSum = 0; return sum; } }
+		}
+
+		/// <summary>Clears then sets condition bits; the masked transitions are summed and sent to the sinks.</summary>
+		public void Update(int clearBits, int setBits)
+		{
+			int rising, falling;
+			object[] sinks;
+			lock (_sinks)
+			{
+				int old = Value;
+				Value = (old & ~clearBits) | setBits;
+				rising = Value & ~old & Convert.ToInt32(PositiveMask);
+				falling = old & ~Value & Convert.ToInt32(NegativeMask);
+				_positiveSum |= rising;
+				_negativeSum |= falling;
+				sinks = new object[_sinks.Count];
+				_sinks.Values.CopyTo(sinks, 0);
+			}
+			foreach (object sink in sinks)
+			{
+				if (rising != 0) Raise(sink, true, (TBits)Enum.ToObject(typeof(TBits), rising));
+				if (falling != 0) Raise(sink, false, (TBits)Enum.ToObject(typeof(TBits), falling));
+			}
+		}
+
+		/// <summary>Calls a sink's PositiveEvent or NegativeEvent.</summary>
+		protected abstract void Raise(object sink, bool positive, TBits bits);
+
+		/// <summary>The Guid of the sink interface this register calls.</summary>
+		protected abstract Guid SinkInterface { get; }
+
+		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
+
+		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+		{
+			if (riid != SinkInterface) throw new COMException("No such connection point", unchecked((int)0x80040200));
+			ppCP = this;
+		}
+
+		public void GetConnectionInterface(out Guid pIID) { pIID = SinkInterface; }
+
+		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { ppCPC = this; }
+
+		public void Advise(object pUnkSink, out int pdwCookie)
+		{
+			lock (_sinks) { pdwCookie = _nextCookie++; _sinks[pdwCookie] = pUnkSink; }
+		}
+
+		public void Unadvise(int dwCookie)
+		{
+			lock (_sinks) { _sinks.Remove(dwCookie); }
+		}
+
+		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
+	}
+
+	/// <summary>The host's application object: one copy of the host program.</summary>
+	public class HostApplication : HostObject
+	{
+		public HostProgram Program;
+
+		public int WindowHandle { get { return Program.WindowHandle; } }
+
+		/// <summary>Fails once the host program has ended, as every call to an ended server does.</summary>
+		public void RefreshCount()
+		{
+			if (Program.HasExited) throw new COMException("The server has ended");
+		}
+
+		public void Quit()
+		{
+			Program.Quit();
+		}
+	}
+
+	/// <summary>
+	/// A host measurement: it runs at once when started, unless the trigger waits for an external
+	/// signal, which never comes here. Its state shows in the status register's bits.
+	/// </summary>
+	public abstract class HostMeasurement : HostObject
+	{
+		public const int MeasDone = 1, Acquiring = 4, WaitTrig = 32, Recording = 128, Measuring = 0x40000000;
+		// Trigger styles that wait for an external signal.
+		private const int ExternalTrigger = 3, ExternalTTLTrigger = 4;
+
+		protected abstract void UpdateStatus(int clearBits, int setBits);
+		protected abstract int StatusValue { get; }
+		protected abstract int TriggerStyle { get; }
+
+		public void Start()
+		{
+			UpdateStatus(MeasDone | WaitTrig, Measuring | Acquiring);
+			if (TriggerStyle == ExternalTrigger || TriggerStyle == ExternalTTLTrigger)
+			{
+				UpdateStatus(Acquiring, WaitTrig);
+				return;
+			}
+			UpdateStatus(Measuring | Acquiring, MeasDone);
+		}
+
+		public void Pause()
+		{
+			UpdateStatus(Measuring | Acquiring | WaitTrig, 0);
+		}
+
+		public void Record()
+		{
+			UpdateStatus(0, Recording);
+			UpdateStatus(Recording, 0);
+		}
+
+		public void WaitForMeasDone(int timeout)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(timeout);
+			while ((StatusValue & MeasDone) == 0)
+			{
+				if (DateTime.Now > end) throw new COMException("Measurement timed out");
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+	}
+
+	/// <summary>The host's licensing: no key is valid for this stand-in.</summary>
+	public class HostLicense : HostObject
+	{
+		public void KeyTo(int pid, int hInstance, string key)
+		{
+			throw new COMException("The licence key is not valid");
+		}
+	}
+}
