@@ -222,17 +222,13 @@ namespace Agilent.Vsa.Instrument
         public override void SetPoints(double[] newX, double[] newY, bool[] newConnect) { obj.SetPoints(newX, newY, newConnect); }
         public override LimitLine.TraceFailType TraceFail { get { return obj.TraceFail; } set { obj.TraceFail = value; } }
         public override LimitLine.DomainType XDomain { get { return obj.XDomain; } set { obj.XDomain = value; } }
-        /// <summary>
-        /// The element type passed to ToArray here is double[], whereas other calls pass the
-        /// element type itself.
-        /// </summary>
-        public override double[] XPoints { get { return (double[])ToArray(obj.XPoints, typeof(double[])); } }
+        public override double[] XPoints { get { return (double[])ToArray(obj.XPoints, typeof(double)); } }
         public override LimitLine.XReferenceType XReference { get { return obj.XReference; } set { obj.XReference = value; } }
         public override string XUnitName { get { return obj.XUnitName; } }
         public override LimitLine.YFormatType YFormat { get { return obj.YFormat; } set { obj.YFormat = value; } }
         public override double YMargin { get { return obj.YMargin; } set { obj.YMargin = value; } }
         public override string YMarginUnitName { get { return obj.YMarginUnitName; } }
-        public override double[] YPoints { get { return (double[])ToArray(obj.YPoints, typeof(double[])); } }
+        public override double[] YPoints { get { return (double[])ToArray(obj.YPoints, typeof(double)); } }
         public override LimitLine.YReferenceType YReference { get { return obj.YReference; } set { obj.YReference = value; } }
         public override string YReferenceTrace { get { return obj.YReferenceTrace; } set { obj.YReferenceTrace = value; } }
         public override double YReferenceUser { get { return obj.YReferenceUser; } set { obj.YReferenceUser = value; } }

@@ -48,18 +48,14 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double get_Delay(short a0) { return GetSetting<double>("Delay", a0); }
 		public bool get_ExtConstChanEnable(short a0) { return GetSetting<bool>("ExtConstChanEnable", a0); }
 		public double get_Gain(short a0) { return GetSetting<double>("Gain", a0); }
-		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
 		public string get_IfExtChanFile(short a0) { return GetSetting<string>("IfExtChanFile", a0); }
-		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
 		public string get_RfExtChanFile(short a0) { return GetSetting<string>("RfExtChanFile", a0); }
 		public bool MirrorFreq { get; set; }
 		public void set_DcOffset(short a0, double a1) { SetSetting("DcOffset", a1, a0); }
 		public void set_Delay(short a0, double a1) { SetSetting("Delay", a1, a0); }
 		public void set_ExtConstChanEnable(short a0, bool a1) { SetSetting("ExtConstChanEnable", a1, a0); }
 		public void set_Gain(short a0, double a1) { SetSetting("Gain", a1, a0); }
-		public void set_IfExtChanEnable(short a0, ref bool a1) { }
 		public void set_IfExtChanFile(short a0, string a1) { SetSetting("IfExtChanFile", a1, a0); }
-		public void set_RfExtChanEnable(short a0, ref bool a1) { }
 		public void set_RfExtChanFile(short a0, string a1) { SetSetting("RfExtChanFile", a1, a0); }
 		public void StartCalibrate() { }
 		public bool UseExtConverter { get; set; }
@@ -71,19 +67,13 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class DataCollection : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public double[] this[short a0, global::Agilent.Vsa.AgtVsaScalar.VsaTraceValue a1, bool a2] { get { return GetSetting<double[]>("Item", a0, a1, a2); } }
 	}
 	public partial class DataReg : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public bool IsEmpty { get; set; }
 		public void RecallFile(string a0, string a1) { }
-		public void Remove() { }
 	}
 	public partial class DataRegs : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int Count { get; set; }
-		public void RemoveAll() { }
-		public global::Agilent.Vsa.AgtVsaScalar.DataReg this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.DataReg>("Item", a0); } }
 	}
 	public partial class Display : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -124,28 +114,20 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool PointsIsDisplay { get; set; }
 		public double ResBW { get; set; }
 		public bool ResBWArbitrary { get; set; }
-		public dynamic ResBWCouple { get; set; } = 0;
+		public dynamic ResBWCouple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double ResBWNearest(double a0) { throw new System.NotImplementedException(); }
-		public void SetCenterSpan(bool a0, double a1, double a2) { }
-		public void SetStartStop(bool a0, double a1, double a2) { }
-		public void SetStartStopRbw(double a0, double a1, double a2) { }
 		public bool SignalTrack { get; set; }
 		public int SignalTrackChannel { get; set; }
 		public double Span { get; set; }
-		public double StartFreq { get; set; }
 		public double Step { get; set; }
 		public bool StepAuto { get; set; }
-		public double StopFreq { get; set; }
-		public dynamic Window { get; set; } = 0;
+		public dynamic Window { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public string get_Address(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public string get_DefaultAddress(bool a0, dynamic a1, short a2) { throw new System.NotImplementedException(); }
 		public string get_DriverRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
-		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
-		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
 		public string get_FirmwareRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public string get_Model(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public object get_Parameter(dynamic a0, short a1, string a2) { return GetSetting<object>("Parameter", a0, a1, a2); }
@@ -154,17 +136,14 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public string get_SerialNumber(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public bool SaveAddresses { get; set; }
 		public bool SelectDefault { get; set; }
-		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { }
-		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { }
-		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { }
 		public void set_Parameter(dynamic a0, short a1, string a2, object a3) { SetSetting("Parameter", a3, a0, a1, a2); }
 		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }
 	}
 	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic Connector { get; set; } = 0;
-		public dynamic Couple { get; set; } = 0;
+		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic Couple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double Impedance { get; set; }
 		public double Range { get; set; }
 		public double RangeNearest(double a0) { throw new System.NotImplementedException(); }
@@ -180,16 +159,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class Inputs : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic ChannelConfig { get; set; } = 0;
+		public dynamic ChannelConfig { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public global::Agilent.Vsa.AgtVsaScalar.InpChannels InpChannels { get { return Child(ref _InpChannels); } set { _InpChannels = value; } } private global::Agilent.Vsa.AgtVsaScalar.InpChannels _InpChannels;
 		public global::Agilent.Vsa.AgtVsaScalar.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaScalar.Trigger _Trigger;
 	}
 	public partial class License
 	{
-		public bool get_OptionAnyEnable(dynamic a0) { throw new System.NotImplementedException(); }
-		public string get_OptionCode(dynamic a0) { throw new System.NotImplementedException(); }
-		public bool get_OptionEnable(dynamic a0) { throw new System.NotImplementedException(); }
-		public string get_OptionName(dynamic a0) { throw new System.NotImplementedException(); }
 		public int Level { get; set; }
 		public string LevelName { get; set; }
 		public int OptionCount { get; set; }
@@ -200,17 +175,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Picture Picture { get { return Child(ref _Picture); } set { _Picture = value; } } private global::Agilent.Vsa.AgtVsaScalar.Picture _Picture;
-		public void Remove() { }
 		public void Run() { }
 		public void Save() { }
 	}
-	public partial class Macros : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Macros
 	{
 		public void CheckSyntax(ref string a0) { }
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaScalar.Macro NewMacro() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
 		public void Reset() { }
 	}
 	public partial class MapColorDataCollection : global::Agilent.Vsa.StandIn.HostObject
@@ -259,17 +229,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
-		public void Remove() { }
 		public void Save() { }
 		public string Text { get; set; }
 	}
-	public partial class MathFuncs : global::Agilent.Vsa.StandIn.HostObject
+	public partial class MathFuncs
 	{
 		public void CheckSyntax(string a0) { }
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaScalar.MathFunc NewMathFunc() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
 		public int SyntaxErrorPos { get; set; }
 	}
 	public partial class Measurement
@@ -288,7 +253,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void RecallFile(string a0) { }
 		public void Reset() { }
 		public void SaveFile(string a0) { }
-		public global::Agilent.Vsa.AgtVsaScalar.Status Status { get; set; }
 		public void Suspend() { }
 		public bool UpdateEnable { get; set; }
 	}
@@ -299,9 +263,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class Plugins : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public object Names { get; set; }
 	}
 	public enum PolarType {  }
 	public partial class RawDataInfoCollection : global::Agilent.Vsa.StandIn.HostObject
@@ -368,7 +329,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double Aperture { get; set; }
 		public double ApertureNearest(float a0) { throw new System.NotImplementedException(); }
 		public void CopyDataToClipboard() { }
-		public void CopyToDataReg(short a0) { }
 		public global::Agilent.Vsa.AgtVsaScalar.DataCollection Data { get { return Child(ref _Data); } set { _Data = value; } } private global::Agilent.Vsa.AgtVsaScalar.DataCollection _Data;
 		public string DataName { get; set; }
 		public string DataNameNoData { get; set; }
@@ -378,18 +338,14 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public string[] DataNamesMeas { get; set; }
 		public string[] DataNamesReg { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.VsaTraceFormat Format { get; set; }
-		public double[] get_RawData(short a0) { throw new System.NotImplementedException(); }
 		public global::Agilent.Vsa.AgtVsaScalar.Marker Marker { get { return Child(ref _Marker); } set { _Marker = value; } } private global::Agilent.Vsa.AgtVsaScalar.Marker _Marker;
 		public double PhaseOffset { get; set; }
 		public bool RawDataComplex { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.RawDataInfoCollection RawDataInfo { get { return Child(ref _RawDataInfo); } set { _RawDataInfo = value; } } private global::Agilent.Vsa.AgtVsaScalar.RawDataInfoCollection _RawDataInfo;
-		public int RawDataPoints { get; set; }
 		public int RawDataStatus { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.RawDataValueCollection RawDataValue { get { return Child(ref _RawDataValue); } set { _RawDataValue = value; } } private global::Agilent.Vsa.AgtVsaScalar.RawDataValueCollection _RawDataValue;
 		public object RawDataValueNames { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.RawDataValueUnitCollection RawDataValueUnit { get { return Child(ref _RawDataValueUnit); } set { _RawDataValueUnit = value; } } private global::Agilent.Vsa.AgtVsaScalar.RawDataValueUnitCollection _RawDataValueUnit;
-		public double RawDataXDelta { get; set; }
-		public double RawDataXStart { get; set; }
 		public void SaveFile(string a0, string a1, bool a2) { }
 		public void ScaleAuto() { }
 		public global::Agilent.Vsa.AgtVsaScalar.Spectrogram Spectrogram { get { return Child(ref _Spectrogram); } set { _Spectrogram = value; } } private global::Agilent.Vsa.AgtVsaScalar.Spectrogram _Spectrogram;
@@ -425,7 +381,7 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void CopyMarkersToClipboard() { }
 		public int Count { get; set; }
 		public bool GridVisible { get; set; }
-		public dynamic Layout { get; set; } = 0;
+		public dynamic Layout { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void ScaleAuto() { }
 		public bool ShowAllPoints { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Trace this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.Trace>("Item", a0); } }
@@ -439,8 +395,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double Holdoff { get; set; }
 		public double Level { get; set; }
 		public double MagLevel { get; set; }
-		public dynamic Slope { get; set; } = 0;
-		public dynamic Style { get; set; } = 0;
+		public dynamic Slope { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic Style { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public enum VsaTraceFormat {  }
 	public enum VsaTraceUnit {  }

@@ -44,6 +44,16 @@ namespace Agilent.Vsa.AgtVsaVector
 
 	public partial class Application
 	{
+		public void ShowDialogTitle(string name, string title, bool modal)
+		{
+			ShownDialog = name + "|" + title;
+		}
+
+		public void ShowDialogTitleChanTab(string name, string title, short channels, short tab, bool modal)
+		{
+			ShownDialog = name + "|" + title;
+		}
+
 		/// <summary>One copy runs per application object.</summary>
 		public short Count { get { return 1; } }
 

@@ -6,13 +6,11 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class _AnalogDemod : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public bool get_AM(short a0) { return GetSetting<bool>("AM", a0); }
-		public int get_AMUnit(short a0) { return GetSetting<int>("AMUnit", a0); }
 		public bool get_FM(short a0) { return GetSetting<bool>("FM", a0); }
 		public bool get_FreqAuto(short a0) { return GetSetting<bool>("FreqAuto", a0); }
 		public bool get_PhaseAuto(short a0) { return GetSetting<bool>("PhaseAuto", a0); }
 		public bool get_PM(short a0) { return GetSetting<bool>("PM", a0); }
 		public void set_AM(short a0, bool a1) { SetSetting("AM", a1, a0); }
-		public void set_AMUnit(short a0, global::Agilent.Vsa.AgtVsaVector.AMUnitType a1) { SetSetting("AMUnit", a1, a0); }
 		public void set_FM(short a0, bool a1) { SetSetting("FM", a1, a0); }
 		public void set_FreqAuto(short a0, bool a1) { SetSetting("FreqAuto", a1, a0); }
 		public void set_PhaseAuto(short a0, bool a1) { SetSetting("PhaseAuto", a1, a0); }
@@ -31,21 +29,13 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ArbStatus { get; set; }
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
-		public void Remove() { }
 		public void SaveDataReg(short a0) { }
 		public void SaveRecording(dynamic a0) { }
 	}
-	public partial class _ArbSources : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _ArbSources
 	{
-		public global::Agilent.Vsa.AgtVsaVector._ArbSource ActiveArbSource { get { return Child(ref _ActiveArbSource); } set { _ActiveArbSource = value; } } private global::Agilent.Vsa.AgtVsaVector._ArbSource _ActiveArbSource;
 		public int ActiveIndex { get; set; }
-		public int Count { get; set; }
-		public bool get_IsValidDataReg(short a0) { throw new System.NotImplementedException(); }
-		public bool get_IsValidRecording(dynamic a0) { throw new System.NotImplementedException(); }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.ArbSource NewArbSource() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
-		public dynamic SamplingModel { get; set; } = 0;
+		public dynamic SamplingModel { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool WindowEnds { get; set; }
 	}
 	public partial class _Average : global::Agilent.Vsa.StandIn.HostObject
@@ -54,7 +44,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool Fast { get; set; }
 		public bool Repeat { get; set; }
 		public bool ResetOnContinue { get; set; }
-		public dynamic Style { get; set; } = 0;
+		public dynamic Style { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int UpdateRate { get; set; }
 		public bool UpdateRateIsCount { get; set; }
 	}
@@ -104,7 +94,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double LimitResultX(short a0) { throw new System.NotImplementedException(); }
 		public double LimitResultY(short a0) { throw new System.NotImplementedException(); }
 		public bool LimitVisible { get; set; }
-		public void MoveTo(global::Agilent.Vsa.AgtVsaVector.MkrMoveToType a0) { }
 		public double ObwCentroid { get; set; }
 		public double ObwPower { get; set; }
 		public bool ObwVisible { get; set; }
@@ -129,8 +118,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double Value { get; set; }
 		public string ValueUnit { get; set; }
 		public bool Visible { get; set; }
-		public double X { get; set; }
-		public double Y { get; set; }
 		public double YAverage { get; set; }
 		public double Z { get; set; }
 		public string ZUnit { get; set; }
@@ -139,18 +126,11 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
-		public void Remove() { }
 		public void Save() { }
 		public string Text { get; set; }
 	}
-	public partial class _MathFuncs : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _MathFuncs
 	{
-		public void CheckSyntax(string a0) { }
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.MathFunc NewMathFunc() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
-		public int SyntaxErrorPos { get; set; }
 	}
 	public partial class _Measurement
 	{
@@ -183,21 +163,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Index { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.DataToneModFormatType ModType { get; set; }
 		public string Name { get; set; }
-		public void SetBurstGeometry(int a0, int a1, int a2, int a3) { }
 		public int SubchannelInterval { get; set; }
 		public int SubchannelOffset { get; set; }
 		public object Subchannels { get; set; }
 		public int SymbolInterval { get; set; }
 		public int SymbolOffset { get; set; }
 		public object Symbols { get; set; }
-	}
-	public partial class _OfdmaDownlinkBursts : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkBurst NewBurst() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class _OfdmaDownlinkSubframe : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -208,30 +179,14 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkBursts Bursts { get { return Child(ref _Bursts); } set { _Bursts = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkBursts _Bursts;
 	}
-	public partial class _OfdmaDownlinkZones : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-	}
 	public partial class _OfdmaFrame : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkSubframe DownlinkSubframe { get { return Child(ref _DownlinkSubframe); } set { _DownlinkSubframe = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkSubframe _DownlinkSubframe;
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkSubframe UplinkSubframe { get { return Child(ref _UplinkSubframe); } set { _UplinkSubframe = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkSubframe _UplinkSubframe;
 	}
-	public partial class _OfdmaFrames : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-	}
 	public partial class _OfdmaMapFile : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaFrames Frames { get { return Child(ref _Frames); } set { _Frames = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaFrames _Frames;
-	}
-	public partial class _OfdmaMapFiles : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-	}
-	public partial class _OfdmaUplinkBursts : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
 	}
 	public partial class _OfdmaUplinkSubframe : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -240,10 +195,6 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class _OfdmaUplinkZone : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkBursts Bursts { get { return Child(ref _Bursts); } set { _Bursts = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkBursts _Bursts;
-	}
-	public partial class _OfdmaUplinkZones : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
 	}
 	public partial class _Plugins : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -274,7 +225,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public string SavedFile { get; set; }
 		public void SaveFile(string a0, string a1, bool a2) { }
 		public void SaveFileEx(string a0, string a1, bool a2, bool a3, bool a4) { }
-		public void SetRecLen(double a0, global::Agilent.Vsa.AgtVsaVector.VsaTimeUnits a1) { }
 		public string TempFile { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
 	}
@@ -298,14 +248,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double Enhance { get; set; }
 		public int First { get; set; }
 		public int FirstOnTrace { get; set; }
-		public double[] get_DataAtScan(int a0, short a1) { throw new System.NotImplementedException(); }
-		public double get_DurationScans(int a0, int a1) { throw new System.NotImplementedException(); }
 		public double[] get_MapColorData(short a0) { throw new System.NotImplementedException(); }
-		public int get_ScanAtTime(double a0) { throw new System.NotImplementedException(); }
 		public int get_ScanAtTimeAfterScan(double a0, int a1) { throw new System.NotImplementedException(); }
 		public int get_ScanAtTimeTrace(double a0) { throw new System.NotImplementedException(); }
-		public int get_ScansDuration(int a0, double a1) { throw new System.NotImplementedException(); }
-		public double get_TimeAtScan(int a0) { throw new System.NotImplementedException(); }
 		public double Height { get; set; }
 		public int HeightOnTrace { get; set; }
 		public bool IsFirstAuto { get; set; }
@@ -334,7 +279,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double Aperture { get; set; }
 		public double ApertureNearest(float a0) { throw new System.NotImplementedException(); }
 		public void CopyDataToClipboard() { }
-		public void CopyToDataReg(short a0) { }
 		public string DataName { get; set; }
 		public string DataNameNoData { get; set; }
 		public string[] DataNames { get; set; }
@@ -352,22 +296,10 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.VsaTableFormat DemodTblFormat { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTimeUnits DemodTimeUnit { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTraceFormat Format { get; set; }
-		public double[] get_Data(short a0, global::Agilent.Vsa.AgtVsaVector.DisplayDataType a1, bool a2) { throw new System.NotImplementedException(); }
-		public double[] get_RawData(short a0) { throw new System.NotImplementedException(); }
-		public double get_RawData3GChanDemodInfo(global::Agilent.Vsa.AgtVsaVector.VsaWCDMAChanDemodInfo a0) { throw new System.NotImplementedException(); }
-		public double get_RawData3GCompDemodInfo(global::Agilent.Vsa.AgtVsaVector.VsaWCDMACompDemodInfo a0) { throw new System.NotImplementedException(); }
-		public double get_RawDataDemodInfo(global::Agilent.Vsa.AgtVsaVector.VsaDemodulationInfo a0) { throw new System.NotImplementedException(); }
-		public object get_RawDataInfo(string a0) { throw new System.NotImplementedException(); }
-		public double get_RawDataOFDMDemodInfo(global::Agilent.Vsa.AgtVsaVector.VsaOFDMDemodulationInfo a0) { throw new System.NotImplementedException(); }
-		public object get_RawDataValue(short a0) { throw new System.NotImplementedException(); }
 		public string get_RawDataValueUnit(short a0) { throw new System.NotImplementedException(); }
 		public double PhaseOffset { get; set; }
-		public bool RawDataComplex { get; set; }
-		public int RawDataPoints { get; set; }
 		public int RawDataStatus { get; set; }
 		public object RawDataValueNames { get; set; }
-		public double RawDataXDelta { get; set; }
-		public double RawDataXStart { get; set; }
 		public void SaveFile(string a0, string a1, bool a2) { }
 		public void ScaleAuto() { }
 		public global::Agilent.Vsa.AgtVsaVector.Spectrogram Spectrogram { get { return Child(ref _Spectrogram); } set { _Spectrogram = value; } } private global::Agilent.Vsa.AgtVsaVector.Spectrogram _Spectrogram;
@@ -399,15 +331,12 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class _Traces : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int ActiveIndex { get; set; }
 		public bool AnnotationVisible { get; set; }
 		public void CopyMarkersToClipboard() { }
-		public int Count { get; set; }
 		public bool GridVisible { get; set; }
-		public dynamic Layout { get; set; } = 0;
+		public dynamic Layout { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void ScaleAuto() { }
 		public bool ShowAllPoints { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.Trace this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaVector.Trace>("Item", a0); } }
 		public bool XCenterFreq { get; set; }
 	}
 	public partial class _Trigger : global::Agilent.Vsa.StandIn.HostObject
@@ -416,24 +345,24 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double Delay { get; set; }
 		public double ExtLevel { get; set; }
 		public double Holdoff { get; set; }
-		public dynamic HoldoffStyle { get; set; } = 0;
+		public dynamic HoldoffStyle { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double Level { get; set; }
 		public double MagLevel { get; set; }
 		public double PeriodicTrigPeriod { get; set; }
 		public double PeriodicTrigSyncDelay { get; set; }
-		public dynamic PeriodicTrigSyncSource { get; set; } = 0;
-		public dynamic Slope { get; set; } = 0;
-		public dynamic Style { get; set; } = 0;
+		public dynamic PeriodicTrigSyncSource { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic Slope { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic Style { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class _UserChange : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic ChangeMask { get; set; } = 0;
+		public dynamic ChangeMask { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string EventName { get; set; }
-		public dynamic Value { get; set; } = 0;
+		public dynamic Value { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class _UserInput : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic AcqStatus { get; set; } = 0;
+		public dynamic AcqStatus { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int Blocksize { get; set; }
 		public double Center { get; set; }
 		public bool Continuous { get; set; }
@@ -471,11 +400,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void Default() { }
 		public bool ExitEnable { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.License License { get { return Child(ref _License); } set { _License = value; } } private global::Agilent.Vsa.AgtVsaVector.License _License;
-		public global::Agilent.Vsa.AgtVsaVector.LimitTests LimitTests { get { return Child(ref _LimitTests); } set { _LimitTests = value; } } private global::Agilent.Vsa.AgtVsaVector.LimitTests _LimitTests;
 		public global::Agilent.Vsa.AgtVsaVector.Macros Macros { get { return Child(ref _Macros); } set { _Macros = value; } } private global::Agilent.Vsa.AgtVsaVector.Macros _Macros;
 		public bool MessageEnable { get; set; }
-		public void ShowDialogTitle(string a0, string a1, bool a2) { }
-		public void ShowDialogTitleChanTab(string a0, string a1, short a2, short a3, bool a4) { }
 		public string Title { get; set; }
 		public bool ToolsEnable { get; set; }
 		public string Version { get; set; }
@@ -505,12 +431,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int get_EqualizeChanDataReg(short a0) { return GetSetting<int>("EqualizeChanDataReg", a0); }
 		public bool get_EqualizeChanEnable(short a0) { return GetSetting<bool>("EqualizeChanEnable", a0); }
 		public bool get_EqualizeChanInvert(short a0) { return GetSetting<bool>("EqualizeChanInvert", a0); }
-		public bool get_EqualizeRegValid(short a0) { throw new System.NotImplementedException(); }
 		public bool get_ExtConstChanEnable(short a0) { return GetSetting<bool>("ExtConstChanEnable", a0); }
 		public double get_Gain(short a0) { return GetSetting<double>("Gain", a0); }
-		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
 		public string get_IfExtChanFile(short a0) { return GetSetting<string>("IfExtChanFile", a0); }
-		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
 		public string get_RfExtChanFile(short a0) { return GetSetting<string>("RfExtChanFile", a0); }
 		public bool MirrorFreq { get; set; }
 		public void QuickCalibrate() { }
@@ -521,26 +444,15 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void set_EqualizeChanInvert(short a0, bool a1) { SetSetting("EqualizeChanInvert", a1, a0); }
 		public void set_ExtConstChanEnable(short a0, bool a1) { SetSetting("ExtConstChanEnable", a1, a0); }
 		public void set_Gain(short a0, double a1) { SetSetting("Gain", a1, a0); }
-		public void set_IfExtChanEnable(short a0, ref bool a1) { }
 		public void set_IfExtChanFile(short a0, string a1) { SetSetting("IfExtChanFile", a1, a0); }
-		public void set_RfExtChanEnable(short a0, ref bool a1) { }
 		public void set_RfExtChanFile(short a0, string a1) { SetSetting("RfExtChanFile", a1, a0); }
 		public void StartCalibrate() { }
 		public void StartExtCalibrate(string a0, double a1, short a2) { }
 		public bool UseExtConverter { get; set; }
 	}
 	public enum ChanModSchemeType {  }
-	public partial class DataReg : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public bool IsEmpty { get; set; }
-		public void RecallFile(string a0, string a1) { }
-		public void Remove() { }
-	}
 	public partial class DataRegs : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int Count { get; set; }
-		public void RemoveAll() { }
-		public global::Agilent.Vsa.AgtVsaVector.DataReg this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaVector.DataReg>("Item", a0); } }
 	}
 	public enum DataToneModFormatType {  }
 	public enum DcdMcsType {  }
@@ -555,23 +467,23 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void EqReset() { }
 		public bool Equalize { get; set; }
 		public double FilterAlpha { get; set; }
-		public dynamic Format { get; set; } = 0;
+		public dynamic Format { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool GainImbQuadSkewPPSCoupled { get; set; }
 		public bool get_FilterRegValid(short a0) { throw new System.NotImplementedException(); }
 		public string get_SyncPatternName(string a0) { return GetSetting<string>("SyncPatternName", a0); }
 		public bool LowSNR { get; set; }
-		public dynamic MeasFilter { get; set; } = 0;
+		public dynamic MeasFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int MeasFilterReg { get; set; }
 		public bool MirrorFreq { get; set; }
 		public bool Normalize { get; set; }
 		public int PointsPerSymbol { get; set; }
 		public bool PulseSearch { get; set; }
 		public void RecallStateDefFile(string a0) { }
-		public dynamic RefFilter { get; set; } = 0;
+		public dynamic RefFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int RefFilterReg { get; set; }
 		public int ResultLen { get; set; }
 		public double SearchLen { get; set; }
-		public dynamic SearchLenUnit { get; set; } = 0;
+		public dynamic SearchLenUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void set_SyncPatternName(string a0, ref string a1) { }
 		public void SetSearchLen(double a0, dynamic a1) { }
 		public void SetStandard(dynamic a0) { }
@@ -588,17 +500,17 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class DigDemod1xEVDO : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic ActiveChannelDetectionMode { get; set; } = 0;
+		public dynamic ActiveChannelDetectionMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int CDLWalshCodeLength { get; set; }
 		public double ChipRate { get; set; }
 		public bool CompositeCombineTDM { get; set; }
-		public dynamic Direction { get; set; } = 0;
-		public dynamic FwdActiveChannel { get; set; } = 0;
-		public dynamic FwdAnalysisChannel { get; set; } = 0;
-		public dynamic FwdDataModType { get; set; } = 0;
+		public dynamic Direction { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic FwdActiveChannel { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic FwdAnalysisChannel { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic FwdDataModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool IncludeIQOffset { get; set; }
 		public bool IncludePreamble { get; set; }
-		public dynamic IQBranch { get; set; } = 0;
+		public dynamic IQBranch { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool IQCombined { get; set; }
 		public string LongCodeMask { get; set; }
 		public string LongCodeMaskQ { get; set; }
@@ -611,7 +523,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool PreambleAutoDetect { get; set; }
 		public int PreambleLength { get; set; }
 		public double ResultLen { get; set; }
-		public dynamic RevActiveChannel { get; set; } = 0;
+		public dynamic RevActiveChannel { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void SetDefault(dynamic a0) { }
 		public int WalshCodeLength { get; set; }
 		public int WalshCodeNumber { get; set; }
@@ -623,9 +535,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double CDLSymbolRate { get; set; }
 		public double ChipRate { get; set; }
 		public int CodeChannel { get; set; }
-		public dynamic Direction { get; set; } = 0;
+		public dynamic Direction { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double FilterAlpha { get; set; }
-		public dynamic IQBranch { get; set; } = 0;
+		public dynamic IQBranch { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string LongCode { get; set; }
 		public int MeasInterval { get; set; }
 		public int MeasOffset { get; set; }
@@ -634,12 +546,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ResultLen { get; set; }
 		public int ScrambleCode { get; set; }
 		public int ScrambleCodeOffset { get; set; }
-		public dynamic ScrambleCodeType { get; set; } = 0;
+		public dynamic ScrambleCodeType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void SetDefault(dynamic a0) { }
 		public int SpreadCodeLength { get; set; }
-		public dynamic Standard { get; set; } = 0;
+		public dynamic Standard { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SymbolRate { get; set; }
-		public dynamic SyncType { get; set; } = 0;
+		public dynamic SyncType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int WalshCodeLength { get; set; }
 		public int WalshCodeNumber { get; set; }
 	}
@@ -860,9 +772,9 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public double ChipRate { get; set; }
 		public double ClockAdjust { get; set; }
-		public dynamic DataModFormat { get; set; } = 0;
-		public dynamic DataModType { get; set; } = 0;
-		public dynamic DescrambleMode { get; set; } = 0;
+		public dynamic DataModFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic DataModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic DescrambleMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int EqFilterLen { get; set; }
 		public bool Equalize { get; set; }
 		public double FilterBT { get; set; }
@@ -871,34 +783,33 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int MeasOffset { get; set; }
 		public bool MirrorFreq { get; set; }
 		public bool Normalize { get; set; }
-		public dynamic RefFilter { get; set; } = 0;
+		public dynamic RefFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int ResultLen { get; set; }
-		public dynamic ResultLenType { get; set; } = 0;
+		public dynamic ResultLenType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SearchLen { get; set; }
 		public void SetDefault(dynamic a0) { }
 		public bool TrackPhase { get; set; }
 	}
 	public partial class DigDemodLTE : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic AnalysisStartBoundary { get; set; } = 0;
-		public global::Agilent.Vsa.AgtVsaVector.LteBursts Bursts { get { return Child(ref _Bursts); } set { _Bursts = value; } } private global::Agilent.Vsa.AgtVsaVector.LteBursts _Bursts;
-		public dynamic BW { get; set; } = 0;
-		public dynamic CellID { get; set; } = 0;
-		public dynamic CpLengthMode { get; set; } = 0;
+		public dynamic AnalysisStartBoundary { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic BW { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic CellID { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic CpLengthMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double DLRSScaleFactor { get; set; }
-		public dynamic DownlinkPilotOS { get; set; } = 0;
-		public dynamic DownlinkPilotPRS { get; set; } = 0;
+		public dynamic DownlinkPilotOS { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic DownlinkPilotPRS { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool EnableCCPCH { get; set; }
 		public bool EnableInactive { get; set; }
 		public bool EnablePDCCH { get; set; }
 		public bool EnablePSCH { get; set; }
 		public bool EnableRS { get; set; }
 		public bool EnableSSCH { get; set; }
-		public dynamic EqualizerTraining { get; set; } = 0;
+		public dynamic EqualizerTraining { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int get_PdcchAllocation(int a0) { return GetSetting<int>("PdcchAllocation", a0); }
 		public int get_RsSubcarrierOffset(int a0) { return GetSetting<int>("RsSubcarrierOffset", a0); }
 		public bool HalfSubcarrierShift { get; set; }
-		public dynamic LinkType { get; set; } = 0;
+		public dynamic LinkType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int MeasIntervalSlots { get; set; }
 		public int MeasIntervalSymbols { get; set; }
 		public int MeasOffsetSlots { get; set; }
@@ -914,9 +825,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void set_RsSubcarrierOffset(int a0, int a1) { SetSetting("RsSubcarrierOffset", a1, a0); }
 		public void SetDefault(dynamic a0) { }
 		public double SymbolTimeAdjust { get; set; }
-		public dynamic SyncType { get; set; } = 0;
+		public dynamic SyncType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double TimeScaleFactor { get; set; }
-		public dynamic TxAntenna { get; set; } = 0;
+		public dynamic TxAntenna { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool ULCenterIndexShift { get; set; }
 		public double ULDMRSScaleFactor { get; set; }
 		public int ZadoffChuIndex { get; set; }
@@ -925,9 +836,9 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public bool AutoCPEFilterLength { get; set; }
 		public bool BandCenteredFFIAnalysis { get; set; }
-		public dynamic DataRate { get; set; } = 0;
+		public dynamic DataRate { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool DataRateAuto { get; set; }
-		public dynamic FreqHopAnalysis { get; set; } = 0;
+		public dynamic FreqHopAnalysis { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool FreqHopEnable { get; set; }
 		public int MaxResultLen { get; set; }
 		public int MeasInterval { get; set; }
@@ -939,14 +850,14 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int PhaseTrackAvgLen { get; set; }
 		public double PostPacketTime { get; set; }
 		public double PostSymbolTime { get; set; }
-		public dynamic PreambleType { get; set; } = 0;
+		public dynamic PreambleType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double PrePacketTime { get; set; }
 		public double PreSymbolTime { get; set; }
 		public bool PSDUDecoderEnabled { get; set; }
 		public int PSDUDecoderLevel { get; set; }
 		public bool PulseSearch { get; set; }
 		public int ResultLen { get; set; }
-		public dynamic ResultLenType { get; set; } = 0;
+		public dynamic ResultLenType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool ScaleHopFreqOffset { get; set; }
 		public double SearchLen { get; set; }
 		public void SetDefault(dynamic a0) { }
@@ -954,9 +865,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void SetDefaultChannel(int a0) { }
 		public bool ShowFilteredCPE { get; set; }
 		public int SubCarrierNum { get; set; }
-		public dynamic SubCarrierSet { get; set; } = 0;
+		public dynamic SubCarrierSet { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SymbolTimingAdjust { get; set; }
-		public dynamic TimeFreqCode { get; set; } = 0;
+		public dynamic TimeFreqCode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool TimeFreqCodeAuto { get; set; }
 		public double TimeScaleFactor { get; set; }
 		public bool ToneNullingEnabled { get; set; }
@@ -965,7 +876,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class DigDemodOFDM : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic EqualizerTraining { get; set; } = 0;
+		public dynamic EqualizerTraining { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double GuardInterval { get; set; }
 		public int MaxResultLen { get; set; }
 		public int MeasInterval { get; set; }
@@ -976,25 +887,25 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool PilotTrackPhase { get; set; }
 		public bool PilotTrackTiming { get; set; }
 		public int ResultLen { get; set; }
-		public dynamic ResultLenType { get; set; } = 0;
+		public dynamic ResultLenType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SearchLen { get; set; }
 		public void SetDefault(dynamic a0) { }
-		public dynamic Standard { get; set; } = 0;
-		public dynamic SubCarrierModFormat { get; set; } = 0;
-		public dynamic SubCarrierModType { get; set; } = 0;
+		public dynamic Standard { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic SubCarrierModFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic SubCarrierModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int SubCarrierNum { get; set; }
-		public dynamic SubCarrierSet { get; set; } = 0;
+		public dynamic SubCarrierSet { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SubCarrierSpacing { get; set; }
 		public double SymbolTimeAdjust { get; set; }
-		public dynamic SyncType { get; set; } = 0;
+		public dynamic SyncType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class DigDemodOFDM11n : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic EqualizerTraining { get; set; } = 0;
-		public dynamic FftSize { get; set; } = 0;
+		public dynamic EqualizerTraining { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic FftSize { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double GuardInterval { get; set; }
-		public dynamic GuardIntervalType { get; set; } = 0;
-		public dynamic InputChannel { get; set; } = 0;
+		public dynamic GuardIntervalType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic InputChannel { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int MaxResultLen { get; set; }
 		public int MeasInterval { get; set; }
 		public int MeasOffset { get; set; }
@@ -1003,18 +914,18 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool PilotTrackAmpl { get; set; }
 		public bool PilotTrackPhase { get; set; }
 		public bool PilotTrackTiming { get; set; }
-		public dynamic PilotTrackType { get; set; } = 0;
+		public dynamic PilotTrackType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int ResultLen { get; set; }
-		public dynamic ResultLenType { get; set; } = 0;
+		public dynamic ResultLenType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SearchLen { get; set; }
 		public void SetDefault(dynamic a0) { }
-		public dynamic Standard { get; set; } = 0;
+		public dynamic Standard { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int Streams { get; set; }
-		public dynamic StreamsType { get; set; } = 0;
-		public dynamic SubCarrierModFormat { get; set; } = 0;
-		public dynamic SubCarrierModType { get; set; } = 0;
+		public dynamic StreamsType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic SubCarrierModFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic SubCarrierModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int SubCarrierNum { get; set; }
-		public dynamic SubCarrierSet { get; set; } = 0;
+		public dynamic SubCarrierSet { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double SubCarrierSpacing { get; set; }
 		public double SymbolTimeAdjust { get; set; }
 	}
@@ -1030,25 +941,25 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double CWLowerThreshold { get; set; }
 		public double CWSettlingThreshold { get; set; }
 		public double CWUpperThreshold { get; set; }
-		public dynamic Direction { get; set; } = 0;
+		public dynamic Direction { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double FilterAlpha { get; set; }
 		public double FwdBitRate { get; set; }
-		public dynamic FwdFormat { get; set; } = 0;
-		public dynamic FwdLineCoding { get; set; } = 0;
+		public dynamic FwdFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic FwdLineCoding { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool FwdLineCodingInvert { get; set; }
 		public double FwdTari { get; set; }
-		public dynamic MeasFilter { get; set; } = 0;
-		public dynamic MeasMode { get; set; } = 0;
+		public dynamic MeasFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic MeasMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool MirrorFreq { get; set; }
 		public bool Normalize { get; set; }
 		public bool PassiveReturnLink { get; set; }
 		public int PointsPerSymbol { get; set; }
-		public dynamic RefFilter { get; set; } = 0;
+		public dynamic RefFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double ResultLen { get; set; }
 		public double ResultOffset { get; set; }
 		public double RetBitRate { get; set; }
-		public dynamic RetFormat { get; set; } = 0;
-		public dynamic RetLineCoding { get; set; } = 0;
+		public dynamic RetFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic RetLineCoding { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool RetLineCodingInvert { get; set; }
 		public void SetDefault(dynamic a0) { }
 		public void SetDefaultEx(dynamic a0, double a1, bool a2) { }
@@ -1058,27 +969,27 @@ namespace Agilent.Vsa.AgtVsaVector
 		public string SyncSearchBitPattern { get; set; }
 		public double SyncSearchLength { get; set; }
 		public double SyncSearchOffset { get; set; }
-		public dynamic SyncSearchStdPattern { get; set; } = 0;
-		public dynamic SyncSearchType { get; set; } = 0;
+		public dynamic SyncSearchStdPattern { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic SyncSearchType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class DigDemodSAM : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public int AnalysisSlot { get; set; }
-		public dynamic AnalysisSubChan { get; set; } = 0;
-		public dynamic ChannelBandwidth { get; set; } = 0;
+		public dynamic AnalysisSubChan { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic ChannelBandwidth { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool ExtendFreqLockRange { get; set; }
 		public double FilterAlpha { get; set; }
 		public bool IncludeDroop { get; set; }
 		public bool IncludeHeaderSyms { get; set; }
 		public bool IncludeSyncPilotSyms { get; set; }
 		public bool MirrorFreq { get; set; }
-		public dynamic ModulationType { get; set; } = 0;
+		public dynamic ModulationType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool Normalize { get; set; }
 		public bool PilotTrack { get; set; }
 		public int ResultLen { get; set; }
 		public double SearchLen { get; set; }
 		public void SetDefault(dynamic a0) { }
-		public dynamic SlotFormat { get; set; } = 0;
+		public dynamic SlotFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int SyncPilotCodeSet { get; set; }
 		public double TimeScaleFactor { get; set; }
 	}
@@ -1152,20 +1063,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ColorCount { get; set; }
 		public void Default() { }
 		public void DefaultMapUserColor() { }
-		public int get_Color(global::Agilent.Vsa.AgtVsaVector.DisplayColorType a0, short a1) { return GetSetting<int>("Color", a0, a1); }
-		public global::stdole.IFont get_Font(global::Agilent.Vsa.AgtVsaVector.DisplayFontType a0) { throw new System.NotImplementedException(); }
-		public bool get_IsColorByTrace(global::Agilent.Vsa.AgtVsaVector.DisplayColorType a0) { throw new System.NotImplementedException(); }
 		public int get_MapUserColor(short a0) { return GetSetting<int>("MapUserColor", a0); }
-		public int[] get_MapUserColorData(int a0) { throw new System.NotImplementedException(); }
 		public int MapUserColorCount { get; set; }
-		public void MapUserColorDataSet(ref object a0) { }
 		public int MapUserColorMaxCount { get; set; }
 		public bool MenuVisible { get; set; }
 		public void RecallFile(string a0) { }
-		public void RecallMapUserColorFile(string a0) { }
 		public void SaveFile(string a0) { }
-		public void SaveMapUserColorFile(string a0) { }
-		public void set_Color(global::Agilent.Vsa.AgtVsaVector.DisplayColorType a0, short a1, int a2) { SetSetting("Color", a2, a0, a1); }
 		public void set_MapUserColor(short a0, int a1) { SetSetting("MapUserColor", a1, a0); }
 		public bool StatusVisible { get; set; }
 	}
@@ -1193,86 +1096,60 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public bool AutoFreqPoints { get; set; }
 		public short Band { get; set; }
-		public short BandCount { get; set; }
 		public double Center { get; set; }
 		public void DefaultSpan() { }
 		public void FromSpecAnalyzer() { }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType GateWindow { get; set; }
 		public bool GateWindowIsMain { get; set; }
-		public double get_BandStart(short a0) { throw new System.NotImplementedException(); }
-		public double get_BandStop(short a0) { throw new System.NotImplementedException(); }
-		public double InpSampleRate { get; set; }
 		public double MirrorAroundCenter(double a0) { throw new System.NotImplementedException(); }
 		public bool MirrorFreq { get; set; }
 		public int Points { get; set; }
-		public int PointsNearest(int a0) { throw new System.NotImplementedException(); }
 		public void RecordingCenterSpan() { }
 		public double ResBW { get; set; }
 		public bool ResBWArbitrary { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.measResBWCoupleType ResBWCouple { get; set; }
-		public double ResBWNearest(double a0) { throw new System.NotImplementedException(); }
-		public void SetCenterSpan(bool a0, double a1, double a2) { }
-		public void SetStartStop(bool a0, double a1, double a2) { }
 		public bool SignalTrack { get; set; }
 		public short SignalTrackChannel { get; set; }
 		public double Span { get; set; }
-		public double StartFreq { get; set; }
 		public double Step { get; set; }
 		public bool StepAuto { get; set; }
-		public double StopFreq { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType Window { get; set; }
 		public bool Zoom { get; set; }
 	}
 	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public string get_Address(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_DefaultAddress(bool a0, global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a1, short a2) { throw new System.NotImplementedException(); }
-		public string get_DriverRev(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public bool get_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
-		public double get_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
-		public bool get_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
-		public string get_FirmwareRev(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_Model(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public object get_Parameter(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, string a2) { return GetSetting<object>("Parameter", a0, a1, a2); }
-		public object get_ParameterNames(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SavedAddress(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SerialNumber(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
+		public bool get_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
+		public double get_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
+		public bool get_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
 		public bool SaveAddresses { get; set; }
 		public bool SelectDefault { get; set; }
-		public void set_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { }
-		public void set_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref double a2) { }
-		public void set_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { }
-		public void set_Parameter(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, string a2, object a3) { SetSetting("Parameter", a3, a0, a1, a2); }
-		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }
 	}
 	public enum HardwareModuleType {  }
+	public partial class HostCollection
+	{
+	}
 	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public dynamic Connector { get; set; } = 0;
-		public dynamic Couple { get; set; } = 0;
+		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic Couple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public global::Agilent.Vsa.AgtVsaVector.InpDigChannel Digital { get { return Child(ref _Digital); } set { _Digital = value; } } private global::Agilent.Vsa.AgtVsaVector.InpDigChannel _Digital;
 		public double Impedance { get; set; }
 		public double MixerLevel { get; set; }
 		public double Range { get; set; }
-		public double RangeNearest(double a0) { throw new System.NotImplementedException(); }
-		public double[] Ranges { get; set; }
 		public double RefImpedance { get; set; }
 		public bool RefImpedanceIsConnector { get; set; }
-		public void SetConnectorImpedance(dynamic a0, double a1) { }
 	}
 	public partial class InpChannels : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.InpChannel this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaVector.InpChannel>("Item", a0); } }
 	}
 	public partial class InpDigChannel : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public double Center { get; set; }
 		public string DataModule { get; set; }
 		public object DataModuleNames { get; set; }
-		public dynamic DataPart { get; set; } = 0;
-		public dynamic DataSign { get; set; } = 0;
+		public dynamic DataPart { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic DataSign { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool Enabled { get; set; }
 		public string get_DataBus(short a0) { return GetSetting<string>("DataBus", a0); }
 		public object get_DataBusNamesModule(string a0) { throw new System.NotImplementedException(); }
@@ -1284,80 +1161,50 @@ namespace Agilent.Vsa.AgtVsaVector
 	public enum InputChanType {  }
 	public partial class Inputs : global::Agilent.Vsa.AgtVsaVector._Inputs
 	{
-		public dynamic ChannelConfig { get; set; } = 0;
+		public dynamic ChannelConfig { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool CoupleIQChannels { get; set; }
-		public dynamic DataFrom { get; set; } = 0;
+		public dynamic DataFrom { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void FromSpecAnalyzer() { }
 		public global::Agilent.Vsa.AgtVsaVector.InpChannels InpChannels { get { return Child(ref _InpChannels); } set { _InpChannels = value; } } private global::Agilent.Vsa.AgtVsaVector.InpChannels _InpChannels;
 	}
 	public enum IQBranchType {  }
 	public partial class License
 	{
-		public bool get_OptionAnyEnable(dynamic a0) { throw new System.NotImplementedException(); }
-		public string get_OptionCode(dynamic a0) { throw new System.NotImplementedException(); }
-		public bool get_OptionEnable(dynamic a0) { throw new System.NotImplementedException(); }
-		public string get_OptionName(dynamic a0) { throw new System.NotImplementedException(); }
-		public string Key { get; set; }
 		public int Level { get; set; }
 		public string LevelName { get; set; }
 		public int OptionCount { get; set; }
 	}
 	public partial class LimitLine : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public int AddPoint(double a0, double a1, bool a2) { throw new System.NotImplementedException(); }
-		public void AddPoints(double[] a0, double[] a1, bool[] a2) { }
-		public object ConnectPoints { get; set; }
-		public int Count { get; set; }
-		public dynamic Display { get; set; } = 0;
+		public dynamic Display { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool Enable { get; set; }
-		public dynamic LineDraw { get; set; } = 0;
+		public dynamic LineDraw { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string Name { get; set; }
-		public void RecallFile(string a0) { }
-		public void RemoveAllPoints() { }
-		public void RemovePoint(int a0) { }
-		public void SaveFile(string a0) { }
-		public int SetPoint(short a0, double a1, double a2, bool a3) { throw new System.NotImplementedException(); }
-		public void SetPoints(double[] a0, double[] a1, bool[] a2) { }
-		public dynamic TraceFail { get; set; } = 0;
-		public dynamic XDomain { get; set; } = 0;
-		public object XPoints { get; set; }
-		public dynamic XReference { get; set; } = 0;
+		public dynamic TraceFail { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic XDomain { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic XReference { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string XUnitName { get; set; }
-		public dynamic YFormat { get; set; } = 0;
+		public dynamic YFormat { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public double YMargin { get; set; }
 		public string YMarginUnitName { get; set; }
-		public object YPoints { get; set; }
-		public dynamic YReference { get; set; } = 0;
+		public dynamic YReference { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string YReferenceTrace { get; set; }
 		public double YReferenceUser { get; set; }
-		public dynamic YSide { get; set; } = 0;
-		public dynamic YUnit { get; set; } = 0;
+		public dynamic YSide { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic YUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string YUnitName { get; set; }
 		public string YUnitNameAbsolute { get; set; }
 	}
-	public partial class LimitLines : global::Agilent.Vsa.StandIn.HostObject
+	public partial class LimitLines
 	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
 		public void MoveTo(short a0, short a1) { }
-		public global::Agilent.Vsa.AgtVsaVector.LimitLine NewLimitLine() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class LimitTest : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public bool IsShared { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.LimitLines LimitLines { get { return Child(ref _LimitLines); } set { _LimitLines = value; } } private global::Agilent.Vsa.AgtVsaVector.LimitLines _LimitLines;
 		public string Name { get; set; }
-		public void Remove() { }
 		public void Save() { }
-	}
-	public partial class LimitTests : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.LimitTest NewLimitTest() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
 	}
 	public partial class LteBurst : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -1367,20 +1214,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int get_SlotEnd(int a0) { return GetSetting<int>("SlotEnd", a0); }
 		public int get_SlotStart(int a0) { return GetSetting<int>("SlotStart", a0); }
 		public int Index { get; set; }
-		public dynamic ModType { get; set; } = 0;
+		public dynamic ModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string Name { get; set; }
 		public void set_RBEnd(int a0, int a1) { SetSetting("RBEnd", a1, a0); }
 		public void set_RBStart(int a0, int a1) { SetSetting("RBStart", a1, a0); }
 		public void set_SlotEnd(int a0, int a1) { SetSetting("SlotEnd", a1, a0); }
 		public void set_SlotStart(int a0, int a1) { SetSetting("SlotStart", a1, a0); }
-	}
-	public partial class LteBursts : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.LteBurst NewBurst() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class Macro : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -1388,17 +1227,11 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.Picture Picture { get { return Child(ref _Picture); } set { _Picture = value; } } private global::Agilent.Vsa.AgtVsaVector.Picture _Picture;
-		public void Remove() { }
 		public void Run() { }
 		public void Save() { }
 	}
-	public partial class Macros : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Macros
 	{
-		public void CheckSyntax(ref string a0) { }
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public global::Agilent.Vsa.AgtVsaVector.Macro NewMacro() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
 		public void Reset() { }
 	}
 	public partial class Marker : global::Agilent.Vsa.AgtVsaVector._Marker
@@ -1455,28 +1288,24 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class OfdmaDownlinkZone : global::Agilent.Vsa.AgtVsaVector._OfdmaDownlinkZone
 	{
 		public bool Active { get; set; }
-		public dynamic AMCType { get; set; } = 0;
+		public dynamic AMCType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool DedicatedPilots { get; set; }
 		public bool IDCellCoupled { get; set; }
 		public int Index { get; set; }
 		public int Length { get; set; }
 		public bool Locked { get; set; }
-		public dynamic MatrixType { get; set; } = 0;
+		public dynamic MatrixType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string Name { get; set; }
 		public int Offset { get; set; }
 		public int PermBase { get; set; }
 		public int PrbsID { get; set; }
-		public dynamic StcType { get; set; } = 0;
+		public dynamic StcType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool UseAllSubchan { get; set; }
-		public dynamic WrapType { get; set; } = 0;
-		public dynamic ZoneType { get; set; } = 0;
+		public dynamic WrapType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic ZoneType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class OfdmaDownlinkZones : global::Agilent.Vsa.AgtVsaVector._OfdmaDownlinkZones
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaDownlinkZone NewZone() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class OfdmaFrame : global::Agilent.Vsa.AgtVsaVector._OfdmaFrame
 	{
@@ -1484,37 +1313,28 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class OfdmaFrames : global::Agilent.Vsa.AgtVsaVector._OfdmaFrames
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaFrame NewFrame() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class OfdmaMapFile : global::Agilent.Vsa.AgtVsaVector._OfdmaMapFile
 	{
 		public bool IsShared { get; set; }
 		public string Name { get; set; }
-		public void Remove() { }
 		public void Save() { }
 	}
 	public partial class OfdmaMapFiles : global::Agilent.Vsa.AgtVsaVector._OfdmaMapFiles
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaMapFile NewMapFile() { throw new System.NotImplementedException(); }
-		public void RemoveAll() { }
 	}
 	public partial class OfdmaUplinkBurst : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public bool Active { get; set; }
-		public dynamic AllocType { get; set; } = 0;
+		public dynamic AllocType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int BoostingLevel { get; set; }
-		public dynamic BurstType { get; set; } = 0;
+		public dynamic BurstType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int Count { get; set; }
 		public int Index { get; set; }
-		public dynamic ModType { get; set; } = 0;
+		public dynamic ModType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string Name { get; set; }
-		public dynamic PilotPattern { get; set; } = 0;
-		public void SetBurstGeometry(int a0, int a1, int a2, int a3) { }
-		public dynamic StcMode { get; set; } = 0;
+		public dynamic PilotPattern { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic StcMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int SubchannelInterval { get; set; }
 		public int SubchannelOffset { get; set; }
 		public object Subchannels { get; set; }
@@ -1524,10 +1344,6 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class OfdmaUplinkBursts : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkBursts
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkBurst NewBurst() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class OfdmaUplinkSubframe : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkSubframe
 	{
@@ -1536,7 +1352,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class OfdmaUplinkZone : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkZone
 	{
 		public bool Active { get; set; }
-		public dynamic AMCType { get; set; } = 0;
+		public dynamic AMCType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int Gap { get; set; }
 		public int Index { get; set; }
 		public int Length { get; set; }
@@ -1545,19 +1361,14 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Offset { get; set; }
 		public int PermBase { get; set; }
 		public bool UseSubchannelRotation { get; set; }
-		public dynamic WrapType { get; set; } = 0;
-		public dynamic ZoneType { get; set; } = 0;
+		public dynamic WrapType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
+		public dynamic ZoneType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class OfdmaUplinkZones : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkZones
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkZone NewZone() { throw new System.NotImplementedException(); }
-		public void Remove(short a0) { }
-		public void RemoveAll() { }
 	}
 	public partial class Picture : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public void SaveAsFile(System.IntPtr a0, bool a1, out int a2) { throw new System.NotImplementedException(); }
 	}
 	public partial class Plugins : global::Agilent.Vsa.AgtVsaVector._Plugins
 	{

@@ -56,6 +56,64 @@ namespace Agilent.Vsa.StandIn
 	}
 
 	/// <summary>
+	/// The value of a host setting that holds any type (a VARIANT) before it is first set: it
+	/// converts to the zero value of whatever type the caller reads it as.
+	/// </summary>
+	public sealed class Unset : System.Dynamic.DynamicObject
+	{
+		public static readonly object Value = new Unset();
+
+		public override bool TryConvert(System.Dynamic.ConvertBinder binder, out object result)
+		{
+			result = binder.Type.IsValueType ? Activator.CreateInstance(binder.Type) : null;
+			return true;
+		}
+	}
+
+	/// <summary>
+	/// A host collection: items in creation order, at 1-based positions; each new item is named
+	/// from the prefix and a running number, and each item's Index follows its position.
+	/// </summary>
+	public class HostCollection<T> : HostObject where T : HostObject, new()
+	{
+		private readonly List<T> _items = new List<T>();
+		private readonly string _prefix;
+		private readonly Action<T, string> _setName;
+		private readonly Action<T, int> _setIndex;
+		private int _made;
+
+		protected HostCollection(string prefix, Action<T, string> setName, Action<T, int> setIndex)
+		{
+			_prefix = prefix; _setName = setName; _setIndex = setIndex;
+		}
+
+		public int Count { get { return _items.Count; } }
+
+		public System.Collections.IEnumerator GetEnumerator() { return new List<T>(_items).GetEnumerator(); }
+
+		protected T Add()
+		{
+			T item = new T();
+			item.HostParent = this;
+			_items.Add(item);
+			if (_setName != null) _setName(item, _prefix + (++_made));
+			Renumber();
+			return item;
+		}
+
+		public void Remove(short index) { _items.RemoveAt(index - 1); Renumber(); }
+
+		public void Remove(T item) { _items.Remove(item); Renumber(); }
+
+		public void RemoveAll() { _items.Clear(); }
+
+		private void Renumber()
+		{
+			if (_setIndex != null) for (int i = 0; i < _items.Count; i++) _setIndex(_items[i], i + 1);
+		}
+	}
+
+	/// <summary>
 	/// The host program's process: a separate process that lives until it is told to quit. Its
 	/// window handle is its process id, which the User32 stand-in maps back to the process.
 	/// </summary>
@@ -170,6 +228,9 @@ namespace Agilent.Vsa.StandIn
 	public class HostApplication : HostObject
 	{
 		public HostProgram Program;
+
+		/// <summary>The dialog last shown, as "name|title".</summary>
+		public string ShownDialog;
 
 		public int WindowHandle { get { return Program.WindowHandle; } }
 

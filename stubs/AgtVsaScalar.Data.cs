@@ -1,0 +1,162 @@
+// Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
+// TallalorVsaScalar in the code): the measurement's status register, frequency settings that
+// follow each other, trace data computed from them, data registers filled by copy, collections
+// that keep their macros and math functions, and settings written through ref setters.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Agilent.Vsa.StandIn;
+
+namespace Agilent.Vsa.AgtVsaScalar
+{
+	public partial class Measurement
+	{
+		public Status Status { get { return Child(ref _status); } }
+		private Status _status;
+	}
+
+	/// <summary>Center and span are kept; start and stop follow from them.</summary>
+	public partial class Frequency
+	{
+		public double StartFreq { get { return Center - Span / 2; } set { SetStartStop(false, value, StopFreq); } }
+		public double StopFreq { get { return Center + Span / 2; } set { SetStartStop(false, StartFreq, value); } }
+
+		public void SetCenterSpan(bool a0, double a1, double a2) { Center = a1; Span = a2; }
+
+		public void SetStartStop(bool a0, double a1, double a2) { Center = (a1 + a2) / 2; Span = a2 - a1; }
+
+		public void SetStartStopRbw(double a0, double a1, double a2) { SetStartStop(false, a0, a1); ResBW = a2; }
+	}
+
+	/// <summary>A spectrum over the measurement's span: Frequency.Points points, the Y value of a point is its index.</summary>
+	public partial class Trace
+	{
+		// VsaTraceValue values, as the library's Trace.DataSelectType numbers them.
+		private const int SelectX = 1, SelectY = 2;
+
+		private Frequency HostFrequency { get { return Up<Application>().Measurement.Frequency; } }
+
+		public int RawDataPoints { get { return Math.Max(0, HostFrequency.Points); } }
+
+		public double RawDataXStart { get { return HostFrequency.StartFreq; } }
+
+		public double RawDataXDelta { get { return RawDataPoints < 2 ? 0 : HostFrequency.Span / (RawDataPoints - 1); } }
+
+		public double[] get_RawData(short a0)
+		{
+			return Enumerable.Range(0, RawDataPoints).Select(i => (double)i).ToArray();
+		}
+
+		/// <summary>X values, Y values or X/Y pairs.</summary>
+		internal double[] Values(int what)
+		{
+			double[] y = get_RawData(0);
+			double[] x = Enumerable.Range(0, y.Length).Select(i => RawDataXStart + i * RawDataXDelta).ToArray();
+			if (what == SelectX) return x;
+			if (what == SelectY) return y;
+			return x.Zip(y, (a, b) => new[] { a, b }).SelectMany(p => p).ToArray();
+		}
+
+		/// <summary>A register keeps a copy of the trace's data.</summary>
+		public void CopyToDataReg(short a0)
+		{
+			Up<Application>().Measurement.DataRegs[a0].Data = get_RawData(0);
+		}
+	}
+
+	public partial class DataCollection
+	{
+		public double[] this[short a0, VsaTraceValue a1, bool a2] { get { return Up<Trace>().Values((int)a1); } }
+	}
+
+	public partial class DataReg
+	{
+		internal double[] Data;
+
+		public bool IsEmpty { get { return Data == null; } }
+
+		public void Remove() { Data = null; }
+	}
+
+	/// <summary>Count is the number of registers that hold data.</summary>
+	public partial class DataRegs
+	{
+		private readonly Dictionary<short, DataReg> _regs = new Dictionary<short, DataReg>();
+
+		public DataReg this[short a0]
+		{
+			get
+			{
+				DataReg reg;
+				if (!_regs.TryGetValue(a0, out reg)) { reg = new DataReg(); reg.HostParent = this; _regs[a0] = reg; }
+				return reg;
+			}
+		}
+
+		public int Count { get { return _regs.Values.Count(r => !r.IsEmpty); } }
+
+		public void RemoveAll() { foreach (DataReg reg in _regs.Values) reg.Remove(); }
+	}
+
+	public partial class Macros : HostCollection<Macro>
+	{
+		public Macros() : base("Macro", (m, n) => m.Name = n, null) { }
+
+		public Macro NewMacro() { return Add(); }
+	}
+
+	public partial class Macro
+	{
+		public void Remove() { Up<Macros>().Remove(this); }
+	}
+
+	public partial class MathFuncs : HostCollection<MathFunc>
+	{
+		public MathFuncs() : base("MathFunc", (m, n) => m.Name = n, null) { }
+
+		public MathFunc NewMathFunc() { return Add(); }
+	}
+
+	public partial class MathFunc
+	{
+		public void Remove() { Up<MathFuncs>().Remove(this); }
+	}
+
+	/// <summary>No plugins are installed.</summary>
+	public partial class Plugins
+	{
+		public object Names { get { return new string[0]; } }
+
+		public int Count { get { return 0; } }
+
+		public IEnumerator GetEnumerator() { return new object[0].GetEnumerator(); }
+	}
+
+	/// <summary>The licence grants no options.</summary>
+	public partial class License
+	{
+		public bool get_OptionAnyEnable(dynamic a0) { return false; }
+		public bool get_OptionEnable(dynamic a0) { return false; }
+		public string get_OptionCode(dynamic a0) { return ""; }
+		public string get_OptionName(dynamic a0) { return ""; }
+	}
+
+	public partial class Hardware
+	{
+		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
+		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
+		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
+		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
+		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
+		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
+	}
+
+	public partial class Calibration
+	{
+		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
+		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
+		public void set_IfExtChanEnable(short a0, ref bool a1) { SetSetting("IfExtChanEnable", a1, a0); }
+		public void set_RfExtChanEnable(short a0, ref bool a1) { SetSetting("RfExtChanEnable", a1, a0); }
+	}
+}

@@ -1,0 +1,225 @@
+// Stand-in for the analyzer host program's vector COM type library (spelled AgtVsaVector and
+// TallalorVsaVector in the code): trace data computed from the measurement's settings, the
+// markers and spectrogram that read it, data registers filled by copy or recall, the trace
+// count of each layout and the display's fonts and user colour map.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Agilent.Vsa.AgtVsaVector
+{
+	public partial class _Trace
+	{
+		// DisplayDataType values, as the library's Trace.DataSelectType numbers them.
+		private const int SelectX = 1, SelectY = 2, SelectXY = 3;
+
+		/// <summary>A trace whose data name names time shows the time record; any other shows the spectrum.</summary>
+		private bool IsTime { get { return DataName != null && DataName.IndexOf("Time", StringComparison.OrdinalIgnoreCase) >= 0; } }
+
+		private Measurement HostMeasurement { get { return Up<Application>().Measurement; } }
+
+		/// <summary>Points: Time.Points for a time trace, Frequency.Points otherwise.</summary>
+		public int RawDataPoints
+		{
+			get { return Math.Max(0, IsTime ? HostMeasurement.Time.Points : HostMeasurement.Frequency.Points); }
+		}
+
+		/// <summary>A time trace starts at 0 s; a spectrum at Center - Span / 2.</summary>
+		public double RawDataXStart
+		{
+			get { return IsTime ? 0 : HostMeasurement.Frequency.Center - HostMeasurement.Frequency.Span / 2; }
+		}
+
+		/// <summary>The step that spreads the points over MainLen or Span.</summary>
+		public double RawDataXDelta
+		{
+			get
+			{
+				int n = RawDataPoints;
+				if (n < 2) return 0;
+				return (IsTime ? HostMeasurement.Time.MainLen : HostMeasurement.Frequency.Span) / (n - 1);
+			}
+		}
+
+		/// <summary>A time record is complex (I/Q pairs); a spectrum is real.</summary>
+		public bool RawDataComplex { get { return IsTime; } }
+
+		/// <summary>The X value of each point.</summary>
+		internal double[] XValues()
+		{
+			double start = RawDataXStart, delta = RawDataXDelta;
+			return Enumerable.Range(0, RawDataPoints).Select(i => start + i * delta).ToArray();
+		}
+
+		/// <summary>No signal model: the Y value of a point is its index, so points can be told apart.</summary>
+		internal double[] YValues()
+		{
+			return Enumerable.Range(0, RawDataPoints).Select(i => (double)i).ToArray();
+		}
+
+		/// <summary>Real data, or I/Q pairs (Q = 0) for a complex record.</summary>
+		public double[] get_RawData(short a0)
+		{
+			double[] y = YValues();
+			return RawDataComplex ? y.SelectMany(v => new[] { v, 0.0 }).ToArray() : y;
+		}
+
+		/// <summary>X, Y or X/Y pairs; with scaleLimit only the points between XLeft and XRight.</summary>
+		public double[] get_Data(short a0, DisplayDataType a1, bool a2)
+		{
+			double[] x = XValues(), y = YValues();
+			List<double> data = new List<double>();
+			for (int i = 0; i < x.Length; i++)
+			{
+				if (a2 && (x[i] < XLeft || x[i] > XRight)) continue;
+				if ((int)a1 == SelectX || (int)a1 == SelectXY) data.Add(x[i]);
+				if ((int)a1 == SelectY || (int)a1 == SelectXY) data.Add(y[i]);
+			}
+			return data.ToArray();
+		}
+
+		public double get_RawDataDemodInfo(VsaDemodulationInfo a0) { return GetSetting<double>("RawDataDemodInfo", a0); }
+		public double get_RawData3GChanDemodInfo(VsaWCDMAChanDemodInfo a0) { return GetSetting<double>("RawData3GChanDemodInfo", a0); }
+		public double get_RawData3GCompDemodInfo(VsaWCDMACompDemodInfo a0) { return GetSetting<double>("RawData3GCompDemodInfo", a0); }
+		public double get_RawDataOFDMDemodInfo(VsaOFDMDemodulationInfo a0) { return GetSetting<double>("RawDataOFDMDemodInfo", a0); }
+		public object get_RawDataInfo(string a0) { return GetSetting<object>("RawDataInfo", a0); }
+		public object get_RawDataValue(short a0) { return GetSetting<object>("RawDataValue", a0); }
+
+		/// <summary>Fills register a0 with this trace's data.</summary>
+		public void CopyToDataReg(short a0)
+		{
+			HostMeasurement.DataRegs[a0].Fill(YValues());
+		}
+	}
+
+	public partial class _Traces
+	{
+		// Traces shown by each layout, in the order of the library's Traces.LayoutType.
+		private static readonly int[] LayoutTraces = { 1, 2, 4, 4, 3, 6, 6, 6 };
+
+		public Trace this[short a0] { get { return Child<Trace>("Item", a0); } }
+
+		/// <summary>Traces are numbered from 1.</summary>
+		public int ActiveIndex { get; set; } = 1;
+
+		/// <summary>The number of traces the layout shows.</summary>
+		public int Count { get { return LayoutTraces[Convert.ToInt32(Layout)]; } }
+	}
+
+	public partial class _Marker
+	{
+		private _Trace HostTrace { get { return Up<_Trace>(); } }
+
+		/// <summary>The X value at the marker's point.</summary>
+		public double X { get { return HostTrace.RawDataXStart + Point * HostTrace.RawDataXDelta; } }
+
+		/// <summary>The trace's Y value at the marker's point.</summary>
+		public double Y { get { return HostTrace.YValues()[Point]; } }
+
+		/// <summary>Peak and Min move the marker to the trace's largest or smallest Y value.</summary>
+		public void MoveTo(MkrMoveToType a0)
+		{
+			double[] y = HostTrace.YValues();
+			if ((int)a0 == 0) Point = Array.IndexOf(y, y.Max());
+			else if ((int)a0 == 1) Point = Array.IndexOf(y, y.Min());
+		}
+	}
+
+	public partial class _Spectrogram
+	{
+		/// <summary>One scan per time record, each Time.MainLen long.</summary>
+		private double ScanTime { get { return Up<Application>().Measurement.Time.MainLen; } }
+
+		public double[] get_DataAtScan(int a0, short a1) { return Up<_Trace>().YValues(); }
+		public double get_TimeAtScan(int a0) { return a0 * ScanTime; }
+		public int get_ScanAtTime(double a0) { return (int)Math.Round(a0 / ScanTime); }
+		public double get_DurationScans(int a0, int a1) { return a1 * ScanTime; }
+		public int get_ScansDuration(int a0, double a1) { return (int)Math.Round(a1 / ScanTime); }
+	}
+
+	public partial class DataReg : global::Agilent.Vsa.StandIn.HostObject
+	{
+		private double[] _data;
+
+		/// <summary>Empty until a trace is copied or a file recalled into it, and again after Remove.</summary>
+		public bool IsEmpty { get { return _data == null; } }
+
+		internal void Fill(double[] data) { _data = data; }
+
+		/// <summary>Reads a file of numbers, one per line (a header line is skipped).</summary>
+		public void RecallFile(string a0, string a1)
+		{
+			if (!File.Exists(a0)) throw new COMException("File not found: " + a0);
+			double v;
+			_data = File.ReadAllLines(a0).Where(l => double.TryParse(l, out v)).Select(double.Parse).ToArray();
+		}
+
+		public void Remove() { _data = null; }
+	}
+
+	public partial class DataRegs
+	{
+		private readonly HashSet<short> _handedOut = new HashSet<short>();
+
+		public DataReg this[short a0]
+		{
+			get { _handedOut.Add(a0); return Child<DataReg>("Item", a0); }
+		}
+
+		/// <summary>The number of registers that hold data.</summary>
+		public int Count { get { return _handedOut.Count(i => !Child<DataReg>("Item", i).IsEmpty); } }
+
+		public void RemoveAll()
+		{
+			foreach (short i in _handedOut) Child<DataReg>("Item", i).Remove();
+		}
+	}
+
+	public partial class Display
+	{
+		/// <summary>Each font type has its own font object, edited in place by its users.</summary>
+		public global::stdole.IFont get_Font(DisplayFontType a0)
+		{
+			global::stdole.IFont font = GetSetting<global::stdole.IFont>("Font", a0);
+			if (font == null) { font = new global::stdole.StdFont(); SetSetting("Font", font, a0); }
+			return font;
+		}
+
+		/// <summary>A colour is by trace once it has been set for a trace other than 0.</summary>
+		public bool get_IsColorByTrace(DisplayColorType a0) { return GetSetting<bool>("IsColorByTrace", a0); }
+
+		public int get_Color(DisplayColorType a0, short a1) { return GetSetting<int>("Color", a0, a1); }
+
+		public void set_Color(DisplayColorType a0, short a1, int a2)
+		{
+			SetSetting("Color", a2, a0, a1);
+			if (a1 != 0) SetSetting("IsColorByTrace", true, a0);
+		}
+
+		/// <summary>The user map: MapUserColor(0) .. MapUserColor(MapUserColorCount - 1).</summary>
+		public int[] get_MapUserColorData(int a0)
+		{
+			return Enumerable.Range(0, MapUserColorCount).Select(i => get_MapUserColor((short)i)).ToArray();
+		}
+
+		public void MapUserColorDataSet(ref object a0)
+		{
+			object[] colors = (object[])a0;
+			for (int i = 0; i < colors.Length; i++) set_MapUserColor((short)i, Convert.ToInt32(colors[i]));
+			MapUserColorCount = colors.Length;
+		}
+
+		public void SaveMapUserColorFile(string a0)
+		{
+			File.WriteAllLines(a0, get_MapUserColorData(0).Select(c => c.ToString()));
+		}
+
+		public void RecallMapUserColorFile(string a0)
+		{
+			object data = File.ReadAllLines(a0).Select(l => (object)int.Parse(l)).ToArray();
+			MapUserColorDataSet(ref data);
+		}
+	}
+}

@@ -1,0 +1,244 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Agilent.Vsa.Instrument;
+using Xunit;
+
+namespace Agilent.Vsa.Instrument.Tests
+{
+	/// <summary>One scalar analyzer copy shared by the tests of a class.</summary>
+	public sealed class ScalarFixture : IDisposable
+	{
+		public readonly Application App;
+
+		public ScalarFixture()
+		{
+			App = Application.Create(Application.AppType.Scalar);
+			Application.Connect(App, false, true);
+		}
+
+		public void Dispose()
+		{
+			((IDisposable)App).Dispose();
+		}
+	}
+
+	public class ScalarTests : IClassFixture<ScalarFixture>
+	{
+		private readonly Application _app;
+		private readonly Measurement _meas;
+
+		public ScalarTests(ScalarFixture fixture)
+		{
+			_app = fixture.App;
+			_meas = _app.Measurement;
+		}
+
+		[Fact]
+		public void ConnectIdentifiesShowsDialogsAndNoticesTheExit()
+		{
+			Application app = Application.Create(Application.AppType.Scalar);
+			Application.Connect(app, false, true);
+			try
+			{
+				Assert.Equal(Application.AppType.Scalar, Application.ApplicationType(app));
+				Assert.False(string.IsNullOrEmpty(app.Version));
+				Assert.Equal(1, app.Count);
+				Assert.NotEqual(0, app.WindowHandle);
+				app.Title = "scalar";
+				Assert.Equal("scalar", app.Title);
+				app.ShowCalibrationDialog();
+				app.ShowHardwareDialog();
+
+				ManualResetEvent exited = new ManualResetEvent(false);
+				app.VsaExited += (s, e) => exited.Set();
+				app.Quit();
+				Assert.True(exited.WaitOne(5000));
+			}
+			finally
+			{
+				((IDisposable)app).Dispose();
+			}
+		}
+
+		[Fact]
+		public void KeyedConnectIsRefusedAndItsCopyQuit()
+		{
+			Application app = Application.Create(Application.AppType.Scalar, typeof(ScalarTests).Assembly, "some-key");
+			try
+			{
+				Assert.Throws<COMException>(() => Application.Connect(app, false, true));
+				// The refused copy has been quit: calls to it fail.
+				Assert.Throws<COMException>(() => app.RefreshCount());
+			}
+			finally
+			{
+				((IDisposable)app).Dispose();
+			}
+		}
+
+		[Fact]
+		public void RunRaisesStatusEventsAndWaitTimesOutOnExternalTrigger()
+		{
+			Status status = _meas.Status;
+			Status.StatusBitsType raised = Status.StatusBitsType.Clear;
+			status.PositiveEvent += (s, bits) => raised |= bits;
+			status.PositiveMask = Status.StatusBitsType.MeasDone;
+
+			_meas.Start();
+			_meas.WaitForMeasDone(1000);
+			Assert.Equal(Status.StatusBitsType.MeasDone, raised);
+			Assert.True((status.Value & Status.StatusBitsType.MeasDone) != 0);
+			Assert.Equal(Status.StatusBitsType.MeasDone, status.PositiveEventSum);
+			Assert.Equal(Status.StatusBitsType.Clear, status.PositiveEventSum);
+
+			Trigger trigger = _meas.Inputs.Trigger;
+			trigger.Style = Trigger.StyleType.External;
+			try
+			{
+				_meas.Start();
+				Assert.ThrowsAny<Exception>(() => _meas.WaitForMeasDone(100));
+				Assert.True((status.Value & Status.StatusBitsType.WaitTrig) != 0);
+			}
+			finally
+			{
+				trigger.Style = Trigger.StyleType.Auto;
+			}
+		}
+
+		[Fact]
+		public void PollingReportsTheStatusTransitions()
+		{
+			Status.StatusBitsType polled = Status.StatusBitsType.Clear;
+			ManualResetEvent seen = new ManualResetEvent(false);
+			Application.PositiveEventHandler handler = (s, e) => { polled |= e.CurrentStatus; seen.Set(); };
+			_meas.Status.PositiveMask = Status.StatusBitsType.MeasDone;
+			_app.OnPositiveEvent += handler;
+			_app.PollStatusInterval = 20;
+			_app.PollStatus = true;
+			try
+			{
+				_meas.Start();
+				Assert.True(seen.WaitOne(5000));
+				Assert.Equal(Status.StatusBitsType.MeasDone, polled);
+			}
+			finally
+			{
+				_app.PollStatus = false;
+				_app.OnPositiveEvent -= handler;
+			}
+		}
+
+		[Fact]
+		public void SettingsKeepWhatWasSet()
+		{
+			Frequency freq = _meas.Frequency;
+			freq.SetStartStop(false, 1e6, 3e6);
+			Assert.Equal(2e6, freq.Center);
+			Assert.Equal(2e6, freq.Span);
+			freq.Center = 5e6;
+			Assert.Equal(4e6, freq.StartFreq);
+
+			InpChannel chan = _meas.Inputs.InpChannels[1];
+			chan.Range = 0.5;
+			Assert.Equal(0.5, _meas.Inputs.InpChannels[1].Range);
+
+			Trigger trigger = _meas.Inputs.Trigger;
+			trigger.Level = 0.25;
+			Assert.Equal(0.25, trigger.Level);
+
+			_meas.Average.Style = Average.StyleType.RMS;
+			_meas.Average.Count = 10;
+			Assert.Equal(Average.StyleType.RMS, _meas.Average.Style);
+			Assert.Equal(10, _meas.Average.Count);
+
+			Calibration cal = _meas.Calibration;
+			cal.IfExtChanEnable(1, true);
+			Assert.True(cal.IfExtChanEnable(1));
+			Assert.Equal(0.0, cal.Gain(2, 1.5));
+			Assert.Equal(1.5, cal.Gain(2));
+
+			Hardware hw = _meas.Hardware;
+			hw.ExtRefFreq(Hardware.ModuleType.Adc, 1, 10e6);
+			Assert.Equal(10e6, hw.ExtRefFreq(Hardware.ModuleType.Adc, 1));
+
+			Display display = _app.Display;
+			display.MenuVisible = true;
+			Assert.True(display.MenuVisible);
+			Color red = Color.FromArgb(255, 0, 0);
+			display.Color(Display.ColorType.DataBack, 1, red);
+			Assert.Equal(red.ToArgb(), display.Color(Display.ColorType.DataBack, 1).ToArgb());
+		}
+
+		[Fact]
+		public void TraceDataFollowsTheFrequencySettingsAndFillsDataRegisters()
+		{
+			_meas.Frequency.SetCenterSpan(false, 10e6, 2e6);
+			_meas.Frequency.Points = 201;
+			Trace trace = _app.Display.Traces[1];
+
+			Assert.Equal(201, trace.RawData.Length);
+			Assert.Equal(9e6, trace.RawDataXStart);
+			Assert.Equal(1e4, trace.RawDataXDelta);
+			double[] x = trace.Data(Trace.DataSelectType.X, false);
+			Assert.Equal(9e6, x[0]);
+			Assert.Equal(11e6, x[200], 3);
+			Assert.Equal(402, trace.Data(Trace.DataSelectType.XY, false).Length);
+
+			DataRegs regs = _meas.DataRegs;
+			regs.RemoveAll();
+			trace.CopyToDataReg(2);
+			Assert.False(regs[2].IsEmpty);
+			Assert.True(regs[1].IsEmpty);
+			Assert.Equal(1, regs.Count);
+			regs.RemoveAll();
+			Assert.Equal(0, regs.Count);
+		}
+
+		[Fact]
+		public void MarkersAndSpectrogramBelongToTheirTrace()
+		{
+			Trace trace = _app.Display.Traces[2];
+			trace.Marker.BandPowerLeft = -1e3;
+			trace.Spectrogram.Threshold = 0.5;
+			Assert.Equal(-1e3, _app.Display.Traces[2].Marker.BandPowerLeft);
+			Assert.Equal(0.0, _app.Display.Traces[1].Marker.BandPowerLeft);
+			Assert.Equal(0.5, _app.Display.Traces[2].Spectrogram.Threshold);
+			Assert.Equal(0.0, _app.Display.Traces[1].Spectrogram.Threshold);
+		}
+
+		[Fact]
+		public void LicenceGrantsNoOptionsAndPluginsAreNone()
+		{
+			Assert.False(_app.License.OptionEnable(default(License.OptionType)));
+			Assert.Equal("", _app.License.OptionName(default(License.OptionType)));
+			Assert.Empty(_app.Plugins.Names);
+			Assert.Null(_app.Plugins.Item("none"));
+		}
+
+		[Fact]
+		public void MacrosAndMathFunctionsKeepTheirItems()
+		{
+			Macros macros = _app.Macros;
+			macros.RemoveAll();
+			Macro macro = macros.NewMacro("sweep");
+			macro.Code = "x = 1";
+			Assert.Equal(1, macros.Count);
+			Assert.Equal("x = 1", macros.Item("sweep").Code);
+			macro.Remove();
+			Assert.Equal(0, macros.Count);
+
+			MathFuncs funcs = _app.MathFuncs;
+			funcs.RemoveAll();
+			MathFunc func = funcs.NewMathFunc();
+			func.Name = "twice";
+			func.Text = "2 * x";
+			Assert.Equal("2 * x", funcs.Item("twice").Text);
+			Assert.Equal("twice", funcs.Item(1).Name);
+			funcs.RemoveAll();
+			Assert.Equal(0, funcs.Count);
+			Assert.Null(funcs.Item("twice"));
+		}
+	}
+}
