@@ -14,11 +14,16 @@ class Program
 		Measurement meas = app.Measurement;
 		meas.Frequency.Center = 1e9;
 		meas.Frequency.Span = 10e6;
+		meas.Frequency.Points = 401;
 		Console.WriteLine("Center: {0} Hz, span: {1} Hz", meas.Frequency.Center, meas.Frequency.Span);
 
 		meas.Start();
 		meas.WaitForMeasDone(10000);
 		Console.WriteLine("Measurement done");
+
+		Trace trace = app.Display.Traces[1];
+		double[] x = trace.Data(Trace.DataSelectType.X, false), y = trace.Data(Trace.DataSelectType.Y, false);
+		for (int i = 0; i < 3; i++) Console.WriteLine("Trace 1 point {0}: {1} Hz, {2}", i, x[i], y[i]);
 
 		((IDisposable)app).Dispose();
 	}

@@ -212,14 +212,12 @@ namespace Agilent.Vsa.Instrument
             return currentValue;
         }
 
-        /// <summary>
-        /// The external converter values are read-only through this wrapper.
-        /// </summary>
         public override double
         ExtConverterBW
         {
             // returns: ExtConvBandWidth.
             get { return obj.ExtConverterBW; }
+            set { obj.ExtConverterBW = value; }
         }
 
         public override double
@@ -227,6 +225,7 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: ExtConvCF.
             get { return obj.ExtConverterCF; }
+            set { obj.ExtConverterCF = value; }
         }
 
         public override double
@@ -234,6 +233,7 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: ExtConvIF.
             get { return obj.ExtConverterIF; }
+            set { obj.ExtConverterIF = value; }
         }
 
         public override double
@@ -302,6 +302,7 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: Current status of the MirrorFreq
             get { return obj.MirrorFreq; }
+            set { obj.MirrorFreq = value; }
         }
 
         public override void
@@ -376,6 +377,7 @@ namespace Agilent.Vsa.Instrument
         {
             // returns: External converter enable.
             get { return obj.UseExtConverter; }
+            set { obj.UseExtConverter = value; }
         }
         #endregion Public Methods
     }

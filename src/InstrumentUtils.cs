@@ -409,7 +409,8 @@ namespace Agilent.Vsa.Instrument
 				// The external converter is on when any of its keys is present, matching the
 				// getter, which always emits at least ExtConverterCF.
 				if (bNotDefault)
-				{	calib.ExtConverterCF = gn;
+				{	calib.MirrorFreq = bVal;
+					calib.ExtConverterCF = gn;
 					calib.ExtConverterIF = dc;
 					calib.ExtConverterBW = dl;
 				}
@@ -616,7 +617,7 @@ namespace Agilent.Vsa.Instrument
                         for (int i = 1; i <= MAX_CHANNELS; i++)
 						{
 							if (hw.ExtRefMaster(eHw, i))
-								sRetVal += string.Format("ExtRefFreq({0},{1})={2};", eHw, i, hw.ExtRefFreq(eHw, i));
+								sRetVal += string.Format("ExtRefFreq({0},{1})={2};", eHw, i, DblFmt(hw.ExtRefFreq(eHw, i)));
 
 							if (!hw.EnableRefLock(eHw, i))
 								sRetVal += string.Format("ExtRefLock({0},{1})=false;", eHw, i);

@@ -1,7 +1,8 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, frequency settings that
 // follow each other, trace data computed from them, data registers filled by copy, collections
-// that keep their macros and math functions, and settings written through ref setters.
+// that keep their macros and math functions, a licence without options, no plugins, and settings
+// written through ref setters.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -79,6 +79,8 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class Calibration
 	{
 		public bool get_EqualizeRegValid(short register) { return !Up<Measurement>().DataRegs[register].IsEmpty; }
+		public int get_EqualizeChanDataReg(short chan) { return GetSetting<int>("EqualizeChanDataReg", chan); }
+		public void set_EqualizeChanDataReg(short chan, short register) { SetSetting("EqualizeChanDataReg", (int)register, chan); }
 		public bool get_IfExtChanEnable(short chan) { return GetSetting<bool>("IfExtChanEnable", chan); }
 		public bool get_RfExtChanEnable(short chan) { return GetSetting<bool>("RfExtChanEnable", chan); }
 		public void set_IfExtChanEnable(short chan, ref bool value) { SetSetting("IfExtChanEnable", value, chan); }
@@ -124,6 +126,9 @@ namespace Agilent.Vsa.AgtVsaVector
 			return (GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>()).ToArray();
 		}
 
+		public bool get_EnableRefLock(HardwareModuleType hw, short chan) { return GetSetting<bool>("EnableRefLock", hw, chan); }
+		public double get_ExtRefFreq(HardwareModuleType hw, short chan) { return GetSetting<double>("ExtRefFreq", hw, chan); }
+		public bool get_ExtRefMaster(HardwareModuleType hw, short chan) { return GetSetting<bool>("ExtRefMaster", hw, chan); }
 		public void set_EnableRefLock(HardwareModuleType hw, short chan, ref bool value) { SetSetting("EnableRefLock", value, hw, chan); }
 		public void set_ExtRefFreq(HardwareModuleType hw, short chan, ref double value) { SetSetting("ExtRefFreq", value, hw, chan); }
 		public void set_ExtRefMaster(HardwareModuleType hw, short chan, ref bool value) { SetSetting("ExtRefMaster", value, hw, chan); }

@@ -428,7 +428,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double ExtConverterIF { get; set; }
 		public double get_DcOffset(short a0) { return GetSetting<double>("DcOffset", a0); }
 		public double get_Delay(short a0) { return GetSetting<double>("Delay", a0); }
-		public int get_EqualizeChanDataReg(short a0) { return GetSetting<int>("EqualizeChanDataReg", a0); }
 		public bool get_EqualizeChanEnable(short a0) { return GetSetting<bool>("EqualizeChanEnable", a0); }
 		public bool get_EqualizeChanInvert(short a0) { return GetSetting<bool>("EqualizeChanInvert", a0); }
 		public bool get_ExtConstChanEnable(short a0) { return GetSetting<bool>("ExtConstChanEnable", a0); }
@@ -439,7 +438,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void QuickCalibrate() { }
 		public void set_DcOffset(short a0, double a1) { SetSetting("DcOffset", a1, a0); }
 		public void set_Delay(short a0, double a1) { SetSetting("Delay", a1, a0); }
-		public void set_EqualizeChanDataReg(short a0, short a1) { SetSetting("EqualizeChanDataReg", a1, a0); }
 		public void set_EqualizeChanEnable(short a0, bool a1) { SetSetting("EqualizeChanEnable", a1, a0); }
 		public void set_EqualizeChanInvert(short a0, bool a1) { SetSetting("EqualizeChanInvert", a1, a0); }
 		public void set_ExtConstChanEnable(short a0, bool a1) { SetSetting("ExtConstChanEnable", a1, a0); }
@@ -1118,9 +1116,6 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
 	{
-		public bool get_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public double get_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
-		public bool get_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { throw new System.NotImplementedException(); }
 		public bool SaveAddresses { get; set; }
 		public bool SelectDefault { get; set; }
 		public bool Simulate { get; set; }

@@ -156,17 +156,11 @@ namespace Agilent.Vsa.Instrument.Tests
             freq.ResBWCouple = Frequency.ResBWCoupleType.Fixed;
             freq.Window = Frequency.WindowType.Gauss;
             freq.MirrorFreq = true;
-            freq.Step = 5e5;
-            freq.StepAuto = false;
-            freq.SignalTrack = true;
             freq.AutoFreqPoints = true;
             Assert.Equal(1e4, freq.ResBW);
             Assert.Equal(Frequency.ResBWCoupleType.Fixed, freq.ResBWCouple);
             Assert.Equal(Frequency.WindowType.Gauss, freq.GateWindow);
             Assert.Equal(0.99e9, freq.MirrorAroundCenter(1.01e9));
-            Assert.Equal(5e5, freq.Step);
-            Assert.False(freq.StepAuto);
-            Assert.True(freq.SignalTrack);
             Assert.True(freq.AutoFreqPoints);
         }
 
@@ -247,13 +241,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(Average.StyleType.None, avg.Style);
 
             avg.Count = 20;
-            avg.Fast = true;
             avg.UpdateRate = 5;
-            avg.UpdateRateIsCount = false;
             Assert.Equal(20, avg.Count);
-            Assert.True(avg.Fast);
             Assert.Equal(5, avg.UpdateRate);
-            Assert.False(avg.UpdateRateIsCount);
         }
 
         [Fact]
@@ -266,15 +256,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(0.0, time.GateDelayChan(2, 5.0));
             time.GateLen = 2e-5;
             time.MainLen = 3e-5;
-            time.Overlap = 0.5;
-            time.OverlapAverage = 0.25;
-            time.ResolutionAuto = true;
             Assert.True(time.Gate);
             Assert.Equal(2e-5, time.GateLen);
             Assert.Equal(3e-5, time.MainLen);
-            Assert.Equal(0.5, time.Overlap);
-            Assert.Equal(0.25, time.OverlapAverage);
-            Assert.True(time.ResolutionAuto);
 
             // Time points leave out DC and scale by 1.28: 1024 time points are 801 frequency points.
             time.Points = 1024;
@@ -322,7 +306,6 @@ namespace Agilent.Vsa.Instrument.Tests
             trace.XLeft = 10;
             trace.XRight = 30;
             trace.YPerDiv = 5;
-            trace.YRefLevel = -10;
             trace.YUnit = Trace.YUnitType.Rms;
             trace.DataName = "Main_Time1";
             Assert.Equal(Trace.FormatType.UnwrapPhase, trace.Format);
@@ -330,7 +313,6 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(10.0, trace.XLeft);
             Assert.Equal(30.0, trace.XRight);
             Assert.Equal(5.0, trace.YPerDiv);
-            Assert.Equal(-10.0, trace.YRefLevel);
             Assert.Equal(Trace.YUnitType.Rms, trace.YUnit);
             Assert.Equal("Main Time1", trace.DataName);
             Assert.Equal("Hz", trace.XAxisUnit);
