@@ -1,8 +1,7 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, frequency settings that
 // follow each other, trace data computed from them, data registers filled by copy, collections
-// that keep their macros and math functions, a licence without options, no plugins, and settings
-// written through ref setters.
+// that keep their macros and math functions, and a licence without options and no plugins.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -141,23 +140,5 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool get_OptionEnable(dynamic a0) { return false; }
 		public string get_OptionCode(dynamic a0) { return ""; }
 		public string get_OptionName(dynamic a0) { return ""; }
-	}
-
-	public partial class Hardware
-	{
-		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
-		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
-		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
-		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
-		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
-		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
-	}
-
-	public partial class Calibration
-	{
-		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
-		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
-		public void set_IfExtChanEnable(short a0, ref bool a1) { SetSetting("IfExtChanEnable", a1, a0); }
-		public void set_RfExtChanEnable(short a0, ref bool a1) { SetSetting("RfExtChanEnable", a1, a0); }
 	}
 }

@@ -29,23 +29,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		}
 	}
 
-	public partial class _Application : HostApplication
+	public partial class _Application : HostApplication<Application>
 	{
-	}
-
-	public partial class Application
-	{
-		/// <summary>One copy runs per application object.</summary>
-		public short Count { get { return 1; } }
-
-		public Application this[short index]
-		{
-			get
-			{
-				if (index != 1) throw new COMException("Index out of range");
-				return this;
-			}
-		}
 	}
 
 	public partial class License : HostLicense

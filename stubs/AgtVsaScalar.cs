@@ -18,7 +18,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public global::Agilent.Vsa.AgtVsaScalar.MathFuncs MathFuncs { get { return Child(ref _MathFuncs); } set { _MathFuncs = value; } } private global::Agilent.Vsa.AgtVsaScalar.MathFuncs _MathFuncs;
 		public bool MessageEnable { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Plugins Plugins { get { return Child(ref _Plugins); } set { _Plugins = value; } } private global::Agilent.Vsa.AgtVsaScalar.Plugins _Plugins;
-		public void ShowDialogTitle(string a0, string a1, bool a2) { }
 		public void ShowDialogTitleChanTab(string a0, string a1, short a2, int a3, bool a4) { }
 		public string Title { get; set; }
 		public bool ToolsEnable { get; set; }
@@ -48,14 +47,18 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double get_Delay(short a0) { return GetSetting<double>("Delay", a0); }
 		public bool get_ExtConstChanEnable(short a0) { return GetSetting<bool>("ExtConstChanEnable", a0); }
 		public double get_Gain(short a0) { return GetSetting<double>("Gain", a0); }
+		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
 		public string get_IfExtChanFile(short a0) { return GetSetting<string>("IfExtChanFile", a0); }
+		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
 		public string get_RfExtChanFile(short a0) { return GetSetting<string>("RfExtChanFile", a0); }
 		public bool MirrorFreq { get; set; }
 		public void set_DcOffset(short a0, double a1) { SetSetting("DcOffset", a1, a0); }
 		public void set_Delay(short a0, double a1) { SetSetting("Delay", a1, a0); }
 		public void set_ExtConstChanEnable(short a0, bool a1) { SetSetting("ExtConstChanEnable", a1, a0); }
 		public void set_Gain(short a0, double a1) { SetSetting("Gain", a1, a0); }
+		public void set_IfExtChanEnable(short a0, ref bool a1) { SetSetting("IfExtChanEnable", a1, a0); }
 		public void set_IfExtChanFile(short a0, string a1) { SetSetting("IfExtChanFile", a1, a0); }
+		public void set_RfExtChanEnable(short a0, ref bool a1) { SetSetting("RfExtChanEnable", a1, a0); }
 		public void set_RfExtChanFile(short a0, string a1) { SetSetting("RfExtChanFile", a1, a0); }
 		public void StartCalibrate() { }
 		public bool UseExtConverter { get; set; }
@@ -128,6 +131,9 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public string get_Address(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public string get_DefaultAddress(bool a0, dynamic a1, short a2) { throw new System.NotImplementedException(); }
 		public string get_DriverRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
+		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
+		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
+		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
 		public string get_FirmwareRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public string get_Model(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public object get_Parameter(dynamic a0, short a1, string a2) { return GetSetting<object>("Parameter", a0, a1, a2); }
@@ -136,6 +142,9 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public string get_SerialNumber(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public bool SaveAddresses { get; set; }
 		public bool SelectDefault { get; set; }
+		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
+		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
+		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
 		public void set_Parameter(dynamic a0, short a1, string a2, object a3) { SetSetting("Parameter", a3, a0, a1, a2); }
 		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }

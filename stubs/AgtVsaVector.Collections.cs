@@ -81,10 +81,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool get_EqualizeRegValid(short register) { return !Up<Measurement>().DataRegs[register].IsEmpty; }
 		public int get_EqualizeChanDataReg(short chan) { return GetSetting<int>("EqualizeChanDataReg", chan); }
 		public void set_EqualizeChanDataReg(short chan, short register) { SetSetting("EqualizeChanDataReg", (int)register, chan); }
-		public bool get_IfExtChanEnable(short chan) { return GetSetting<bool>("IfExtChanEnable", chan); }
-		public bool get_RfExtChanEnable(short chan) { return GetSetting<bool>("RfExtChanEnable", chan); }
-		public void set_IfExtChanEnable(short chan, ref bool value) { SetSetting("IfExtChanEnable", value, chan); }
-		public void set_RfExtChanEnable(short chan, ref bool value) { SetSetting("RfExtChanEnable", value, chan); }
 	}
 
 	/// <summary>Addresses per module type and channel (from 1); no hardware answers, so the rest reads back empty.</summary>
@@ -125,13 +121,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		{
 			return (GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>()).ToArray();
 		}
-
-		public bool get_EnableRefLock(HardwareModuleType hw, short chan) { return GetSetting<bool>("EnableRefLock", hw, chan); }
-		public double get_ExtRefFreq(HardwareModuleType hw, short chan) { return GetSetting<double>("ExtRefFreq", hw, chan); }
-		public bool get_ExtRefMaster(HardwareModuleType hw, short chan) { return GetSetting<bool>("ExtRefMaster", hw, chan); }
-		public void set_EnableRefLock(HardwareModuleType hw, short chan, ref bool value) { SetSetting("EnableRefLock", value, hw, chan); }
-		public void set_ExtRefFreq(HardwareModuleType hw, short chan, ref double value) { SetSetting("ExtRefFreq", value, hw, chan); }
-		public void set_ExtRefMaster(HardwareModuleType hw, short chan, ref bool value) { SetSetting("ExtRefMaster", value, hw, chan); }
 	}
 
 	/// <summary>A host without options: none is enabled and no key is accepted.</summary>

@@ -8,49 +8,6 @@ using Agilent.Vsa.StandIn;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
-	/// <summary>
-	/// A host collection: items in creation order, at 1-based positions; each new item is named
-	/// from the prefix and a running number, and each item's Index follows its position.
-	/// </summary>
-	public class HostCollection<T> : HostObject where T : HostObject, new()
-	{
-		private readonly List<T> _items = new List<T>();
-		private readonly string _prefix;
-		private readonly Action<T, string> _setName;
-		private readonly Action<T, int> _setIndex;
-		private int _made;
-
-		protected HostCollection(string prefix, Action<T, string> setName, Action<T, int> setIndex)
-		{
-			_prefix = prefix; _setName = setName; _setIndex = setIndex;
-		}
-
-		public int Count { get { return _items.Count; } }
-
-		public IEnumerator GetEnumerator() { return new List<T>(_items).GetEnumerator(); }
-
-		protected T Add()
-		{
-			T item = new T();
-			item.HostParent = this;
-			_items.Add(item);
-			if (_setName != null) _setName(item, _prefix + (++_made));
-			Renumber();
-			return item;
-		}
-
-		public void Remove(short index) { _items.RemoveAt(index - 1); Renumber(); }
-
-		public void Remove(T item) { _items.Remove(item); Renumber(); }
-
-		public void RemoveAll() { _items.Clear(); }
-
-		private void Renumber()
-		{
-			if (_setIndex != null) for (int i = 0; i < _items.Count; i++) _setIndex(_items[i], i + 1);
-		}
-	}
-
 	public partial class _OfdmaMapFiles : HostCollection<OfdmaMapFile>
 	{
 		public _OfdmaMapFiles() : base("MapFile", (f, n) => f.Name = n, null) { }

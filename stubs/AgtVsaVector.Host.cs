@@ -38,32 +38,15 @@ namespace Agilent.Vsa.AgtVsaVector
 		}
 	}
 
-	public partial class _Application : HostApplication
+	public partial class _Application : HostApplication<Application>
 	{
 	}
 
 	public partial class Application
 	{
-		public void ShowDialogTitle(string name, string title, bool modal)
-		{
-			ShownDialog = name + "|" + title;
-		}
-
 		public void ShowDialogTitleChanTab(string name, string title, short channels, short tab, bool modal)
 		{
 			ShownDialog = name + "|" + title;
-		}
-
-		/// <summary>One copy runs per application object.</summary>
-		public short Count { get { return 1; } }
-
-		public Application this[short index]
-		{
-			get
-			{
-				if (index != 1) throw new COMException("Index out of range");
-				return this;
-			}
 		}
 	}
 

@@ -377,7 +377,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double RequestedBlocksize { get; set; }
 		public double RequestedTriggerDelay { get; set; }
 		public double SampleRate { get; set; }
-		public void set_Data(short a0, ref object a1) { }
+		public void set_Data(short a0, ref object a1) { SetSetting("Data", a1, a0); }
 		public void set_Overload(short a0, bool a1) { SetSetting("Overload", a1, a0); }
 		public void SetCenterSampleRate(bool a0, double a1, double a2) { }
 		public int SettlingSize { get; set; }
@@ -432,7 +432,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool get_EqualizeChanInvert(short a0) { return GetSetting<bool>("EqualizeChanInvert", a0); }
 		public bool get_ExtConstChanEnable(short a0) { return GetSetting<bool>("ExtConstChanEnable", a0); }
 		public double get_Gain(short a0) { return GetSetting<double>("Gain", a0); }
+		public bool get_IfExtChanEnable(short a0) { return GetSetting<bool>("IfExtChanEnable", a0); }
 		public string get_IfExtChanFile(short a0) { return GetSetting<string>("IfExtChanFile", a0); }
+		public bool get_RfExtChanEnable(short a0) { return GetSetting<bool>("RfExtChanEnable", a0); }
 		public string get_RfExtChanFile(short a0) { return GetSetting<string>("RfExtChanFile", a0); }
 		public bool MirrorFreq { get; set; }
 		public void QuickCalibrate() { }
@@ -442,7 +444,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void set_EqualizeChanInvert(short a0, bool a1) { SetSetting("EqualizeChanInvert", a1, a0); }
 		public void set_ExtConstChanEnable(short a0, bool a1) { SetSetting("ExtConstChanEnable", a1, a0); }
 		public void set_Gain(short a0, double a1) { SetSetting("Gain", a1, a0); }
+		public void set_IfExtChanEnable(short a0, ref bool a1) { SetSetting("IfExtChanEnable", a1, a0); }
 		public void set_IfExtChanFile(short a0, string a1) { SetSetting("IfExtChanFile", a1, a0); }
+		public void set_RfExtChanEnable(short a0, ref bool a1) { SetSetting("RfExtChanEnable", a1, a0); }
 		public void set_RfExtChanFile(short a0, string a1) { SetSetting("RfExtChanFile", a1, a0); }
 		public void StartCalibrate() { }
 		public void StartExtCalibrate(string a0, double a1, short a2) { }
@@ -482,7 +486,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ResultLen { get; set; }
 		public double SearchLen { get; set; }
 		public dynamic SearchLenUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public void set_SyncPatternName(string a0, ref string a1) { }
+		public void set_SyncPatternName(string a0, ref string a1) { SetSetting("SyncPatternName", a1, a0); }
 		public void SetSearchLen(double a0, dynamic a1) { }
 		public void SetStandard(dynamic a0) { }
 		public void StateDefDefault() { }
@@ -1116,14 +1120,17 @@ namespace Agilent.Vsa.AgtVsaVector
 	}
 	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
 	{
+		public bool get_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
+		public double get_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
+		public bool get_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
 		public bool SaveAddresses { get; set; }
 		public bool SelectDefault { get; set; }
+		public void set_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
+		public void set_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
+		public void set_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
 		public bool Simulate { get; set; }
 	}
 	public enum HardwareModuleType {  }
-	public partial class HostCollection
-	{
-	}
 	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;

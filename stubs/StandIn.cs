@@ -224,8 +224,8 @@ namespace Agilent.Vsa.StandIn
 		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
 	}
 
-	/// <summary>The host's application object: one copy of the host program.</summary>
-	public class HostApplication : HostObject
+	/// <summary>The host's application object (TApp): one copy of the host program.</summary>
+	public class HostApplication<TApp> : HostObject where TApp : HostApplication<TApp>
 	{
 		public HostProgram Program;
 
@@ -243,6 +243,23 @@ namespace Agilent.Vsa.StandIn
 		public void Quit()
 		{
 			Program.Quit();
+		}
+
+		public void ShowDialogTitle(string name, string title, bool modal)
+		{
+			ShownDialog = name + "|" + title;
+		}
+
+		/// <summary>One copy runs per application object.</summary>
+		public short Count { get { return 1; } }
+
+		public TApp this[short index]
+		{
+			get
+			{
+				if (index != 1) throw new COMException("Index out of range");
+				return (TApp)this;
+			}
 		}
 	}
 
