@@ -10,17 +10,10 @@ namespace Agilent.Vsa.Instrument.Tests
 	/// <summary>The Vector back end: connect, dialogs, status, run and wait.</summary>
 	public class VectorApplicationTests
 	{
-		private static Application Connect()
-		{
-			Application app = Application.Create(Application.AppType.Vector);
-			Application.Connect(app, false, true);
-			return app;
-		}
-
 		[Fact]
 		public void ConnectIdentifyAndQuit()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Assert.False(string.IsNullOrEmpty(app.Version));
@@ -52,7 +45,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void DisposeRestoresAutoCalAndQuitsTheCopyItStarted()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			Host.Application host = (Host.Application)app.COMhandle;
 			host.Measurement.Calibration.AutoCal = true;
 			Assert.True(app.Measurement.Calibration.AutoCal);
@@ -71,7 +64,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void DialogsReachTheHostByName()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Host.Application host = (Host.Application)app.COMhandle;
@@ -99,7 +92,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void StatusEventsArriveThroughTheConnectionPoint()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Status status = app.Measurement.Status;
@@ -128,7 +121,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void PollingRaisesPolledAndPositiveEvents()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				ManualResetEvent polled = new ManualResetEvent(false), positive = new ManualResetEvent(false);
@@ -151,7 +144,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void RunAndWaitForTheMeasurement()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Measurement meas = app.Measurement;
@@ -179,7 +172,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void WaitEndsOnTimeoutOrOnAFailBit()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Measurement meas = app.Measurement;

@@ -7,19 +7,8 @@ using Xunit;
 namespace Agilent.Vsa.Instrument.Tests
 {
 	/// <summary>The Vector back end's demodulators, each selected through Measurement.DemodConfig.</summary>
-	public class VectorDemodTests : IDisposable
+	public class VectorDemodTests : ConnectedVectorTests
 	{
-		private readonly Application _app;
-		private Measurement Meas { get { return _app.Measurement; } }
-
-		public VectorDemodTests()
-		{
-			_app = Application.Create(Application.AppType.Vector);
-			Application.Connect(_app, false, true);
-		}
-
-		public void Dispose() { ((IDisposable)_app).Dispose(); }
-
 		private void Select(Measurement.DemodConfigType config)
 		{
 			Meas.DemodConfig = config;

@@ -10,17 +10,10 @@ namespace Agilent.Vsa.Instrument.Tests
 	/// <summary>The Vector back end: display, traces and their data, markers, spectrogram, data registers.</summary>
 	public class VectorDisplayTests
 	{
-		private static Application Connect()
-		{
-			Application app = Application.Create(Application.AppType.Vector);
-			Application.Connect(app, false, true);
-			return app;
-		}
-
 		/// <summary>A measured 1 GHz / 10 MHz spectrum of 11 points.</summary>
 		private static Application Measured()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			Measurement meas = app.Measurement;
 			meas.Frequency.Center = 1e9;
 			meas.Frequency.Span = 10e6;
@@ -38,7 +31,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void DisplayColoursFontsMenusAndFiles()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			string file = TempFile();
 			try
 			{
@@ -81,7 +74,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void TracesLayoutActiveTraceAndViewSettings()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			try
 			{
 				Traces traces = app.Display.Traces;
@@ -192,7 +185,7 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void DataRegistersRecallCountAndRemoveAll()
 		{
-			Application app = Connect();
+			Application app = ConnectedVectorTests.Connect();
 			string file = TempFile();
 			try
 			{

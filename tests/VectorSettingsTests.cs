@@ -7,23 +7,8 @@ using Xunit;
 
 namespace Agilent.Vsa.Instrument.Tests
 {
-	public class VectorSettingsTests : IDisposable
+	public class VectorSettingsTests : ConnectedVectorTests
 	{
-		private readonly Application _app;
-
-		public VectorSettingsTests()
-		{
-			_app = Application.Create(Application.AppType.Vector);
-			Application.Connect(_app, false, true);
-		}
-
-		public void Dispose()
-		{
-			((IDisposable)_app).Dispose();
-		}
-
-		private Measurement Meas { get { return _app.Measurement; } }
-
 		[Fact]
 		public void FrequencySettingsReadBackAndDeriveStartStop()
 		{

@@ -9,23 +9,8 @@ using Xunit;
 
 namespace Agilent.Vsa.Instrument.Tests
 {
-	public class VectorToolsTests : IDisposable
+	public class VectorToolsTests : ConnectedVectorTests
 	{
-		private readonly Application _app;
-
-		public VectorToolsTests()
-		{
-			_app = Application.Create(Application.AppType.Vector);
-			Application.Connect(_app, false, true);
-		}
-
-		public void Dispose()
-		{
-			((IDisposable)_app).Dispose();
-		}
-
-		private Measurement Meas { get { return _app.Measurement; } }
-
 		[Fact]
 		public void RecordingLengthPlaybackAndRecord()
 		{
