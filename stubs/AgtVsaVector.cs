@@ -196,12 +196,6 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkBursts Bursts { get { return Child(ref _Bursts); } set { _Bursts = value; } } private global::Agilent.Vsa.AgtVsaVector.OfdmaUplinkBursts _Bursts;
 	}
-	public partial class _Plugins : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int Count { get; set; }
-		public global::System.Collections.IEnumerator GetEnumerator() { throw new System.NotImplementedException(); }
-		public object Names { get; set; }
-	}
 	public partial class _Recording : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public double PlayCenter { get; set; }
@@ -354,38 +348,27 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic Slope { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic Style { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
-	public partial class _UserChange : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _UserChange
 	{
-		public dynamic ChangeMask { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string EventName { get; set; }
-		public dynamic Value { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
 	public partial class _UserInput : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public dynamic AcqStatus { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public int Blocksize { get; set; }
 		public double Center { get; set; }
-		public bool Continuous { get; set; }
 		public bool ContinuousCapable { get; set; }
-		public void DataClear() { }
 		public bool Enabled { get; set; }
-		public int get_MeasCount(short a0) { throw new System.NotImplementedException(); }
 		public bool get_Overload(short a0) { return GetSetting<bool>("Overload", a0); }
 		public double MaxCaptureSize { get; set; }
 		public int PID { get; set; }
 		public double Range { get; set; }
-		public double RequestedBlocksize { get; set; }
-		public double RequestedTriggerDelay { get; set; }
 		public double SampleRate { get; set; }
-		public void set_Data(short a0, ref object a1) { SetSetting("Data", a1, a0); }
 		public void set_Overload(short a0, bool a1) { SetSetting("Overload", a1, a0); }
-		public void SetCenterSampleRate(bool a0, double a1, double a2) { }
-		public int SettlingSize { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.Status Status { get { return Child(ref _Status); } set { _Status = value; } } private global::Agilent.Vsa.AgtVsaVector.Status _Status;
 		public double TriggerDelay { get; set; }
 		public double TriggerDelayMax { get; set; }
 		public double TriggerDelayMin { get; set; }
-		public bool Triggered { get; set; }
 		public bool TriggeredCapable { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.UserChange UserChange { get { return Child(ref _UserChange); } set { _UserChange = value; } } private global::Agilent.Vsa.AgtVsaVector.UserChange _UserChange;
 		public bool Zoom { get; set; }

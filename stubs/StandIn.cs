@@ -71,6 +71,23 @@ namespace Agilent.Vsa.StandIn
 	}
 
 	/// <summary>
+	/// A set of bits the host hands out as a VARIANT: it converts to whatever enum or number type
+	/// the caller reads it as.
+	/// </summary>
+	public sealed class Bits : System.Dynamic.DynamicObject
+	{
+		private readonly int _value;
+
+		public Bits(int value) { _value = value; }
+
+		public override bool TryConvert(System.Dynamic.ConvertBinder binder, out object result)
+		{
+			result = binder.Type.IsEnum ? Enum.ToObject(binder.Type, _value) : Convert.ChangeType(_value, binder.Type);
+			return true;
+		}
+	}
+
+	/// <summary>
 	/// A host collection: items in creation order, at 1-based positions; each new item is named
 	/// from the prefix and a running number, and each item's Index follows its position.
 	/// </summary>
@@ -144,14 +161,56 @@ namespace Agilent.Vsa.StandIn
 	}
 
 	/// <summary>
-	/// A host status register: the condition bits, the positive and negative transition masks,
-	/// the event sums (cleared when read) and the connection point through which the host calls
-	/// the status sinks that clients advise.
+	/// A host object with one connection point, through which the host calls the sinks
+	/// (of the interface SinkInterface) that clients advise.
 	/// </summary>
-	public abstract class StatusRegister<TBits> : HostObject, IConnectionPointContainer, IConnectionPoint where TBits : struct
+	public abstract class HostEventSource : HostObject, IConnectionPointContainer, IConnectionPoint
 	{
-		private readonly Dictionary<int, object> _sinks = new Dictionary<int, object>();
+		protected readonly Dictionary<int, object> _sinks = new Dictionary<int, object>();
 		private int _nextCookie = 1;
+
+		/// <summary>The Guid of the sink interface this object calls.</summary>
+		protected abstract Guid SinkInterface { get; }
+
+		/// <summary>The sinks advised now; call under lock (_sinks).</summary>
+		protected object[] Sinks()
+		{
+			object[] sinks = new object[_sinks.Count];
+			_sinks.Values.CopyTo(sinks, 0);
+			return sinks;
+		}
+
+		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
+
+		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+		{
+			if (riid != SinkInterface) throw new COMException("No such connection point", unchecked((int)0x80040200));
+			ppCP = this;
+		}
+
+		public void GetConnectionInterface(out Guid pIID) { pIID = SinkInterface; }
+
+		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { ppCPC = this; }
+
+		public void Advise(object pUnkSink, out int pdwCookie)
+		{
+			lock (_sinks) { pdwCookie = _nextCookie++; _sinks[pdwCookie] = pUnkSink; }
+		}
+
+		public void Unadvise(int dwCookie)
+		{
+			lock (_sinks) { _sinks.Remove(dwCookie); }
+		}
+
+		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
+	}
+
+	/// <summary>
+	/// A host status register: the condition bits, the positive and negative transition masks,
+	/// the event sums (cleared when read) and the status sinks that clients advise.
+	/// </summary>
+	public abstract class StatusRegister<TBits> : HostEventSource where TBits : struct
+	{
 		private int _positiveSum, _negativeSum;
 
 		public int Value { get; private set; }
@@ -183,8 +242,7 @@ namespace Agilent.Vsa.StandIn
 				falling = old & ~Value & Convert.ToInt32(NegativeMask);
 				_positiveSum |= rising;
 				_negativeSum |= falling;
-				sinks = new object[_sinks.Count];
-				_sinks.Values.CopyTo(sinks, 0);
+				sinks = Sinks();
 			}
 			foreach (object sink in sinks)
 			{
@@ -195,33 +253,6 @@ namespace Agilent.Vsa.StandIn
 
 		/// <summary>Calls a sink's PositiveEvent or NegativeEvent.</summary>
 		protected abstract void Raise(object sink, bool positive, TBits bits);
-
-		/// <summary>The Guid of the sink interface this register calls.</summary>
-		protected abstract Guid SinkInterface { get; }
-
-		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
-
-		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
-		{
-			if (riid != SinkInterface) throw new COMException("No such connection point", unchecked((int)0x80040200));
-			ppCP = this;
-		}
-
-		public void GetConnectionInterface(out Guid pIID) { pIID = SinkInterface; }
-
-		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { ppCPC = this; }
-
-		public void Advise(object pUnkSink, out int pdwCookie)
-		{
-			lock (_sinks) { pdwCookie = _nextCookie++; _sinks[pdwCookie] = pUnkSink; }
-		}
-
-		public void Unadvise(int dwCookie)
-		{
-			lock (_sinks) { _sinks.Remove(dwCookie); }
-		}
-
-		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
 	}
 
 	/// <summary>The host's application object (TApp): one copy of the host program.</summary>

@@ -1,11 +1,14 @@
 // The Vector back end's tools (recording, source and arb sources, calibration, hardware, licence
-// options, macros, math functions, limit tests and lines) driven from the library's public
-// classes against the host stand-in, one test per job, then the rules the jobs rest on.
+// options, macros, math functions, plugins, user input, limit tests and lines) driven from the
+// library's public classes against the host stand-in, one test per job, then the rules the jobs
+// rest on.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
 using Agilent.Vsa.Instrument;
 using Xunit;
+using Host = Agilent.Vsa.AgtVsaVector;
+using AgtVsaDataLib = Agilent.Vsa.DataLib.Interop;
 
 namespace Agilent.Vsa.Instrument.Tests
 {
@@ -198,6 +201,60 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(9, funcs.SyntaxErrorPos);
 			f.Remove();
 			Assert.Equal(0, funcs.Count);
+		}
+
+		[Fact]
+		public void PluginsByPositionNameAndEnumeration()
+		{
+			Host.Application host = (Host.Application)_app.COMhandle;
+			host.Plugins.Install("Noise");
+			host.Plugins.Install("Tones");
+			Plugins plugins = _app.Plugins;
+			Assert.Equal(new[] { "Noise", "Tones" }, plugins.Names);
+			Assert.Equal("Tones", ((AgtVsaDataLib.IVsaPlugin)plugins[2]).Name);
+			Assert.Same(plugins[1], plugins["Noise"]);
+			Assert.Null(plugins["noise"]);
+			int count = 0;
+			foreach (AgtVsaDataLib.IVsaPlugin p in plugins) Assert.Equal(plugins.Names[count++], p.Name);
+			Assert.Equal(2, count);
+		}
+
+		[Fact]
+		public void UserInputDataSettingsStatusAndChangeEvents()
+		{
+			UserInput input = Meas.Inputs.UserInput;
+			input.SetCenterSampleRate(true, 1e9, 2e6);
+			Assert.True(input.Zoom);
+			Assert.Equal(1e9, input.Center);
+			Assert.Equal(2e6, input.SampleRate);
+			input.AcqStatus = UserInput.UserInputAcqStatusType.AcquiringData;
+			Assert.Equal(UserInput.UserInputAcqStatusType.AcquiringData, input.AcqStatus);
+			input.Data(1, new double[100]);
+			input.Data(1, new double[28]);
+			input.Overload(2, true);
+			Assert.Equal(128, input.MeasCount(1));
+			Assert.Equal(0, input.MeasCount(2));
+			Assert.True(input.Overload(2) && !input.Overload(1));
+			input.DataClear();
+			Assert.Equal(0, input.MeasCount(1));
+			input.Status.PositiveMask = Status.StatusBitsType.MeasDone;
+			Assert.NotSame(Meas.Status, input.Status);
+			Assert.Equal((Status.StatusBitsType)0, Meas.Status.PositiveMask);
+
+			UserChange change = input.UserChange;
+			UserChange.UserChangeBitsType seen = UserChange.UserChangeBitsType.Clear;
+			change.UserChangeEvent += (sender, bits) => seen |= bits;
+			change.ChangeMask = UserChange.UserChangeBitsType.ReqBlockSize | UserChange.UserChangeBitsType.Continuous;
+			change.EventName = "UserInputChanged";
+			Host.UserInput host = ((Host.Application)_app.COMhandle).Measurement.Inputs.UserInput;
+			host.SettlingSize = 64;
+			Assert.Equal(UserChange.UserChangeBitsType.Clear, seen);
+			host.RequestedBlocksize = 4096;
+			Assert.Equal(UserChange.UserChangeBitsType.ReqBlockSize, seen);
+			Assert.Equal(UserChange.UserChangeBitsType.ReqBlockSize, change.Value);
+			Assert.Equal(4096, input.RequestedBlocksize);
+			Assert.Equal(64, input.SettlingSize);
+			Assert.Equal("UserInputChanged", change.EventName);
 		}
 
 		[Fact]
