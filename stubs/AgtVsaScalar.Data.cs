@@ -1,9 +1,8 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, frequency settings that
 // follow each other, trace data computed from them, data registers filled by copy, collections
-// that keep their macros and math functions, and a licence without options and no plugins.
+// that keep their macros and math functions, and a licence without options and the plugins installed in the host.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Agilent.Vsa.StandIn;
@@ -123,14 +122,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void Remove() { Up<MathFuncs>().Remove(this); }
 	}
 
-	/// <summary>No plugins are installed.</summary>
-	public partial class Plugins
+	public partial class Plugins : HostPlugins
 	{
-		public object Names { get { return new string[0]; } }
-
-		public int Count { get { return 0; } }
-
-		public IEnumerator GetEnumerator() { return new object[0].GetEnumerator(); }
 	}
 
 	/// <summary>The licence grants no options.</summary>

@@ -270,9 +270,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public void SaveAsFile(System.IntPtr a0, bool a1, out int a2) { throw new System.NotImplementedException(); }
 	}
-	public partial class Plugins : global::Agilent.Vsa.StandIn.HostObject
-	{
-	}
 	public enum PolarType {  }
 	public partial class RawDataInfoCollection : global::Agilent.Vsa.StandIn.HostObject
 	{

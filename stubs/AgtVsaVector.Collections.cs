@@ -1,8 +1,8 @@
 // Part of the stand-in for the host program's vector COM type library: the application's host
 // collections (arb sources, macros, math functions, limit tests and lines) kept in the shared
 // HostCollection, the syntax checks computed from the text given, limit line points and files,
-// recording length, calibration and hardware settings read back per channel, the licence
-// answers of a host without options, and the plugins installed in the host.
+// recording length, calibration and hardware settings read back per channel, and the licence
+// answers of a host without options.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -266,21 +266,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		}
 	}
 
-	/// <summary>The plugins installed in the host; none until Install adds one.</summary>
-	public partial class _Plugins : HostCollection<Agilent.Vsa.DataLib.Interop.IVsaPlugin>
+	public partial class _Plugins : HostPlugins
 	{
-		public _Plugins() : base("Plugin", (p, n) => p.Name = n, null) { }
-
-		public void Install(string name) { Add().Name = name; }
-
-		public object Names
-		{
-			get
-			{
-				List<string> names = new List<string>();
-				foreach (Agilent.Vsa.DataLib.Interop.IVsaPlugin p in this) names.Add(p.Name);
-				return names.ToArray();
-			}
-		}
 	}
 }

@@ -130,6 +130,24 @@ namespace Agilent.Vsa.StandIn
 		}
 	}
 
+	/// <summary>The plugins installed in the host; none until Install adds one.</summary>
+	public class HostPlugins : HostCollection<Agilent.Vsa.DataLib.Interop.IVsaPlugin>
+	{
+		public HostPlugins() : base("Plugin", (p, n) => p.Name = n, null) { }
+
+		public void Install(string name) { Add().Name = name; }
+
+		public object Names
+		{
+			get
+			{
+				List<string> names = new List<string>();
+				foreach (Agilent.Vsa.DataLib.Interop.IVsaPlugin p in this) names.Add(p.Name);
+				return names.ToArray();
+			}
+		}
+	}
+
 	/// <summary>
 	/// The host program's process: a separate process that lives until it is told to quit. Its
 	/// window handle is its process id, which the User32 stand-in maps back to the process.
