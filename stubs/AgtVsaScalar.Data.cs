@@ -1,9 +1,8 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
-// TallalorVsaScalar in the code): the measurement's status register, frequency settings that
-// follow each other, trace data computed from them, data registers filled by copy, collections
-// that keep their macros and math functions, and a licence without options and the plugins installed in the host.
+// TallalorVsaScalar in the code): the measurement's status register, trace data computed from
+// the frequency settings, collections that keep their macros and math functions, and a licence
+// without options.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Agilent.Vsa.StandIn;
 
@@ -15,16 +14,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		private Status _status;
 	}
 
-	/// <summary>Center and span are kept; start and stop follow from them.</summary>
-	public partial class Frequency
+	public partial class Frequency : HostFrequency
 	{
-		public double StartFreq { get { return Center - Span / 2; } set { SetStartStop(false, value, StopFreq); } }
-		public double StopFreq { get { return Center + Span / 2; } set { SetStartStop(false, StartFreq, value); } }
-
-		public void SetCenterSpan(bool a0, double a1, double a2) { Center = a1; Span = a2; }
-
-		public void SetStartStop(bool a0, double a1, double a2) { Center = (a1 + a2) / 2; Span = a2 - a1; }
-
 		public void SetStartStopRbw(double a0, double a1, double a2) { SetStartStop(false, a0, a1); ResBW = a2; }
 	}
 
@@ -60,7 +51,7 @@ namespace Agilent.Vsa.AgtVsaScalar
 		/// <summary>A register keeps a copy of the trace's data.</summary>
 		public void CopyToDataReg(short a0)
 		{
-			Up<Application>().Measurement.DataRegs[a0].Data = get_RawData(0);
+			Up<Application>().Measurement.DataRegs[a0].Fill(get_RawData(0));
 		}
 	}
 
@@ -69,33 +60,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double[] this[short a0, VsaTraceValue a1, bool a2] { get { return Up<Trace>().Values((int)a1); } }
 	}
 
-	public partial class DataReg
+	public partial class DataReg : HostDataReg
 	{
-		internal double[] Data;
-
-		public bool IsEmpty { get { return Data == null; } }
-
-		public void Remove() { Data = null; }
 	}
 
-	/// <summary>Count is the number of registers that hold data.</summary>
-	public partial class DataRegs
+	public partial class DataRegs : HostDataRegs<DataReg>
 	{
-		private readonly Dictionary<short, DataReg> _regs = new Dictionary<short, DataReg>();
-
-		public DataReg this[short a0]
-		{
-			get
-			{
-				DataReg reg;
-				if (!_regs.TryGetValue(a0, out reg)) { reg = new DataReg(); reg.HostParent = this; _regs[a0] = reg; }
-				return reg;
-			}
-		}
-
-		public int Count { get { return _regs.Values.Count(r => !r.IsEmpty); } }
-
-		public void RemoveAll() { foreach (DataReg reg in _regs.Values) reg.Remove(); }
 	}
 
 	public partial class Macros : HostCollection<Macro>

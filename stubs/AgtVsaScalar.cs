@@ -71,13 +71,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	public partial class DataCollection : global::Agilent.Vsa.StandIn.HostObject
 	{
 	}
-	public partial class DataReg : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public void RecallFile(string a0, string a1) { }
-	}
-	public partial class DataRegs : global::Agilent.Vsa.StandIn.HostObject
-	{
-	}
 	public partial class Display : global::Agilent.Vsa.StandIn.HostObject
 	{
 		public int ColorCount { get; set; }
@@ -105,11 +98,10 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public double this[int a0, int a1] { get { return GetSetting<double>("Item", a0, a1); } }
 	}
-	public partial class Frequency : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Frequency
 	{
 		public int Band { get; set; }
 		public int BandCount { get; set; }
-		public double Center { get; set; }
 		public void DefaultSpan() { }
 		public double get_BandStart(short a0) { throw new System.NotImplementedException(); }
 		public double get_BandStop(short a0) { throw new System.NotImplementedException(); }
@@ -121,7 +113,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double ResBWNearest(double a0) { throw new System.NotImplementedException(); }
 		public bool SignalTrack { get; set; }
 		public int SignalTrackChannel { get; set; }
-		public double Span { get; set; }
 		public double Step { get; set; }
 		public bool StepAuto { get; set; }
 		public dynamic Window { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;

@@ -1,37 +1,13 @@
 // Part of the stand-in for the analyzer host program's vector COM type library: the settings it
-// derives from others (start/stop from center/span, the band, the "nearest" queries, the input
-// ranges, the channel count from the channel configuration and channel indexes from 1).
+// derives from others (the band, the "nearest" queries, the input ranges, the channel count from
+// the channel configuration and channel indexes from 1).
 using System;
 using System.Runtime.InteropServices;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
-	public partial class Frequency
+	public partial class Frequency : Agilent.Vsa.StandIn.HostFrequency
 	{
-		public double StartFreq
-		{
-			get { return Center - Span / 2; }
-			set { SetStartStop(false, value, StopFreq); }
-		}
-
-		public double StopFreq
-		{
-			get { return Center + Span / 2; }
-			set { SetStartStop(false, StartFreq, value); }
-		}
-
-		public void SetCenterSpan(bool zoom, double center, double span)
-		{
-			Center = center;
-			Span = span;
-		}
-
-		public void SetStartStop(bool zoom, double start, double stop)
-		{
-			Center = (start + stop) / 2;
-			Span = stop - start;
-		}
-
 		/// <summary>The measurement has one band: the whole span.</summary>
 		public short BandCount { get { return 1; } }
 

@@ -1,12 +1,11 @@
 // Stand-in for the analyzer host program's vector COM type library (spelled AgtVsaVector and
 // TallalorVsaVector in the code): trace data computed from the measurement's settings, the
-// markers and spectrogram that read it, data registers filled by copy or recall, the trace
-// count of each layout and the display's fonts and user colour map.
+// markers and spectrogram that read it, the trace count of each layout and the display's fonts
+// and user colour map.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
@@ -139,42 +138,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int get_ScansDuration(int a0, double a1) { return (int)Math.Round(a1 / ScanTime); }
 	}
 
-	public partial class DataReg : global::Agilent.Vsa.StandIn.HostObject
+	public partial class DataReg : global::Agilent.Vsa.StandIn.HostDataReg
 	{
-		private double[] _data;
-
-		/// <summary>Empty until a trace is copied or a file recalled into it, and again after Remove.</summary>
-		public bool IsEmpty { get { return _data == null; } }
-
-		internal void Fill(double[] data) { _data = data; }
-
-		/// <summary>Reads a file of numbers, one per line (a header line is skipped).</summary>
-		public void RecallFile(string a0, string a1)
-		{
-			if (!File.Exists(a0)) throw new COMException("File not found: " + a0);
-			double v;
-			_data = File.ReadAllLines(a0).Where(l => double.TryParse(l, out v)).Select(double.Parse).ToArray();
-		}
-
-		public void Remove() { _data = null; }
 	}
 
-	public partial class DataRegs
+	public partial class DataRegs : global::Agilent.Vsa.StandIn.HostDataRegs<DataReg>
 	{
-		private readonly HashSet<short> _handedOut = new HashSet<short>();
-
-		public DataReg this[short a0]
-		{
-			get { _handedOut.Add(a0); return Child<DataReg>("Item", a0); }
-		}
-
-		/// <summary>The number of registers that hold data.</summary>
-		public int Count { get { return _handedOut.Count(i => !Child<DataReg>("Item", i).IsEmpty); } }
-
-		public void RemoveAll()
-		{
-			foreach (short i in _handedOut) Child<DataReg>("Item", i).Remove();
-		}
 	}
 
 	public partial class Display

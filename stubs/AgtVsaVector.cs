@@ -436,9 +436,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool UseExtConverter { get; set; }
 	}
 	public enum ChanModSchemeType {  }
-	public partial class DataRegs : global::Agilent.Vsa.StandIn.HostObject
-	{
-	}
 	public enum DataToneModFormatType {  }
 	public enum DcdMcsType {  }
 	public partial class DigDemod : global::Agilent.Vsa.StandIn.HostObject
@@ -1077,11 +1074,10 @@ namespace Agilent.Vsa.AgtVsaVector
 	public enum dmdTEDSSubChannelType {  }
 	public enum EqTrainingType {  }
 	public enum FftSizeType {  }
-	public partial class Frequency : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Frequency
 	{
 		public bool AutoFreqPoints { get; set; }
 		public short Band { get; set; }
-		public double Center { get; set; }
 		public void DefaultSpan() { }
 		public void FromSpecAnalyzer() { }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType GateWindow { get; set; }
@@ -1095,7 +1091,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.measResBWCoupleType ResBWCouple { get; set; }
 		public bool SignalTrack { get; set; }
 		public short SignalTrackChannel { get; set; }
-		public double Span { get; set; }
 		public double Step { get; set; }
 		public bool StepAuto { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType Window { get; set; }

@@ -148,6 +148,87 @@ namespace Agilent.Vsa.StandIn
 		}
 	}
 
+	/// <summary>The measurement's frequency: center and span are kept; start and stop follow from them.</summary>
+	public class HostFrequency : HostObject
+	{
+		public double Center { get; set; }
+		public double Span { get; set; }
+
+		public double StartFreq
+		{
+			get { return Center - Span / 2; }
+			set { SetStartStop(false, value, StopFreq); }
+		}
+
+		public double StopFreq
+		{
+			get { return Center + Span / 2; }
+			set { SetStartStop(false, StartFreq, value); }
+		}
+
+		public void SetCenterSpan(bool zoom, double center, double span)
+		{
+			Center = center;
+			Span = span;
+		}
+
+		public void SetStartStop(bool zoom, double start, double stop)
+		{
+			Center = (start + stop) / 2;
+			Span = stop - start;
+		}
+	}
+
+	/// <summary>A data register: empty until data is copied or a file recalled into it, and again after Remove.</summary>
+	public class HostDataReg : HostObject
+	{
+		private double[] _data;
+
+		public bool IsEmpty { get { return _data == null; } }
+
+		public void Fill(double[] data) { _data = data; }
+
+		/// <summary>Reads a file of numbers, one per line (a header line is skipped).</summary>
+		public void RecallFile(string fileName, string format)
+		{
+			if (!System.IO.File.Exists(fileName)) throw new COMException("File not found: " + fileName);
+			List<double> data = new List<double>();
+			double v;
+			foreach (string line in System.IO.File.ReadAllLines(fileName)) if (double.TryParse(line, out v)) data.Add(v);
+			_data = data.ToArray();
+		}
+
+		public void Remove() { _data = null; }
+	}
+
+	/// <summary>Registers by number, made on first use; Count is the number that hold data.</summary>
+	public class HostDataRegs<TReg> : HostObject where TReg : HostDataReg, new()
+	{
+		private readonly Dictionary<short, TReg> _regs = new Dictionary<short, TReg>();
+
+		public TReg this[short number]
+		{
+			get
+			{
+				TReg reg;
+				if (!_regs.TryGetValue(number, out reg)) { reg = new TReg(); reg.HostParent = this; _regs[number] = reg; }
+				return reg;
+			}
+		}
+
+		public int Count
+		{
+			get
+			{
+				int count = 0;
+				foreach (TReg reg in _regs.Values) if (!reg.IsEmpty) count++;
+				return count;
+			}
+		}
+
+		public void RemoveAll() { foreach (TReg reg in _regs.Values) reg.Remove(); }
+	}
+
 	/// <summary>
 	/// The host program's process: a separate process that lives until it is told to quit. Its
 	/// window handle is its process id, which the User32 stand-in maps back to the process.
