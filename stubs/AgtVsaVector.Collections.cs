@@ -35,15 +35,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		}
 	}
 
-	internal static class Collections
-	{
-		/// <summary>Removes an item, reached through its interface type, from its collection.</summary>
-		public static void Remove<T>(HostCollection<T> collection, HostObject item) where T : HostObject, new()
-		{
-			foreach (T each in collection) if (ReferenceEquals(each, item)) { collection.Remove(each); return; }
-		}
-	}
-
 	public partial class _Recording
 	{
 		public void SetRecLen(double len, VsaTimeUnits unit) { RecLen = len; RecLenUnit = (int)unit; }
@@ -73,7 +64,7 @@ namespace Agilent.Vsa.AgtVsaVector
 
 	public partial class _ArbSource
 	{
-		public void Remove() { Collections.Remove((_ArbSources)HostParent, this); }
+		public void Remove() { ((_ArbSources)HostParent).Remove((ArbSource)this); }
 	}
 
 	public partial class Calibration
@@ -181,7 +172,7 @@ namespace Agilent.Vsa.AgtVsaVector
 
 	public partial class _MathFunc
 	{
-		public void Remove() { Collections.Remove((_MathFuncs)HostParent, this); }
+		public void Remove() { ((_MathFuncs)HostParent).Remove((MathFunc)this); }
 	}
 
 	public partial class Application
