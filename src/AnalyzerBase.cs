@@ -54,13 +54,11 @@ namespace Agilent.Vsa.Instrument
         {
             if (vArr == null)
             {
-                // A null input gives an empty object array, not an array of asType.
-                return new object[0];
+                return Array.CreateInstance(asType, 0);
             }
             if (!(vArr is Array))
             {
-                // A single value is wrapped in an object array without conversion to asType.
-                return new object[] { vArr };
+                vArr = new object[] { vArr };
             }
             ArrayList oList = new ArrayList((ICollection)vArr);
             // Throws InvalidCastException if an element is not assignable to asType.

@@ -120,6 +120,7 @@ namespace Agilent.Vsa.Instrument.Tests
 				Assert.Equal(11, x.Length);
 				Assert.Equal(1005e6, x[10], 3);
 				Assert.Equal(0, trace.RawDataDemodInfo(default(Trace.DemodInfoType)));
+				Assert.Empty(trace.RawDataValueNames);
 				trace.SaveFile(file, "TwoCol", true);
 			}
 			finally { File.Delete(file); ((IDisposable)app).Dispose(); }
