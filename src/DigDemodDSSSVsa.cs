@@ -5,8 +5,7 @@ namespace Agilent.Vsa.Instrument
 {
     /// <summary>
     /// Adapter that maps each DSSS demodulation setting onto the automation object of the current
-    /// measurement. Most members are read-only here; only FilterBT, MeasOffset, MirrorFreq,
-    /// Normalize and RefFilter can be written.
+    /// measurement.
     /// </summary>
     internal class DigDemodDSSSVsa: DigDemodDSSS
     {
@@ -28,36 +27,43 @@ namespace Agilent.Vsa.Instrument
         public override Double ChipRate
         {
             get { return obj.ChipRate; }
+            set { obj.ChipRate=value; }
         }
         // ClockAdjust (Double)
         public override Double ClockAdjust
         {
             get { return obj.ClockAdjust; }
+            set { obj.ClockAdjust=value; }
         }
         // DataModFormat (MetAgilentVSASCPILib.MetAgilentVSASCPI.msModTypes)
         public override DigDemodDSSS.ModFormatType DataModFormat
         {
             get { return obj.DataModFormat; }
+            set { obj.DataModFormat=value; }
         }
         // DataModType (msDataModTypes)
         public override DigDemodDSSS.DataModulationType DataModType
         {
             get { return obj.DataModType; }
+            set { obj.DataModType=value; }
         }
         // DescrambleMode (msDescrambleTypes)
         public override DigDemodDSSS.DescrambleType DescrambleMode
         {
             get { return obj.DescrambleMode; }
+            set { obj.DescrambleMode=value; }
         }
-        // EqFilterLen (Integer, read-only)
+        // EqFilterLen (Integer)
         public override Int32 EqFilterLen
         {
             get { return obj.EqFilterLen; }
+            set { obj.EqFilterLen=value; }
         }
         // Equalize (Boolean)
         public override Boolean Equalize
         {
             get { return obj.Equalize; }
+            set { obj.Equalize=value; }
         }
         // FilterBT (Double)
         public override Double FilterBT
@@ -67,15 +73,17 @@ namespace Agilent.Vsa.Instrument
             // lost. For example, 0.35 set here can read back as 0.349999994039536.
             set { obj.FilterBT=(Single)value; }
         }
-        // MaxResultLen (Integer, read-only)
+        // MaxResultLen (Integer)
         public override Int32 MaxResultLen
         {
             get { return obj.MaxResultLen; }
+            set { obj.MaxResultLen=value; }
         }
-        // MeasInterval (Integer, read-only)
+        // MeasInterval (Integer)
         public override Int32 MeasInterval
         {
             get { return obj.MeasInterval; }
+            set { obj.MeasInterval=value; }
         }
         // MeasOffset (Integer)
         public override Int32 MeasOffset
@@ -105,16 +113,19 @@ namespace Agilent.Vsa.Instrument
         public override Int32 ResultLen
         {
             get { return obj.ResultLen; }
+            set { obj.ResultLen=value; }
         }
         // ResultLenType (ResultLengthTypes)
         public override DigDemodDSSS.ResultLengthType ResultLenType
         {
             get { return obj.ResultLenType; }
+            set { obj.ResultLenType=value; }
         }
         // SearchLen (Double)
         public override double SearchLen
         {
             get { return obj.SearchLen; }
+            set { obj.SearchLen=value; }
         }
 
         //	-----
@@ -132,6 +143,7 @@ namespace Agilent.Vsa.Instrument
         public override bool TrackPhase
         {
             get { return obj.TrackPhase; }
+            set { obj.TrackPhase=value; }
         }
     }
 }

@@ -4,8 +4,7 @@ using Ivi.Visa.Interop;
 namespace Agilent.Vsa.Instrument
 {
     /// <summary>
-    /// Adapter for OFDM demodulation settings. Only MeasOffset, MirrorFreq, Normalize and
-    /// SubCarrierNum can be written, and the rest are read-only through this type.
+    /// Adapter for OFDM demodulation settings.
     /// </summary>
     internal class DigDemodOFDMVsa: DigDemodOFDM
     {
@@ -26,21 +25,25 @@ namespace Agilent.Vsa.Instrument
         public override DigDemodOFDM.EqTrainingType EqualizerTraining
         {
             get { return obj.EqualizerTraining; }
+            set { obj.EqualizerTraining=value; }
         }
         // GuardInterval (Double)
         public override Double GuardInterval
         {
             get { return obj.GuardInterval; }
+            set { obj.GuardInterval=value; }
         }
-        // MaxResultLen (Integer, read-only)
+        // MaxResultLen (Integer)
         public override Int32 MaxResultLen
         {
             get { return obj.MaxResultLen; }
+            set { obj.MaxResultLen=value; }
         }
-        // MeasInterval (Integer, read-only)
+        // MeasInterval (Integer)
         public override Int32 MeasInterval
         {
             get { return obj.MeasInterval; }
+            set { obj.MeasInterval=value; }
         }
         // MeasOffset (Integer)
         public override Int32 MeasOffset
@@ -64,69 +67,79 @@ namespace Agilent.Vsa.Instrument
         public override Boolean PilotTrackAmpl
         {
             get { return obj.PilotTrackAmpl; }
+            set { obj.PilotTrackAmpl=value; }
         }
         // PilotTrackPhase (Boolean)
         public override Boolean PilotTrackPhase
         {
             get { return obj.PilotTrackPhase; }
+            set { obj.PilotTrackPhase=value; }
         }
         // PilotTrackTiming (Boolean)
         public override Boolean PilotTrackTiming
         {
             get { return obj.PilotTrackTiming; }
+            set { obj.PilotTrackTiming=value; }
         }
-        // ResultLen (Integer, read-only)
+        // ResultLen (Integer)
         public override Int32 ResultLen
         {
             get { return obj.ResultLen; }
+            set { obj.ResultLen=value; }
         }
         // ResultLenType (ResultLengthTypes)
         public override DigDemodOFDM.ResultLengthType ResultLenType
         {
             get { return obj.ResultLenType; }
+            set { obj.ResultLenType=value; }
         }
         // SearchLen (Double)
         public override double SearchLen
         {
             get { return obj.SearchLen; }
+            set { obj.SearchLen=value; }
         }
         // SubCarrierModFormat (msOfdmSubCarrierFormatTypes)
         public override DigDemodOFDM.SubCarrierFormatType SubCarrierModFormat
         {
             get { return obj.SubCarrierModFormat; }
+            set { obj.SubCarrierModFormat=value; }
         }
         // SubCarrierModType (msOfdmSubCarrierModTypes)
         public override DigDemodOFDM.SubCarrierModulationType SubCarrierModType
         {
             get { return obj.SubCarrierModType; }
+            set { obj.SubCarrierModType=value; }
         }
         // SubCarrierNum (Integer)
         public override Int32 SubCarrierNum
         {
             get { return obj.SubCarrierNum; }
-            // This is the only subcarrier setting with a setter. Set, format, type and spacing can
-            // be read but not written through this adapter.
             set { obj.SubCarrierNum=value; }
         }
         // SubCarrierSet (msOfdmStandardSubCarrierTypes)
         public override DigDemodOFDM.SubCarrierSetType SubCarrierSet
         {
             get { return obj.SubCarrierSet; }
+            set { obj.SubCarrierSet=value; }
         }
         // SubCarrierSpacing (Double)
         public override Double SubCarrierSpacing
         {
             get { return obj.SubCarrierSpacing; }
+            set { obj.SubCarrierSpacing=value; }
         }
         // SymbolTimeAdjust (Double)
         public override Double SymbolTimeAdjust
         {
             get { return obj.SymbolTimeAdjust; }
+            set { obj.SymbolTimeAdjust=value; }
         }
         // SyncType (msOfdmFrameSyncTypes)
         public override DigDemodOFDM.FrameSyncType SyncType
         {
             get { return obj.SyncType; }
+            set { obj.SyncType=value; }
         }
 
         //	-----
@@ -145,6 +158,7 @@ namespace Agilent.Vsa.Instrument
             // This reports the standard now set on the analyzer, which is normally the one last
             // passed to SetDefault.
             get { return obj.Standard; }
+            set { obj.Standard=value; }
         }
 		
     }

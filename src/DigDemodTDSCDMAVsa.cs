@@ -15,14 +15,14 @@ namespace Agilent.Vsa.Instrument
 
 		internal DigDemodTDSCDMAVsa(Application oApp) : base(oApp) {}
 
-		/// <summary>
-		/// Read-only here; only the Auto flag below can be changed through this wrapper.
-		/// </summary>
 		override public double ActiveChannelThreshold {
 				get {
 				double			retVal = obj.ActiveChannelThreshold;
 				return retVal;
 			}
+				set {
+					obj.ActiveChannelThreshold = value;
+				}
 		}
 		override public bool ActiveChannelThresholdAuto {
 				get {
@@ -38,6 +38,9 @@ namespace Agilent.Vsa.Instrument
 				double			retVal = obj.ActiveSlotThreshold;
 				return retVal;
 			}
+				set {
+					obj.ActiveSlotThreshold = value;
+				}
 		}
 		/// <summary>
 		/// The automation call returns an untyped array; the cast throws InvalidCastException if
@@ -48,6 +51,9 @@ namespace Agilent.Vsa.Instrument
 				int[]			retVal = (int[]) obj.AnalysisSubframes;
 				return retVal;
 			}
+				set {
+					obj.AnalysisSubframes = value;
+				}
 		}
 		/// <summary>
 		/// Enum values are cast across by number, so this enum and the automation enum must keep
@@ -148,6 +154,9 @@ namespace Agilent.Vsa.Instrument
 				bool			retVal = obj.IncludeIQOffset;
 				return retVal;
 			}
+				set {
+					obj.IncludeIQOffset = value;
+				}
 		}
 		/// <summary>
 		/// Per-timeslot value; the timeslot index is passed through unchecked and any range check
@@ -266,6 +275,9 @@ namespace Agilent.Vsa.Instrument
 				bool			retVal = obj.ShowRawQPSKSymols;
 				return retVal;
 			}
+				set {
+					obj.ShowRawQPSKSymols = value;
+				}
 		}
 		override public SlotFreqRefType SlotFrequencyReference {
 				get {

@@ -54,13 +54,9 @@ namespace Agilent.Vsa.Instrument
 { get { return (DigDemod802_16OFDMA.DataToneModFormatType)((TallalorVsaVector._OfdmaDownlinkBurst)obj).ModType;  }
             set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).ModType = (TallalorVsaVector.DataToneModFormatType)value; }
     }
-        /// <summary>
-        /// The setter does not update _name, so after a rename through this property later accesses
-        /// fail the lookup and throw.
-        /// </summary>
         public override string  Name
 { get { return (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj).Name;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).Name = value; }
+            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).Name = value; _name = value; }
     }
         /// <summary>
         /// Sets all four geometry values in one call instead of through the four separate

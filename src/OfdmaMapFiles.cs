@@ -38,8 +38,8 @@ namespace Agilent.Vsa.Instrument
 		}
 		
 		/// <summary>
-		/// An empty name is passed on to NewMapFile(string); what name results is up to that
-		/// overload.
+		/// An empty name is passed on to NewMapFile(string), so the map file keeps the name the
+		/// analyzer gives it.
 		/// </summary>
 		public OfdmaMapFile NewMapFile() {return NewMapFile("");}
 

@@ -78,9 +78,10 @@ namespace Agilent.Vsa.Instrument
         {
             TallalorVsaVector.OfdmaMapFile file = this.obj.NewMapFile();
             // The new file is given the name before the wrapper is built, because the wrapper
-            // finds the file only by name. A rejected name leaves the wrapper pointing at nothing.
-            file.Name = name;
-            return new OfdmaMapFileVsa(this._oApp, name);
+            // finds the file only by name. An empty name keeps the name the analyzer gave it.
+            if (name != "")
+                file.Name = name;
+            return new OfdmaMapFileVsa(this._oApp, file.Name);
         }
 
         public override void RemoveAll()

@@ -120,10 +120,8 @@ namespace Agilent.Vsa.Instrument
             }
             set
             {
-                // Unlike the zone and map file wrappers, the cached burst name is not updated
-                // here. After a rename, the next access throws because no burst matches the old
-                // name.
                 this.obj.Name = value;
+                this._name = value;
             }
         }
 

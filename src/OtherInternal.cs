@@ -206,11 +206,7 @@ namespace Agilent.Vsa.Instrument
         public override LimitLine.DisplayType Display { get { return obj.Display; } set { obj.Display = value; } }
         public override bool Enable { get { return obj.Enable; } set { obj.Enable = value; } }
         public override LimitLine.DrawType LineDraw { get { return obj.LineDraw; } set { obj.LineDraw = value; } }
-        /// <summary>
-        /// Unlike MacroVsa.Name, this setter does not update _lineName. After a rename, this
-        /// wrapper can no longer find its line and throws on the next access.
-        /// </summary>
-        public override string Name { get { return obj.Name; } set { obj.Name = value; } }
+        public override string Name { get { return obj.Name; } set { obj.Name = value; _lineName = value; } }
         public override void RecallFile(string sFileName) { obj.RecallFile(sFileName); }
         public override void RemoveAllPoints() { obj.RemoveAllPoints(); }
         public override void RemovePoint(int inx) { obj.RemovePoint(inx); }
@@ -347,7 +343,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override LimitLines LimitLines
         { get { return (LimitLines)CachedObject(typeof(LimitLinesVsa), _name); } }
-        public override string Name { get { return obj.Name; } set { obj.Name = value; } }
+        public override string Name { get { return obj.Name; } set { obj.Name = value; _name = value; } }
         public override void Remove() { obj.Remove(); }
         public override void Save() { obj.Save(); }
     }

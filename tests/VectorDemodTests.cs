@@ -17,8 +17,7 @@ namespace Agilent.Vsa.Instrument.Tests
 
 		/// <summary>
 		/// Sets every read/write setting of a demodulator to a value other than its current one,
-		/// then reads each back: each setting is set and read under the same host member. Settings
-		/// the back end leaves to the base (which throws) are not offered and are passed over.
+		/// then reads each back: each setting is set and read under the same host member.
 		/// </summary>
 		private static void RoundTripSettings(object demod)
 		{
@@ -32,7 +31,6 @@ namespace Agilent.Vsa.Instrument.Tests
 				if (!p.CanRead || !p.CanWrite || p.GetSetMethod() == null || p.GetIndexParameters().Length > 0) continue;
 				Type t = p.PropertyType;
 				if (!(t == typeof(bool) || t == typeof(int) || t == typeof(short) || t == typeof(double) || t == typeof(string) || t.IsEnum)) continue;
-				if (demod.GetType().GetMethod(p.GetSetMethod().Name, new[] { t }).DeclaringType == type && type != demod.GetType()) continue;
 				n++;
 				try
 				{
@@ -210,6 +208,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(new[] { 1, 4, 2, 6 }, new[] { db.SymbolOffset, db.SymbolInterval, db.SubchannelOffset, db.SubchannelInterval });
 			Assert.Equal(DigDemod802_16OFDMA.DataToneModFormatType.QAM64, db.ModType);
 			Assert.Equal("DB", dz.Bursts[1].Name);
+			db.Name = "B1";
+			Assert.Equal(DigDemod802_16OFDMA.DataToneModFormatType.QAM64, db.ModType);
 
 			OfdmaUplinkZones ulZones = frame.UplinkSubframe.Zones;
 			OfdmaUplinkZone uz = (OfdmaUplinkZone)ulZones.NewZone("U1");
@@ -217,6 +217,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			ub.SetBurstGeometry(3, 5, 7, 9);
 			Assert.Equal(new[] { 3, 5, 7, 9 }, new[] { ub.SymbolOffset, ub.SymbolInterval, ub.SubchannelOffset, ub.SubchannelInterval });
 			Assert.Equal("UB", ulZones["U1"].Bursts[1].Name);
+			ub.Name = "U2";
+			Assert.Equal(3, ub.SymbolOffset);
 			uz.Bursts.Remove(1);
 			Assert.Equal(0, uz.Bursts.Count);
 
@@ -231,6 +233,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Null(files["A"]);
 			files.RemoveAll();
 			Assert.Equal(0, files.Count);
+			OfdmaMapFile unnamed = files.NewMapFile();
+			Assert.NotEqual(unnamed.Name, files.NewMapFile().Name);
 		}
 
 		[Fact]

@@ -294,8 +294,12 @@ namespace Agilent.Vsa.Instrument.Tests
 				Assert.Equal(new[] { 1e6, 2.5e6 }, line.XPoints);
 			}
 			finally { File.Delete(file); }
+			line.Name = "Lower";
+			Assert.Equal(2, line.Count);
+			test.Name = "Mask2";
+			Assert.True(test.IsShared);
 			test.Remove();
-			Assert.Null(tests["Mask"]);
+			Assert.Null(tests["Mask2"]);
 		}
 
 		[Fact]
