@@ -181,13 +181,12 @@ namespace Agilent.Vsa.Instrument
 
 				// Format: "adc1,adc2;rf1;if1,if2;pathConfig"; groups are split by ';' and channels
 				// by ','. Missing groups become a single empty address.
-				sLines = value.Split (';');
-
-				if (sLines == null || value == null || value.Length == 0)
+				if (value == null || value.Length == 0)
 				{
 					this._oApp.Measurement.Hardware.SelectDefault = true;
 					return;
 				}
+				sLines = value.Split (';');
 
 				sAdcAddr       = (sLines.Length > 0) ? sLines [0].Split (','): new string [] {""};
                 sRfSourceAddr  = (sLines.Length > 1) ? sLines [1].Split (','): new string [] {""};
@@ -437,16 +436,14 @@ namespace Agilent.Vsa.Instrument
                 string[] adc, src, if_src;
                 string pConfig;
 
-                saVal = value.Split(';');
                 hw = this._oApp.Measurement.Hardware;
 
-                // The null checks come after value.Split, so a null value throws before they run;
-                // only "" reaches SelectDefault here.
-                if (saVal == null || value == null || value.Length == 0)
+                if (value == null || value.Length == 0)
                 {
                     hw.SelectDefault = true;
                     return;
                 }
+                saVal = value.Split(';');
 
                 // Get the list of addresses for the ADC
                 adc   = (saVal.Length > 0) ? saVal[0].Split(',') : new string[] { "" };

@@ -342,6 +342,10 @@ namespace Agilent.Vsa.Instrument.Tests
 			utils.Addresses = "";
 			Assert.True(Meas.Hardware.SelectDefault);
 			Assert.Equal("", utils.CurrentHardware);
+			utils.Addresses = null;
+			Meas.Hardware.SelectDefault = false;
+			utils.CurrentHardware = null;
+			Assert.True(Meas.Hardware.SelectDefault);
 
 			string cal = "CrtnEnable=False;Gain1=2.5;EqualizeChanDataReg1=3;EqualizeChanInvert1=True;Delay2=1E-09;MirrorFreq=True;ExtConverterCF=2000000000";
 			utils.Calibration = cal;
