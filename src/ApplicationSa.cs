@@ -205,14 +205,6 @@ namespace Agilent.Vsa.Instrument
 
 			if (bLicense)
 			{
-				//Gets the ID of the process associated with this process
-				int nPID  = System.Diagnostics.Process.GetCurrentProcess(). Id;
-
-				//gets the Module handle used with the GUID to 
-				//find the window
-				System.Reflection.Module oThisModule = _mainAssembly.GetModules()[0];
-				int   hInst    = System.Runtime.InteropServices.Marshal.GetHINSTANCE(oThisModule).ToInt32();
-
 				// save away message enabled since KeyTo is not in the state machine
 				// and therefore will return error dialogs.  turn messaging back on
 				// afterwards
@@ -221,6 +213,12 @@ namespace Agilent.Vsa.Instrument
 
 				try
 				{
+					//Gets the ID of the process associated with this process
+					int nPID  = System.Diagnostics.Process.GetCurrentProcess(). Id;
+					//gets the Module handle used with the GUID to 
+					//find the window
+					System.Reflection.Module oThisModule = _mainAssembly.GetModules()[0];
+					int   hInst    = System.Runtime.InteropServices.Marshal.GetHINSTANCE(oThisModule).ToInt32();
 					this._oApp.License.KeyTo (nPID, hInst, _key);
 				}
 				catch (Exception e)
@@ -236,6 +234,7 @@ namespace Agilent.Vsa.Instrument
 						;
 					}
 
+					this._oApp = null;
 					_connectErr = true;
 					throw new System.Runtime.InteropServices.COMException ("Unable to license 89600 Spectrum Analyzer object");
 				}
@@ -531,6 +530,7 @@ namespace Agilent.Vsa.Instrument
 			set
 			{
 				this.obj.Title = value;
+				this._isSetTitle = true;
 			}
 		}
 

@@ -196,10 +196,6 @@ namespace Agilent.Vsa.Instrument
 			{
 				if (isLicenseConnect)
 				{
-					int	pid=Process.GetCurrentProcess().Id;
-					Module module=_mainAssembly.GetModules()[0];
-					int hInstance=Marshal.GetHINSTANCE(module).ToInt32();
-
 					// Analyzer messages are turned off during keying so no dialog blocks the call;
 					// they are turned back on only on success, since the failure path quits the
 					// copy.
@@ -208,12 +204,16 @@ namespace Agilent.Vsa.Instrument
 
 					try
 					{
+						int	pid=Process.GetCurrentProcess().Id;
+						Module module=_mainAssembly.GetModules()[0];
+						int hInstance=Marshal.GetHINSTANCE(module).ToInt32();
 						_oApp.License.KeyTo(pid, hInstance, _key);
 					}
 					catch (System.Exception ex)
 					{
 						Console.WriteLine("License Exception '{0}'", ex.Message);
 						try {_oApp.Quit();} catch {}
+						_oApp=null;
 						_connectErr=true;
 						throw new System.Runtime.InteropServices.COMException(
 							"Unable to license 89600 VSA object");

@@ -161,5 +161,9 @@ namespace Agilent.Vsa.Instrument
         {
             get { return obj.UseExtConverter; }
         }
+
+        // The scalar analyzer has no equalizer; these answer as CalibrationSafe does.
+        public override bool EqualizeChanEnable( int chan ) { return false; }
+        public override bool EqualizeFreqRelative { get { return false; } }
     }
 }

@@ -69,8 +69,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			try
 			{
 				Assert.Throws<COMException>(() => Application.Connect(app, false, true));
-				// The refused copy has been quit: calls to it fail.
-				Assert.Throws<COMException>(() => app.RefreshCount());
+				Assert.Null(app.COMhandle);
 			}
 			finally
 			{
@@ -111,8 +110,10 @@ namespace Agilent.Vsa.Instrument.Tests
 		public void PollingReportsTheStatusTransitions()
 		{
 			Status.StatusBitsType polled = Status.StatusBitsType.Clear;
-			ManualResetEvent seen = new ManualResetEvent(false);
+			ManualResetEvent seen = new ManualResetEvent(false), polledEvent = new ManualResetEvent(false);
 			Application.PositiveEventHandler handler = (s, e) => { polled |= e.CurrentStatus; seen.Set(); };
+			_app.OnPolledEvent += (s, e) => polledEvent.Set();
+			_meas.Calibration.CrtnEnable = true;
 			_meas.Status.PositiveMask = Status.StatusBitsType.MeasDone;
 			_app.OnPositiveEvent += handler;
 			_app.PollStatusInterval = 20;
@@ -122,6 +123,7 @@ namespace Agilent.Vsa.Instrument.Tests
 				_meas.Start();
 				Assert.True(seen.WaitOne(5000));
 				Assert.Equal(Status.StatusBitsType.MeasDone, polled);
+				Assert.True(polledEvent.WaitOne(5000));
 			}
 			finally
 			{

@@ -56,9 +56,13 @@ namespace Agilent.Vsa.Instrument.Tests
 		[Fact]
 		public void KeyedConnectIsRefusedAndQuitsTheCopy()
 		{
-			Application app = Application.Create(Application.AppType.Vector, typeof(VectorApplicationTests).Assembly, "a key");
-			COMException e = Assert.Throws<COMException>(() => Application.Connect(app, false, true));
-			Assert.StartsWith("Unable to license", e.Message);
+			foreach (var assembly in new[] { typeof(VectorApplicationTests).Assembly, null })
+			{
+				Application app = Application.Create(Application.AppType.Vector, assembly, "a key");
+				COMException e = Assert.Throws<COMException>(() => Application.Connect(app, false, true));
+				Assert.StartsWith("Unable to license", e.Message);
+				Assert.Null(app.COMhandle);
+			}
 		}
 
 		[Fact]
