@@ -141,11 +141,13 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public static AppType ApplicationType(Application oApp)
         {
-            // AppType.VectorScpi is not tested for here, so a scpi object is reported only if it
-            // also derives from one of the tested types.
             if (oApp is ApplicationVsa)
             {
                 return AppType.Vector;
+            }
+            if (oApp is ApplicationVsaScpi)
+            {
+                return AppType.VectorScpi;
             }
             if (oApp is ApplicationSa)
             {

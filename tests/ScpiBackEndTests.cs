@@ -71,6 +71,7 @@ namespace Agilent.Vsa.Instrument.Tests
                 _instrument.TakeReceived());
             Assert.Equal("1.0", _app.Version);
             Assert.Equal(1, _app.Count);
+            Assert.Equal(Application.AppType.VectorScpi, Application.ApplicationType(_app));
 
             _app.Title = "Bench 1";
             _app.Visible = false;
