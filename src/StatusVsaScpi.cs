@@ -14,8 +14,9 @@ namespace Agilent.Vsa.Instrument
 #region Overrides
 
         /// <summary>
-        /// Event name, error text, event sums and masks are not mapped to this interface, so they
-        /// read as empty or Clear and writes are dropped.
+        /// Event name, error text and the negative event sum and mask are not mapped to this
+        /// interface, so they read as empty or Clear and writes are dropped. The positive event sum
+        /// is the status Value under the positive mask kept here.
         /// </summary>
         public override string EventName
         {
@@ -44,13 +45,14 @@ namespace Agilent.Vsa.Instrument
 
         public override StatusBitsType PositiveEventSum
         {
-            get { return Status.StatusBitsType.Clear; }
+            get { return Value & _positiveMask; }
         }
 
+        private StatusBitsType _positiveMask = Status.StatusBitsType.Clear;
         public override StatusBitsType PositiveMask
         {
-            get { return Status.StatusBitsType.Clear; }
-            set {}
+            get { return _positiveMask; }
+            set { _positiveMask = value; }
         }
 
         /// <summary>

@@ -104,6 +104,11 @@ namespace Agilent.Vsa.Instrument.Tests
 
             Assert.Equal(new[] { "*OPC?" }, Sent(() => Meas.WaitForMeasDone(2000)));
             Assert.Throws<Exception>(() => Meas.WaitForMeasDone(0));
+            // The polling wait ends when the instrument is done, or on a failOnStatus bit.
+            Assert.True(Meas.WaitForMeasDone(2000, true));
+            _instrument.OperationCondition = 16 | 32;
+            Assert.Throws<ApplicationException>(() => Meas.WaitForMeasDone(2000, Status.StatusBitsType.WaitTrig));
+            _instrument.OperationCondition = 0;
 
             Assert.Contains("*RST", Sent(Meas.Default));
             Assert.True(Meas.Continuous);
