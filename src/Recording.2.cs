@@ -182,8 +182,7 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// The setter never sends a command, so Style's write to HoldoffState has no effect on the
-        /// analyzer.
+        /// During playback there is no holdoff on/off switch; it reports on and ignores writes.
         /// </summary>
         private bool HoldoffState
         {
@@ -194,11 +193,12 @@ namespace Agilent.Vsa.Instrument
 
                 return app.ReadBool(TRIG_PREFIX + "HOLD:STAT");
             }
-            // this is a no-op
             set
             {
                 if (IsRecording)
                     return;
+
+                app.Write(TRIG_PREFIX + "HOLD:STAT", value);
             }
         }
 

@@ -208,7 +208,7 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(0.0, trig.Level);
 
             // Any other source uses the magnitude (video) settings; styles past External clamp.
-            trig.Style = Trigger.StyleType.MagLevel;
+            Assert.Contains(":TRIG:VID:HOLD:STAT 1", Sent(() => trig.Style = Trigger.StyleType.MagLevel));
             Assert.Equal(0.0, trig.Delay);
             trig.Style = Trigger.StyleType.Periodic;
             Assert.Equal(Trigger.StyleType.External, trig.Style);
