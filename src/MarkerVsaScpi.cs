@@ -777,7 +777,7 @@ namespace Agilent.Vsa.Instrument
 
                 MarkerFunction = MkrFunc.Off;
                 MkrMode m = MarkerMode;
-                if (m == MkrMode.Delta) m = MkrMode.Normal;
+                if (m == MkrMode.Delta) MarkerMode = MkrMode.Normal;
                 double y = app.ReadDouble(MARKER_Y);
                 // Writing the mode again rebinds the marker to this trace as well.
                 MarkerMode = m;

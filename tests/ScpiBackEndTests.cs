@@ -413,6 +413,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Contains(":CALC:VECT:MARK4:FUNC:BAND:CENT 1000000000", sent);
             Assert.Contains(":CALC:VECT:MARK4:FUNC:BAND:SPAN 2000000", sent);
             Assert.Equal(0.999e9, mkr.BandPowerLeft);
+            // Reading Y with the ratio's marker function on leaves the marker a delta marker.
+            mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio;
+            Assert.Contains(":CALC:VECT:MARK3:MODE DELT", Sent(() => _ = mkr.Y));
 
             mkr.BandPower = false;
             Assert.False(mkr.BandPower);
