@@ -203,6 +203,12 @@ namespace Agilent.Vsa.StandIn
 				_values[m.Groups[1].Value + "POS"] = Num(point);
 				_values[m.Groups[1].Value + "X"] = Num(X(point));
 			}
+			else if ((m = Regex.Match(header, @"^(CALC:\w+:MARK\d+:)X$")).Success)
+			{
+				// The marker moves to the point nearest X.
+				_values[header] = args;
+				_values[m.Groups[1].Value + "POS"] = Num(Math.Round((ParseNum(args) - X(0)) * (Points - 1) / Span));
+			}
 			else if (Regex.IsMatch(header, @"^DISP:\w+:TRAC\d+:COPY$") || header == "MMEM:LOAD:TRAC:DATA")
 			{
 				if ((m = Regex.Match(args, @"^""?D(\d+)")).Success) _registers.Add(int.Parse(m.Groups[1].Value, Inv));
@@ -242,6 +248,12 @@ namespace Agilent.Vsa.StandIn
 				reply = Num(m.Groups[2].Value == "LEFT" ? center - span / 2 : center + span / 2);
 			}
 			else if ((m = Regex.Match(header, @"^(CALC:\w+:MARK\d+:)FCO:X$")).Success) reply = Value(m.Groups[1].Value + "X");
+			else if ((m = Regex.Match(header, @"^(CALC:\w+:MARK\d+:)Y$")).Success)
+			{
+				// The trace's Y at the marker's point, kept within the trace.
+				int point = (int)Math.Max(0, Math.Min(Points - 1, ParseNum(Value(m.Groups[1].Value + "POS"))));
+				reply = Num(TraceData("Y")[point]);
+			}
 			else if (Regex.IsMatch(header, @"^(CALC:\w+:TRAC\d+:OBW:CENT|DISP:\w+:TRAC\d+:CARR:FREQ)$")) reply = Num(Center);
 			else reply = Value(header);
 			return Encoding.ASCII.GetBytes(reply + "\n");
@@ -393,7 +405,7 @@ namespace Agilent.Vsa.StandIn
 			add("CALC:*:MARKn:", new[] { "MODE", "OFF", "TRAC", "1", "REF", "1", "FUNC", "OFF",
 				"FUNC:BPOW:CTYP", "MEAN", "FUNC:BDEN:CTYP", "MEAN", "FUNC:BAND:CENT", "1000000000",
 				"FUNC:BAND:SPAN", "1000000", "FCO", "0", "CPS", "0", "POS", "0", "CFOR", "POL", "X", "1000000000",
-				"Y", "-20", "Y:IMAG", "0", "Z", "0", "X:UNIT", "Hz", "Y:UNIT", "dBm", "Z:UNIT", "s" });
+				"Y:IMAG", "0", "Z", "0", "X:UNIT", "Hz", "Y:UNIT", "dBm", "Z:UNIT", "s" });
 			add("CALC:*:TRACn:", new[] { "ACP:STAT", "0", "ACP:CARR:FREQ", "0", "ACP:CARR:BAND:INT", "1000000",
 				"ACP:CARR:FILT:RRC:STAT", "0", "ACP:CARR:FILT:RRC:ALPH", "0.22", "ACP:OFFS:FILT:RRC:STAT", "0",
 				"ACP:OFFS:LIST:FREQ", "1000000,2000000,3000000,4000000,5000000",

@@ -367,6 +367,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(10, mkr.Point);
             mkr.Value = 1.001e9;
             Assert.Equal(1.001e9, mkr.Value);
+            Assert.Equal(-23.0, mkr.Y, 9);
+            mkr.MoveTo(Marker.MoveToType.Min);
+            Assert.Equal(-80.0, mkr.Y);
 
             Assert.Equal(new[] { ":CALC:VECT:MARK1:MAX" }, Sent(() => mkr.MoveTo(Marker.MoveToType.Peak)));
             Assert.Equal(200, mkr.Point);
@@ -405,7 +408,7 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Contains(":CALC:VECT:MARK4:FUNC BPOW", sent);
             Assert.True(mkr.BandPower);
             Assert.Equal(Marker.BandPowerCalcType.Power, mkr.BandPowerCalc);
-            Assert.Equal(-20.0, mkr.BandPowerResult);
+            Assert.Equal(-80.0, mkr.BandPowerResult);
             Assert.Equal("dBm", mkr.BandPowerResultUnit);
 
             mkr.BandPowerLeft = 0.999e9;
