@@ -105,6 +105,11 @@ namespace Agilent.Vsa.Instrument.Tests
 
             Assert.Equal(new[] { "*OPC?" }, Sent(() => Meas.WaitForMeasDone(2000)));
             Assert.Throws<Exception>(() => Meas.WaitForMeasDone(0));
+            // The polling wait ends when the instrument is done, or on a failOnStatus bit.
+            Assert.True(Meas.WaitForMeasDone(2000, true));
+            _instrument.OperationCondition = 16 | 32;
+            Assert.Throws<ApplicationException>(() => Meas.WaitForMeasDone(2000, Status.StatusBitsType.WaitTrig));
+            _instrument.OperationCondition = 0;
 
             Assert.Contains("*RST", Sent(Meas.Default));
             Assert.True(Meas.Continuous);
@@ -204,7 +209,7 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(0.0, trig.Level);
 
             // Any other source uses the magnitude (video) settings; styles past External clamp.
-            trig.Style = Trigger.StyleType.MagLevel;
+            Assert.Contains(":TRIG:VID:HOLD:STAT 1", Sent(() => trig.Style = Trigger.StyleType.MagLevel));
             Assert.Equal(0.0, trig.Delay);
             trig.Style = Trigger.StyleType.Periodic;
             Assert.Equal(Trigger.StyleType.External, trig.Style);
@@ -363,6 +368,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(10, mkr.Point);
             mkr.Value = 1.001e9;
             Assert.Equal(1.001e9, mkr.Value);
+            Assert.Equal(-23.0, mkr.Y, 9);
+            mkr.MoveTo(Marker.MoveToType.Min);
+            Assert.Equal(-80.0, mkr.Y);
 
             Assert.Equal(new[] { ":CALC:VECT:MARK1:MAX" }, Sent(() => mkr.MoveTo(Marker.MoveToType.Peak)));
             Assert.Equal(200, mkr.Point);
@@ -401,7 +409,7 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Contains(":CALC:VECT:MARK4:FUNC BPOW", sent);
             Assert.True(mkr.BandPower);
             Assert.Equal(Marker.BandPowerCalcType.Power, mkr.BandPowerCalc);
-            Assert.Equal(-20.0, mkr.BandPowerResult);
+            Assert.Equal(-80.0, mkr.BandPowerResult);
             Assert.Equal("dBm", mkr.BandPowerResultUnit);
 
             mkr.BandPowerLeft = 0.999e9;
@@ -409,6 +417,9 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Contains(":CALC:VECT:MARK4:FUNC:BAND:CENT 1000000000", sent);
             Assert.Contains(":CALC:VECT:MARK4:FUNC:BAND:SPAN 2000000", sent);
             Assert.Equal(0.999e9, mkr.BandPowerLeft);
+            // Reading Y with the ratio's marker function on leaves the marker a delta marker.
+            mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio;
+            Assert.Contains(":CALC:VECT:MARK3:MODE DELT", Sent(() => _ = mkr.Y));
 
             mkr.BandPower = false;
             Assert.False(mkr.BandPower);
