@@ -1,7 +1,7 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, trace data computed from
-// the frequency settings, collections that keep their macros and math functions, and a licence
-// without options.
+// the frequency settings and the markers that read it, collections that keep their macros and
+// math functions, and a licence without options.
 using System;
 using System.Linq;
 using Agilent.Vsa.StandIn;
@@ -19,30 +19,26 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void SetStartStopRbw(double a0, double a1, double a2) { SetStartStop(false, a0, a1); ResBW = a2; }
 	}
 
-	/// <summary>A spectrum over the measurement's span: Frequency.Points points, the Y value of a point is its index.</summary>
-	public partial class Trace
+	/// <summary>A spectrum over the measurement's span: Frequency.Points points.</summary>
+	public partial class Trace : HostTrace
 	{
 		// VsaTraceValue values, as the library's Trace.DataSelectType numbers them.
 		private const int SelectX = 1, SelectY = 2;
 
 		private Frequency HostFrequency { get { return Up<Application>().Measurement.Frequency; } }
 
-		public int RawDataPoints { get { return Math.Max(0, HostFrequency.Points); } }
+		public override int RawDataPoints { get { return Math.Max(0, HostFrequency.Points); } }
 
-		public double RawDataXStart { get { return HostFrequency.StartFreq; } }
+		public override double RawDataXStart { get { return HostFrequency.StartFreq; } }
 
-		public double RawDataXDelta { get { return RawDataPoints < 2 ? 0 : HostFrequency.Span / (RawDataPoints - 1); } }
+		public override double RawDataXDelta { get { return RawDataPoints < 2 ? 0 : HostFrequency.Span / (RawDataPoints - 1); } }
 
-		public double[] get_RawData(short a0)
-		{
-			return Enumerable.Range(0, RawDataPoints).Select(i => (double)i).ToArray();
-		}
+		public double[] get_RawData(short a0) { return YValues(); }
 
 		/// <summary>X values, Y values or X/Y pairs.</summary>
 		internal double[] Values(int what)
 		{
-			double[] y = get_RawData(0);
-			double[] x = Enumerable.Range(0, y.Length).Select(i => RawDataXStart + i * RawDataXDelta).ToArray();
+			double[] x = XValues(), y = YValues();
 			if (what == SelectX) return x;
 			if (what == SelectY) return y;
 			return x.Zip(y, (a, b) => new[] { a, b }).SelectMany(p => p).ToArray();
@@ -53,6 +49,10 @@ namespace Agilent.Vsa.AgtVsaScalar
 		{
 			Up<Application>().Measurement.DataRegs[a0].Fill(get_RawData(0));
 		}
+	}
+
+	public partial class Marker : HostMarker<MoveTo>
+	{
 	}
 
 	public partial class DataCollection

@@ -187,7 +187,7 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public double[] this[short a0] { get { return GetSetting<double[]>("Item", a0); } }
 	}
-	public partial class Marker : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Marker
 	{
 		public bool BandPower { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.BandPowerCalcType BandPowerCalc { get; set; }
@@ -201,7 +201,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool FreqCount { get; set; }
 		public double FreqCountResult { get; set; }
 		public int IQBranch { get; set; }
-		public void MoveTo(global::Agilent.Vsa.AgtVsaScalar.MoveTo a0) { }
 		public bool OffsetDeltaVisible { get; set; }
 		public double OffsetTraceTime { get; set; }
 		public bool OffsetVisible { get; set; }
@@ -209,7 +208,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double OffsetY { get; set; }
 		public double OffsetZ { get; set; }
 		public bool PeakTrack { get; set; }
-		public int Point { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.PolarType PolarFormat { get; set; }
 		public string Slot { get; set; }
 		public double SymbolRate { get; set; }
@@ -219,8 +217,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double Value { get; set; }
 		public string ValueUnit { get; set; }
 		public bool Visible { get; set; }
-		public double X { get; set; }
-		public double Y { get; set; }
 		public double YAverage { get; set; }
 		public double Z { get; set; }
 		public string ZUnit { get; set; }
@@ -320,11 +316,10 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public double this[int a0] { get { return GetSetting<double>("Item", a0); } }
 	}
-	public partial class Trace : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Trace
 	{
 		public bool Active { get; set; }
 		public double Aperture { get; set; }
-		public double ApertureNearest(float a0) { throw new System.NotImplementedException(); }
 		public void CopyDataToClipboard() { }
 		public global::Agilent.Vsa.AgtVsaScalar.DataCollection Data { get { return Child(ref _Data); } set { _Data = value; } } private global::Agilent.Vsa.AgtVsaScalar.DataCollection _Data;
 		public string DataName { get; set; }

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
-	public partial class _Trace
+	public partial class _Trace : Agilent.Vsa.StandIn.HostTrace
 	{
 		// DisplayDataType values, as the library's Trace.DataSelectType numbers them.
 		private const int SelectX = 1, SelectY = 2, SelectXY = 3;
@@ -20,19 +20,19 @@ namespace Agilent.Vsa.AgtVsaVector
 		private Measurement HostMeasurement { get { return Up<Application>().Measurement; } }
 
 		/// <summary>Points: Time.Points for a time trace, Frequency.Points otherwise.</summary>
-		public int RawDataPoints
+		public override int RawDataPoints
 		{
 			get { return Math.Max(0, IsTime ? HostMeasurement.Time.Points : HostMeasurement.Frequency.Points); }
 		}
 
 		/// <summary>A time trace starts at 0 s; a spectrum at Center - Span / 2.</summary>
-		public double RawDataXStart
+		public override double RawDataXStart
 		{
 			get { return IsTime ? 0 : HostMeasurement.Frequency.Center - HostMeasurement.Frequency.Span / 2; }
 		}
 
 		/// <summary>The step that spreads the points over MainLen or Span.</summary>
-		public double RawDataXDelta
+		public override double RawDataXDelta
 		{
 			get
 			{
@@ -44,19 +44,6 @@ namespace Agilent.Vsa.AgtVsaVector
 
 		/// <summary>A time record is complex (I/Q pairs); a spectrum is real.</summary>
 		public bool RawDataComplex { get { return IsTime; } }
-
-		/// <summary>The X value of each point.</summary>
-		internal double[] XValues()
-		{
-			double start = RawDataXStart, delta = RawDataXDelta;
-			return Enumerable.Range(0, RawDataPoints).Select(i => start + i * delta).ToArray();
-		}
-
-		/// <summary>No signal model: the Y value of a point is its index, so points can be told apart.</summary>
-		internal double[] YValues()
-		{
-			return Enumerable.Range(0, RawDataPoints).Select(i => (double)i).ToArray();
-		}
 
 		/// <summary>Real data, or I/Q pairs (Q = 0) for a complex record.</summary>
 		public double[] get_RawData(short a0)
@@ -85,6 +72,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double get_RawDataOFDMDemodInfo(VsaOFDMDemodulationInfo a0) { return GetSetting<double>("RawDataOFDMDemodInfo", a0); }
 		public object get_RawDataInfo(string a0) { return GetSetting<object>("RawDataInfo", a0); }
 		public object get_RawDataValue(short a0) { return GetSetting<object>("RawDataValue", a0); }
+		public string get_RawDataValueUnit(short a0) { return GetSetting<string>("RawDataValueUnit", a0) ?? ""; }
 
 		/// <summary>Fills register a0 with this trace's data.</summary>
 		public void CopyToDataReg(short a0)
@@ -107,23 +95,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Count { get { return LayoutTraces[Convert.ToInt32(Layout)]; } }
 	}
 
-	public partial class _Marker
+	public partial class _Marker : Agilent.Vsa.StandIn.HostMarker<MkrMoveToType>
 	{
-		private _Trace HostTrace { get { return Up<_Trace>(); } }
-
-		/// <summary>The X value at the marker's point.</summary>
-		public double X { get { return HostTrace.RawDataXStart + Point * HostTrace.RawDataXDelta; } }
-
-		/// <summary>The trace's Y value at the marker's point.</summary>
-		public double Y { get { return HostTrace.YValues()[Point]; } }
-
-		/// <summary>Peak and Min move the marker to the trace's largest or smallest Y value.</summary>
-		public void MoveTo(MkrMoveToType a0)
-		{
-			double[] y = HostTrace.YValues();
-			if ((int)a0 == 0) Point = Array.IndexOf(y, y.Max());
-			else if ((int)a0 == 1) Point = Array.IndexOf(y, y.Min());
-		}
 	}
 
 	public partial class _Spectrogram

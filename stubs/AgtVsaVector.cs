@@ -58,7 +58,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
 		public global::Agilent.Vsa.AgtVsaVector.UserInput UserInput { get { return Child(ref _UserInput); } set { _UserInput = value; } } private global::Agilent.Vsa.AgtVsaVector.UserInput _UserInput;
 	}
-	public partial class _Marker : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Marker
 	{
 		public int AcpAdjChanCount { get; set; }
 		public bool AcpAdjChanRrcShape { get; set; }
@@ -104,7 +104,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double OffsetY { get; set; }
 		public double OffsetZ { get; set; }
 		public bool PeakTrack { get; set; }
-		public int Point { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.MkrPolarType PolarFormat { get; set; }
 		public void set_AcpAdjChanAlpha(short a0, double a1) { SetSetting("AcpAdjChanAlpha", a1, a0); }
 		public void set_AcpAdjChanBW(short a0, double a1) { SetSetting("AcpAdjChanBW", a1, a0); }
@@ -267,11 +266,10 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool ResolutionAuto { get; set; }
 		public void set_GateDelayChan(short a0, double a1) { SetSetting("GateDelayChan", a1, a0); }
 	}
-	public partial class _Trace : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Trace
 	{
 		public bool Active { get; set; }
 		public double Aperture { get; set; }
-		public double ApertureNearest(float a0) { throw new System.NotImplementedException(); }
 		public void CopyDataToClipboard() { }
 		public string DataName { get; set; }
 		public string DataNameNoData { get; set; }
@@ -290,7 +288,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.VsaTableFormat DemodTblFormat { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTimeUnits DemodTimeUnit { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTraceFormat Format { get; set; }
-		public string get_RawDataValueUnit(short a0) { throw new System.NotImplementedException(); }
 		public double PhaseOffset { get; set; }
 		public int RawDataStatus { get; set; }
 		public object RawDataValueNames { get; set; }

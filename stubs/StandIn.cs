@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -227,6 +228,59 @@ namespace Agilent.Vsa.StandIn
 		}
 
 		public void RemoveAll() { foreach (TReg reg in _regs.Values) reg.Remove(); }
+	}
+
+	/// <summary>
+	/// A host trace's points: X values from RawDataXStart by RawDataXDelta. No signal model: the
+	/// Y value of a point is its index, so points can be told apart.
+	/// </summary>
+	public abstract class HostTrace : HostObject
+	{
+		public abstract int RawDataPoints { get; }
+		public abstract double RawDataXStart { get; }
+		public abstract double RawDataXDelta { get; }
+
+		internal double[] XValues()
+		{
+			double start = RawDataXStart, delta = RawDataXDelta;
+			return Enumerable.Range(0, RawDataPoints).Select(i => start + i * delta).ToArray();
+		}
+
+		internal double[] YValues()
+		{
+			return Enumerable.Range(0, RawDataPoints).Select(i => (double)i).ToArray();
+		}
+
+		/// <summary>The aperture closest to pct percent of the trace's X span: a whole number of point steps.</summary>
+		public double ApertureNearest(float pct)
+		{
+			return Math.Round(pct / 100 * (RawDataPoints - 1)) * RawDataXDelta;
+		}
+	}
+
+	/// <summary>A trace's marker: it reads its trace at its point (from 0). TMoveTo is the host's MoveTo enum.</summary>
+	public abstract class HostMarker<TMoveTo> : HostObject where TMoveTo : struct
+	{
+		// MoveTo targets, as the library's Marker.MoveToType numbers them.
+		private const int Peak = 0, Min = 1;
+
+		public int Point { get; set; }
+
+		protected HostTrace HostTrace { get { return Up<HostTrace>(); } }
+
+		/// <summary>The X value at the marker's point.</summary>
+		public double X { get { return HostTrace.RawDataXStart + Point * HostTrace.RawDataXDelta; } }
+
+		/// <summary>The trace's Y value at the marker's point.</summary>
+		public double Y { get { return HostTrace.YValues()[Point]; } }
+
+		/// <summary>Peak and Min move the marker to the trace's largest or smallest Y value.</summary>
+		public void MoveTo(TMoveTo where)
+		{
+			double[] y = HostTrace.YValues();
+			if (Convert.ToInt32(where) == Peak) Point = Array.IndexOf(y, y.Max());
+			else if (Convert.ToInt32(where) == Min) Point = Array.IndexOf(y, y.Min());
+		}
 	}
 
 	/// <summary>

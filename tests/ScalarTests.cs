@@ -185,6 +185,9 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(9e6, x[0]);
 			Assert.Equal(11e6, x[200], 3);
 			Assert.Equal(402, trace.Data(Trace.DataSelectType.XY, false).Length);
+			Assert.Equal(5e5, trace.ApertureNearest(25));
+			trace.Marker.MoveTo(Marker.MoveToType.Peak);
+			Assert.Equal(new[] { x[200], 200 }, new[] { trace.Marker.X, trace.Marker.Y });
 
 			DataRegs regs = _meas.DataRegs;
 			regs.RemoveAll();

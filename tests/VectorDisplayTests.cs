@@ -121,6 +121,8 @@ namespace Agilent.Vsa.Instrument.Tests
 				Assert.Equal(1005e6, x[10], 3);
 				Assert.Equal(0, trace.RawDataDemodInfo(default(Trace.DemodInfoType)));
 				Assert.Empty(trace.RawDataValueNames);
+				Assert.Equal("", trace.RawDataValueUnit(0));
+				Assert.Equal(3e6, trace.ApertureNearest(32));
 				trace.SaveFile(file, "TwoCol", true);
 			}
 			finally { File.Delete(file); ((IDisposable)app).Dispose(); }
