@@ -1,8 +1,8 @@
 // Part of the stand-in for the host program's vector COM type library: the application's host
 // collections (arb sources, macros, math functions, limit tests and lines) kept in the shared
-// HostCollection, the syntax checks computed from the text given, limit line points and files,
-// recording length, calibration and hardware settings read back per channel, and the licence
-// answers of a host without options.
+// HostCollection, the syntax checks computed from the text given, limit line points, files and
+// Y at a given X, recording length, calibration and hardware settings read back per channel, and
+// the licence answers of a host without options.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -237,6 +237,15 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void RemovePoint(int index) { _x.RemoveAt(index - 1); _y.RemoveAt(index - 1); _connect.RemoveAt(index - 1); }
 
 		public void RemoveAllPoints() { _x.Clear(); _y.Clear(); _connect.Clear(); }
+
+		/// <summary>The line's Y at x, straight between the points on either side; NaN where there are none.</summary>
+		internal double YAt(double x)
+		{
+			for (int i = 0; i + 1 < _x.Count; i++)
+				if (_x[i] <= x && x <= _x[i + 1])
+					return _x[i] == _x[i + 1] ? _y[i] : _y[i] + (_y[i + 1] - _y[i]) * (x - _x[i]) / (_x[i + 1] - _x[i]);
+			return double.NaN;
+		}
 
 		public void SaveFile(string fileName)
 		{

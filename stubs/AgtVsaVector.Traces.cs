@@ -1,11 +1,12 @@
 // Stand-in for the analyzer host program's vector COM type library (spelled AgtVsaVector and
 // TallalorVsaVector in the code): trace data computed from the measurement's settings, the
-// markers and spectrogram that read it, the trace count of each layout and the display's fonts
-// and user colour map.
+// markers (with their band, counter, OBW and limit results) and spectrogram that read it, the
+// trace count of each layout and the display's fonts and user colour map.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
@@ -95,8 +96,81 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Count { get { return LayoutTraces[Convert.ToInt32(Layout)]; } }
 	}
 
+	/// <summary>
+	/// The marker's results, from its trace's data: over its band, at its point, or from the lines
+	/// of the limit test it names (LimitName), each line (from 1) tested at the marker's X.
+	/// </summary>
 	public partial class _Marker : Agilent.Vsa.StandIn.HostMarker<MkrMoveToType>
 	{
+		// LimitResult values, as the library's Marker.LimitResultType numbers them.
+		private const int LimitNone = 0, LimitPass = 1, LimitFail = 2;
+
+		/// <summary>The sum of the trace's Y values from X + left to X + right.</summary>
+		private double BandSum(double left, double right)
+		{
+			double[] x = HostTrace.XValues(), y = HostTrace.YValues();
+			double sum = 0;
+			for (int i = 0; i < x.Length; i++) if (x[i] >= X + left && x[i] <= X + right) sum += y[i];
+			return sum;
+		}
+
+		public double BandPowerResult { get { return BandSum(BandPowerLeft, BandPowerRight); } }
+
+		/// <summary>Over the reference channel: AcpReferenceBW wide, AcpReferenceOffsetFreq from the marker.</summary>
+		public double CarrierResult
+		{
+			get { return BandSum(AcpReferenceOffsetFreq - AcpReferenceBW / 2, AcpReferenceOffsetFreq + AcpReferenceBW / 2); }
+		}
+
+		/// <summary>The frequency counted at the marker's point.</summary>
+		public double FreqCountResult { get { return X; } }
+
+		/// <summary>The middle of the band that holds ObwPower percent of the Y sum, the rest split evenly on either side.</summary>
+		public double ObwCentroid
+		{
+			get
+			{
+				double[] x = HostTrace.XValues(), y = HostTrace.YValues();
+				double outside = y.Sum() * (100 - ObwPower) / 200, sum = 0;
+				int low = 0, high = y.Length - 1;
+				while (low < high && sum + y[low] <= outside) sum += y[low++];
+				sum = 0;
+				while (high > low && sum + y[high] <= outside) sum += y[high--];
+				return (x[low] + x[high]) / 2;
+			}
+		}
+
+		private LimitTest HostLimitTest
+		{
+			get
+			{
+				foreach (LimitTest test in Up<Application>().LimitTests) if (test.Name == LimitName) return test;
+				throw new COMException("No limit test " + LimitName);
+			}
+		}
+
+		private LimitLine LimitLineAt(short inx)
+		{
+			foreach (LimitLine line in HostLimitTest.LimitLines) if (--inx == 0) return line;
+			throw new COMException("Index out of range");
+		}
+
+		public int LimitResultCount { get { return HostLimitTest.LimitLines.Count; } }
+
+		/// <summary>None where the line has no Y at X; otherwise the upper side passes at or below the line, the lower at or above it.</summary>
+		public int LimitResult(short a0)
+		{
+			LimitLine line = LimitLineAt(a0);
+			double limit = line.YAt(X);
+			if (double.IsNaN(limit)) return LimitNone;
+			bool pass = (int)line.YSide == 0 ? Y <= limit : Y >= limit;
+			return pass ? LimitPass : LimitFail;
+		}
+
+		public int LimitResultDisplay(short a0) { return (int)LimitLineAt(a0).Display; }
+		public string LimitResultName(short a0) { return LimitLineAt(a0).Name; }
+		public double LimitResultX(short a0) { return X; }
+		public double LimitResultY(short a0) { return LimitLineAt(a0).YAt(X); }
 	}
 
 	public partial class _Spectrogram

@@ -70,31 +70,21 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool BandPower { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.MkrBandPowerCalcType BandPowerCalc { get; set; }
 		public double BandPowerLeft { get; set; }
-		public double BandPowerResult { get; set; }
 		public double BandPowerResultQ { get; set; }
 		public string BandPowerResultUnit { get; set; }
 		public double BandPowerRight { get; set; }
 		public bool Carrier { get; set; }
-		public double CarrierResult { get; set; }
 		public int CodeChannel { get; set; }
 		public bool Consolidate { get; set; }
 		public bool Couple { get; set; }
 		public bool FreqCount { get; set; }
-		public double FreqCountResult { get; set; }
 		public double get_AcpAdjChanAlpha(short a0) { return GetSetting<double>("AcpAdjChanAlpha", a0); }
 		public double get_AcpAdjChanBW(short a0) { return GetSetting<double>("AcpAdjChanBW", a0); }
 		public bool get_AcpAdjChanEnable(short a0) { return GetSetting<bool>("AcpAdjChanEnable", a0); }
 		public double get_AcpAdjChanOffset(short a0) { return GetSetting<double>("AcpAdjChanOffset", a0); }
 		public int IQBranch { get; set; }
 		public string LimitName { get; set; }
-		public int LimitResult(short a0) { throw new System.NotImplementedException(); }
-		public int LimitResultCount { get; set; }
-		public int LimitResultDisplay(short a0) { throw new System.NotImplementedException(); }
-		public string LimitResultName(short a0) { throw new System.NotImplementedException(); }
-		public double LimitResultX(short a0) { throw new System.NotImplementedException(); }
-		public double LimitResultY(short a0) { throw new System.NotImplementedException(); }
 		public bool LimitVisible { get; set; }
-		public double ObwCentroid { get; set; }
 		public double ObwPower { get; set; }
 		public bool ObwVisible { get; set; }
 		public bool OffsetDeltaVisible { get; set; }

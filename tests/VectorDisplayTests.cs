@@ -158,6 +158,14 @@ namespace Agilent.Vsa.Instrument.Tests
 				Assert.Equal(-1e6, marker.BandPowerLeft);
 				Assert.Equal(2e3, marker.OffsetX);
 				Assert.Equal(2, marker.TraceSelect);
+
+				// Over 998-1000 MHz about the marker at 999 MHz; the reference channel 997-1001 MHz.
+				marker.Point = 4;
+				marker.BandPowerRight = 1e6;
+				marker.AcpReferenceBW = 4e6;
+				marker.ObwPower = 50;
+				Assert.Equal(new[] { y[3] + y[4] + y[5], y.Skip(2).Take(5).Sum(), 999e6, 1002e6 },
+					new[] { marker.BandPowerResult, marker.CarrierResult, marker.FreqCountResult, marker.ObwCentroid });
 			}
 			finally { ((IDisposable)app).Dispose(); }
 		}

@@ -284,6 +284,15 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(LimitLine.TraceFailType.FailColor, line.TraceFail);
 			Assert.True(line.Enable);
 
+			// A marker at 1.75 MHz, above the lower line's -17.5 there.
+			Meas.Frequency.SetCenterSpan(false, 1.75e6, 1.5e6);
+			Meas.Frequency.Points = 3;
+			Marker marker = _app.Display.Traces[1].Marker;
+			marker.LimitName = "Mask";
+			marker.Point = 1;
+			Assert.Equal(new object[] { 1, Marker.LimitResultType.Pass, LimitLine.DisplayType.Both, "Upper", 1.75e6, -17.5 },
+				new object[] { marker.LimitResultCount, marker.LimitResult(1), marker.LimitResultDisplay(1), marker.LimitResultName(1), marker.LimitResultX(1), marker.LimitResultY(1) });
+
 			string file = Path.GetTempFileName();
 			try
 			{
