@@ -1,8 +1,8 @@
 // Part of the stand-in for the host program's vector COM type library: the application's host
 // collections (arb sources, macros, math functions, limit tests and lines) kept in the shared
-// HostCollection, the syntax checks computed from the text given, limit line points, files and
-// Y at a given X, recording length, calibration and hardware settings read back per channel, and
-// the licence answers of a host without options.
+// HostCollection, the syntax checks computed from the text given, limit lines' order, points,
+// files and Y at a given X, recording length and the file last saved, calibration and hardware
+// settings read back per channel, and the licence answers of a host without options.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,6 +38,13 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class _Recording
 	{
 		public void SetRecLen(double len, VsaTimeUnits unit) { RecLen = len; RecLenUnit = (int)unit; }
+
+		/// <summary>The file last saved.</summary>
+		public string SavedFile { get; private set; }
+
+		public void SaveFile(string fileName, string format, bool header) { SavedFile = fileName; }
+
+		public void SaveFileEx(string fileName, string format, bool header, bool measFreq, bool playTime) { SavedFile = fileName; }
 	}
 
 	public partial class _ArbSources : HostCollection<ArbSource>
@@ -198,6 +205,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public LimitLines() : base("LimitLine", (l, n) => l.Name = n, null) { }
 
 		public LimitLine NewLimitLine() { return Add(); }
+
+		public void MoveTo(short from, short to) { Move(from, to); }
 	}
 
 	/// <summary>A line's points, at 1-based indexes, and its file of "x y connect" lines.</summary>

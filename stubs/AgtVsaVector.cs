@@ -205,9 +205,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool RecMaxLen { get; set; }
 		public double RecMaxLenSec { get; set; }
 		public bool RecSettle { get; set; }
-		public string SavedFile { get; set; }
-		public void SaveFile(string a0, string a1, bool a2) { }
-		public void SaveFileEx(string a0, string a1, bool a2, bool a3, bool a4) { }
 		public string TempFile { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
 	}
@@ -1161,10 +1158,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic YUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string YUnitName { get; set; }
 		public string YUnitNameAbsolute { get; set; }
-	}
-	public partial class LimitLines
-	{
-		public void MoveTo(short a0, short a1) { }
 	}
 	public partial class LimitTest : global::Agilent.Vsa.StandIn.HostObject
 	{

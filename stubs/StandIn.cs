@@ -125,6 +125,15 @@ namespace Agilent.Vsa.StandIn
 
 		public void RemoveAll() { _items.Clear(); }
 
+		/// <summary>Moves the item at position from to position to (both from 1).</summary>
+		protected void Move(int from, int to)
+		{
+			T item = _items[from - 1];
+			_items.RemoveAt(from - 1);
+			_items.Insert(to - 1, item);
+			Renumber();
+		}
+
 		private void Renumber()
 		{
 			if (_setIndex != null) for (int i = 0; i < _items.Count; i++) _setIndex(_items[i], i + 1);

@@ -35,7 +35,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal("rec.tmp", rec.TempFile);
 			Assert.Same(rec.Trigger, rec.Trigger);
 			rec.SaveFile("a.sdf", "SDF", true);
-			rec.SaveFileEx("a.sdf", "SDF", true, true, false);
+			rec.SaveFileEx("b.sdf", "SDF", true, true, false);
+			Assert.Equal("b.sdf", rec.SavedFile);
 			rec.RecallFile("a.sdf", "SDF");
 			Meas.Record(1000);
 			Assert.True(Meas.WaitForMeasDoneCatchEndRec(1000));
@@ -326,8 +327,10 @@ namespace Agilent.Vsa.Instrument.Tests
 			LimitLines lines = _app.LimitTests.NewLimitTest("T").LimitLines;
 			lines.NewLimitLine("L1");
 			lines.NewLimitLine("L2");
+			lines.NewLimitLine("L3");
 			lines.Remove(1);
-			Assert.Equal("L2", lines[1].Name);
+			lines.MoveTo(2, 1);
+			Assert.Equal("L3", lines[1].Name);
 			macros.RemoveAll();
 			Assert.Equal(0, macros.Count);
 			Assert.Null(macros[1]);
