@@ -142,7 +142,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.Time Time { get { return Child(ref _Time); } set { _Time = value; } } private global::Agilent.Vsa.AgtVsaVector.Time _Time;
 		public bool UpdateEnable { get; set; }
 	}
-	public partial class _OfdmaDownlinkBurst : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _OfdmaDownlinkBurst
 	{
 		public bool Active { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaBurstAllocType AllocType { get; set; }
@@ -152,12 +152,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Index { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.DataToneModFormatType ModType { get; set; }
 		public string Name { get; set; }
-		public int SubchannelInterval { get; set; }
-		public int SubchannelOffset { get; set; }
-		public object Subchannels { get; set; }
-		public int SymbolInterval { get; set; }
-		public int SymbolOffset { get; set; }
-		public object Symbols { get; set; }
 	}
 	public partial class _OfdmaDownlinkSubframe : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -435,7 +429,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double FilterAlpha { get; set; }
 		public dynamic Format { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool GainImbQuadSkewPPSCoupled { get; set; }
-		public bool get_FilterRegValid(short a0) { throw new System.NotImplementedException(); }
 		public string get_SyncPatternName(string a0) { return GetSetting<string>("SyncPatternName", a0); }
 		public bool LowSNR { get; set; }
 		public dynamic MeasFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
@@ -450,17 +443,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ResultLen { get; set; }
 		public double SearchLen { get; set; }
 		public dynamic SearchLenUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public void set_SyncPatternName(string a0, ref string a1) { SetSetting("SyncPatternName", a1, a0); }
-		public void SetSearchLen(double a0, dynamic a1) { }
 		public void SetStandard(dynamic a0) { }
 		public void StateDefDefault() { }
 		public string StateDefLines { get; set; }
 		public double SymbolRate { get; set; }
 		public int SyncOffset { get; set; }
 		public string SyncPattern { get; set; }
-		public void SyncPatternNameRemove(string a0) { }
-		public void SyncPatternNameRemoveAll() { }
-		public object SyncPatternNames { get; set; }
 		public bool SyncSearch { get; set; }
 		public double UserRotate { get; set; }
 	}
@@ -1283,7 +1271,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class OfdmaMapFiles : global::Agilent.Vsa.AgtVsaVector._OfdmaMapFiles
 	{
 	}
-	public partial class OfdmaUplinkBurst : global::Agilent.Vsa.StandIn.HostObject
+	public partial class OfdmaUplinkBurst
 	{
 		public bool Active { get; set; }
 		public dynamic AllocType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
@@ -1295,12 +1283,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public string Name { get; set; }
 		public dynamic PilotPattern { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic StcMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public int SubchannelInterval { get; set; }
-		public int SubchannelOffset { get; set; }
-		public object Subchannels { get; set; }
-		public int SymbolInterval { get; set; }
-		public int SymbolOffset { get; set; }
-		public object Symbols { get; set; }
 	}
 	public partial class OfdmaUplinkBursts : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkBursts
 	{

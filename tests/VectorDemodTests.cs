@@ -83,6 +83,15 @@ namespace Agilent.Vsa.Instrument.Tests
 			Select(Measurement.DemodConfigType.Digital);
 			Meas.DigDemod.SetStandard(DigDemod.StandardsType.GSM);
 			RoundTripSettings(Meas.DigDemod);
+			DigDemod dig = Meas.DigDemod;
+			dig.SetSearchLen(2e-3, DigDemod.SearchTimeUnitType.Symbol);
+			Assert.Equal(new object[] { 2e-3, DigDemod.SearchTimeUnitType.Symbol }, new object[] { dig.SearchLen, dig.SearchLenUnit });
+			dig.SyncPatternName("A", "0101");
+			dig.SyncPatternName("B", "11");
+			dig.SyncPatternNameRemove("A");
+			Assert.Equal(new[] { "B" }, dig.SyncPatternNames);
+			_app.Display.Traces[1].CopyToDataReg(2);
+			Assert.Equal(new[] { true, false }, new[] { dig.FilterRegValid(2), dig.FilterRegValid(3) });
 
 			Select(Measurement.DemodConfigType.Digital);
 			Meas.DigDemod3G.SetDefault(DigDemod3G.Direction3GType.Down);
@@ -209,6 +218,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			db = dz.Bursts["DB"];
 			Assert.Equal(new[] { 1, 4, 2, 6 }, new[] { db.SymbolOffset, db.SymbolInterval, db.SubchannelOffset, db.SubchannelInterval });
 			Assert.Equal(DigDemod802_16OFDMA.DataToneModFormatType.QAM64, db.ModType);
+			Assert.Equal(new[] { 1, 2, 3, 4 }, db.Symbols);
 			Assert.Equal("DB", dz.Bursts[1].Name);
 
 			OfdmaUplinkZones ulZones = frame.UplinkSubframe.Zones;
@@ -216,6 +226,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			OfdmaUplinkBurst ub = (OfdmaUplinkBurst)uz.Bursts.NewBurst("UB");
 			ub.SetBurstGeometry(3, 5, 7, 9);
 			Assert.Equal(new[] { 3, 5, 7, 9 }, new[] { ub.SymbolOffset, ub.SymbolInterval, ub.SubchannelOffset, ub.SubchannelInterval });
+			Assert.Equal(new[] { 7, 8, 9, 10, 11, 12, 13, 14, 15 }, ub.Subchannels);
 			Assert.Equal("UB", ulZones["U1"].Bursts[1].Name);
 			uz.Bursts.Remove(1);
 			Assert.Equal(0, uz.Bursts.Count);
