@@ -1,7 +1,10 @@
 // Part of the stand-in for the analyzer host program's vector COM type library: the settings it
-// derives from others (the band, the "nearest" queries, the input ranges, the channel count from
-// the channel configuration and channel indexes from 1).
+// derives from others (the band, the "nearest" queries, the frequency mirrored about the center,
+// the input ranges, the channel count from the channel configuration, channel indexes from 1 and
+// a digital channel's bus names).
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace Agilent.Vsa.AgtVsaVector
@@ -29,6 +32,8 @@ namespace Agilent.Vsa.AgtVsaVector
 
 		/// <summary>Complex sampling at the span's rate.</summary>
 		public double InpSampleRate { get { return Span; } }
+
+		public double MirrorAroundCenter(double freq) { return 2 * Center - freq; }
 	}
 
 	public partial class InpChannels
@@ -67,6 +72,26 @@ namespace Agilent.Vsa.AgtVsaVector
 		{
 			Connector = connector;
 			Impedance = impedance;
+		}
+	}
+
+	/// <summary>The bus given to each data part; the bus names of the channel's data module are those given.</summary>
+	public partial class InpDigChannel
+	{
+		private readonly SortedDictionary<short, string> _dataBus = new SortedDictionary<short, string>();
+
+		public string get_DataBus(short part)
+		{
+			string bus;
+			return _dataBus.TryGetValue(part, out bus) ? bus : null;
+		}
+
+		public void set_DataBus(short part, string bus) { _dataBus[part] = bus; }
+
+		/// <summary>None for a module other than DataModule.</summary>
+		public object get_DataBusNamesModule(string module)
+		{
+			return module == DataModule ? _dataBus.Values.Distinct().ToArray() : new string[0];
 		}
 	}
 }

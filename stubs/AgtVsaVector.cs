@@ -1054,7 +1054,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void FromSpecAnalyzer() { }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType GateWindow { get; set; }
 		public bool GateWindowIsMain { get; set; }
-		public double MirrorAroundCenter(double a0) { throw new System.NotImplementedException(); }
 		public bool MirrorFreq { get; set; }
 		public int Points { get; set; }
 		public void RecordingCenterSpan() { }
@@ -1103,11 +1102,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic DataPart { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic DataSign { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool Enabled { get; set; }
-		public string get_DataBus(short a0) { return GetSetting<string>("DataBus", a0); }
-		public object get_DataBusNamesModule(string a0) { throw new System.NotImplementedException(); }
 		public double get_DataScale(short a0) { return GetSetting<double>("DataScale", a0); }
 		public double SampleRate { get; set; }
-		public void set_DataBus(short a0, string a1) { SetSetting("DataBus", a1, a0); }
 		public void set_DataScale(short a0, double a1) { SetSetting("DataScale", a1, a0); }
 	}
 	public enum InputChanType {  }

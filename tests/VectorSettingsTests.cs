@@ -77,6 +77,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.ThrowsAny<Exception>(() => freq.BandStart(2));
 			Assert.Equal(3e3, freq.ResBWNearest(4.7e3));
 			Assert.Equal(3, freq.PointsNearest(1));
+			Assert.Equal(1.2e6, freq.MirrorAroundCenter(1.8e6));
 		}
 
 		[Fact]
@@ -164,6 +165,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Null(dig.DataBus(1, "BusA"));
 			Assert.Equal("BusA", dig.DataBus(1, "BusB"));
 			Assert.Equal("BusB", dig.DataBus(1));
+			Assert.Equal(new[] { "BusB" }, dig.DataBusNamesModule("Module1"));
 			Assert.Null(dig.DataBus(2));
 			Assert.Equal(0, dig.DataScale(1, 0.5));
 			Assert.Equal(0.5, dig.DataScale(1));
