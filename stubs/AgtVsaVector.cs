@@ -58,7 +58,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
 		public global::Agilent.Vsa.AgtVsaVector.UserInput UserInput { get { return Child(ref _UserInput); } set { _UserInput = value; } } private global::Agilent.Vsa.AgtVsaVector.UserInput _UserInput;
 	}
-	public partial class _Marker : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Marker
 	{
 		public int AcpAdjChanCount { get; set; }
 		public bool AcpAdjChanRrcShape { get; set; }
@@ -70,31 +70,21 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool BandPower { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.MkrBandPowerCalcType BandPowerCalc { get; set; }
 		public double BandPowerLeft { get; set; }
-		public double BandPowerResult { get; set; }
 		public double BandPowerResultQ { get; set; }
 		public string BandPowerResultUnit { get; set; }
 		public double BandPowerRight { get; set; }
 		public bool Carrier { get; set; }
-		public double CarrierResult { get; set; }
 		public int CodeChannel { get; set; }
 		public bool Consolidate { get; set; }
 		public bool Couple { get; set; }
 		public bool FreqCount { get; set; }
-		public double FreqCountResult { get; set; }
 		public double get_AcpAdjChanAlpha(short a0) { return GetSetting<double>("AcpAdjChanAlpha", a0); }
 		public double get_AcpAdjChanBW(short a0) { return GetSetting<double>("AcpAdjChanBW", a0); }
 		public bool get_AcpAdjChanEnable(short a0) { return GetSetting<bool>("AcpAdjChanEnable", a0); }
 		public double get_AcpAdjChanOffset(short a0) { return GetSetting<double>("AcpAdjChanOffset", a0); }
 		public int IQBranch { get; set; }
 		public string LimitName { get; set; }
-		public int LimitResult(short a0) { throw new System.NotImplementedException(); }
-		public int LimitResultCount { get; set; }
-		public int LimitResultDisplay(short a0) { throw new System.NotImplementedException(); }
-		public string LimitResultName(short a0) { throw new System.NotImplementedException(); }
-		public double LimitResultX(short a0) { throw new System.NotImplementedException(); }
-		public double LimitResultY(short a0) { throw new System.NotImplementedException(); }
 		public bool LimitVisible { get; set; }
-		public double ObwCentroid { get; set; }
 		public double ObwPower { get; set; }
 		public bool ObwVisible { get; set; }
 		public bool OffsetDeltaVisible { get; set; }
@@ -104,7 +94,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double OffsetY { get; set; }
 		public double OffsetZ { get; set; }
 		public bool PeakTrack { get; set; }
-		public int Point { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.MkrPolarType PolarFormat { get; set; }
 		public void set_AcpAdjChanAlpha(short a0, double a1) { SetSetting("AcpAdjChanAlpha", a1, a0); }
 		public void set_AcpAdjChanBW(short a0, double a1) { SetSetting("AcpAdjChanBW", a1, a0); }
@@ -153,7 +142,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.Time Time { get { return Child(ref _Time); } set { _Time = value; } } private global::Agilent.Vsa.AgtVsaVector.Time _Time;
 		public bool UpdateEnable { get; set; }
 	}
-	public partial class _OfdmaDownlinkBurst : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _OfdmaDownlinkBurst
 	{
 		public bool Active { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.OfdmaBurstAllocType AllocType { get; set; }
@@ -163,12 +152,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int Index { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.DataToneModFormatType ModType { get; set; }
 		public string Name { get; set; }
-		public int SubchannelInterval { get; set; }
-		public int SubchannelOffset { get; set; }
-		public object Subchannels { get; set; }
-		public int SymbolInterval { get; set; }
-		public int SymbolOffset { get; set; }
-		public object Symbols { get; set; }
 	}
 	public partial class _OfdmaDownlinkSubframe : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -216,9 +199,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool RecMaxLen { get; set; }
 		public double RecMaxLenSec { get; set; }
 		public bool RecSettle { get; set; }
-		public string SavedFile { get; set; }
-		public void SaveFile(string a0, string a1, bool a2) { }
-		public void SaveFileEx(string a0, string a1, bool a2, bool a3, bool a4) { }
 		public string TempFile { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
 	}
@@ -267,11 +247,10 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool ResolutionAuto { get; set; }
 		public void set_GateDelayChan(short a0, double a1) { SetSetting("GateDelayChan", a1, a0); }
 	}
-	public partial class _Trace : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Trace
 	{
 		public bool Active { get; set; }
 		public double Aperture { get; set; }
-		public double ApertureNearest(float a0) { throw new System.NotImplementedException(); }
 		public void CopyDataToClipboard() { }
 		public string DataName { get; set; }
 		public string DataNameNoData { get; set; }
@@ -290,7 +269,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.VsaTableFormat DemodTblFormat { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTimeUnits DemodTimeUnit { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.VsaTraceFormat Format { get; set; }
-		public string get_RawDataValueUnit(short a0) { throw new System.NotImplementedException(); }
 		public double PhaseOffset { get; set; }
 		public int RawDataStatus { get; set; }
 		public object RawDataValueNames { get; set; }
@@ -451,7 +429,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double FilterAlpha { get; set; }
 		public dynamic Format { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool GainImbQuadSkewPPSCoupled { get; set; }
-		public bool get_FilterRegValid(short a0) { throw new System.NotImplementedException(); }
 		public string get_SyncPatternName(string a0) { return GetSetting<string>("SyncPatternName", a0); }
 		public bool LowSNR { get; set; }
 		public dynamic MeasFilter { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
@@ -466,17 +443,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ResultLen { get; set; }
 		public double SearchLen { get; set; }
 		public dynamic SearchLenUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public void set_SyncPatternName(string a0, ref string a1) { SetSetting("SyncPatternName", a1, a0); }
-		public void SetSearchLen(double a0, dynamic a1) { }
 		public void SetStandard(dynamic a0) { }
 		public void StateDefDefault() { }
 		public string StateDefLines { get; set; }
 		public double SymbolRate { get; set; }
 		public int SyncOffset { get; set; }
 		public string SyncPattern { get; set; }
-		public void SyncPatternNameRemove(string a0) { }
-		public void SyncPatternNameRemoveAll() { }
-		public object SyncPatternNames { get; set; }
 		public bool SyncSearch { get; set; }
 		public double UserRotate { get; set; }
 	}
@@ -1082,7 +1054,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void FromSpecAnalyzer() { }
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType GateWindow { get; set; }
 		public bool GateWindowIsMain { get; set; }
-		public double MirrorAroundCenter(double a0) { throw new System.NotImplementedException(); }
 		public bool MirrorFreq { get; set; }
 		public int Points { get; set; }
 		public void RecordingCenterSpan() { }
@@ -1131,11 +1102,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic DataPart { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic DataSign { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool Enabled { get; set; }
-		public string get_DataBus(short a0) { return GetSetting<string>("DataBus", a0); }
-		public object get_DataBusNamesModule(string a0) { throw new System.NotImplementedException(); }
 		public double get_DataScale(short a0) { return GetSetting<double>("DataScale", a0); }
 		public double SampleRate { get; set; }
-		public void set_DataBus(short a0, string a1) { SetSetting("DataBus", a1, a0); }
 		public void set_DataScale(short a0, double a1) { SetSetting("DataScale", a1, a0); }
 	}
 	public enum InputChanType {  }
@@ -1174,10 +1142,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic YUnit { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public string YUnitName { get; set; }
 		public string YUnitNameAbsolute { get; set; }
-	}
-	public partial class LimitLines
-	{
-		public void MoveTo(short a0, short a1) { }
 	}
 	public partial class LimitTest : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -1303,7 +1267,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class OfdmaMapFiles : global::Agilent.Vsa.AgtVsaVector._OfdmaMapFiles
 	{
 	}
-	public partial class OfdmaUplinkBurst : global::Agilent.Vsa.StandIn.HostObject
+	public partial class OfdmaUplinkBurst
 	{
 		public bool Active { get; set; }
 		public dynamic AllocType { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
@@ -1315,12 +1279,6 @@ namespace Agilent.Vsa.AgtVsaVector
 		public string Name { get; set; }
 		public dynamic PilotPattern { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic StcMode { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public int SubchannelInterval { get; set; }
-		public int SubchannelOffset { get; set; }
-		public object Subchannels { get; set; }
-		public int SymbolInterval { get; set; }
-		public int SymbolOffset { get; set; }
-		public object Symbols { get; set; }
 	}
 	public partial class OfdmaUplinkBursts : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkBursts
 	{

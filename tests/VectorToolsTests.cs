@@ -35,7 +35,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal("rec.tmp", rec.TempFile);
 			Assert.Same(rec.Trigger, rec.Trigger);
 			rec.SaveFile("a.sdf", "SDF", true);
-			rec.SaveFileEx("a.sdf", "SDF", true, true, false);
+			rec.SaveFileEx("b.sdf", "SDF", true, true, false);
+			Assert.Equal("b.sdf", rec.SavedFile);
 			rec.RecallFile("a.sdf", "SDF");
 			Meas.Record(1000);
 			Assert.True(Meas.WaitForMeasDoneCatchEndRec(1000));
@@ -284,6 +285,15 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(LimitLine.TraceFailType.FailColor, line.TraceFail);
 			Assert.True(line.Enable);
 
+			// A marker at 1.75 MHz, above the lower line's -17.5 there.
+			Meas.Frequency.SetCenterSpan(false, 1.75e6, 1.5e6);
+			Meas.Frequency.Points = 3;
+			Marker marker = _app.Display.Traces[1].Marker;
+			marker.LimitName = "Mask";
+			marker.Point = 1;
+			Assert.Equal(new object[] { 1, Marker.LimitResultType.Pass, LimitLine.DisplayType.Both, "Upper", 1.75e6, -17.5 },
+				new object[] { marker.LimitResultCount, marker.LimitResult(1), marker.LimitResultDisplay(1), marker.LimitResultName(1), marker.LimitResultX(1), marker.LimitResultY(1) });
+
 			string file = Path.GetTempFileName();
 			try
 			{
@@ -321,8 +331,10 @@ namespace Agilent.Vsa.Instrument.Tests
 			LimitLines lines = _app.LimitTests.NewLimitTest("T").LimitLines;
 			lines.NewLimitLine("L1");
 			lines.NewLimitLine("L2");
+			lines.NewLimitLine("L3");
 			lines.Remove(1);
-			Assert.Equal("L2", lines[1].Name);
+			lines.MoveTo(2, 1);
+			Assert.Equal("L3", lines[1].Name);
 			macros.RemoveAll();
 			Assert.Equal(0, macros.Count);
 			Assert.Null(macros[1]);
