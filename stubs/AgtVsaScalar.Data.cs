@@ -1,7 +1,8 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, trace data computed from
 // the frequency settings, collections that keep their macros and math functions, and a licence
-// without options.
+// without options. What the vector host's stand-in does too (the display, traces, inputs, macros
+// and math functions) is shared with it (StandIn.cs).
 using System;
 using System.Linq;
 using Agilent.Vsa.StandIn;
@@ -60,6 +61,26 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double[] this[short a0, VsaTraceValue a1, bool a2] { get { return Up<Trace>().Values((int)a1); } }
 	}
 
+	public partial class Traces : HostTraces
+	{
+	}
+
+	public partial class Display : HostDisplay
+	{
+	}
+
+	public partial class Inputs : HostInputs
+	{
+	}
+
+	public partial class InpChannels : HostInpChannels<InpChannel>
+	{
+	}
+
+	public partial class InpChannel : HostInpChannel
+	{
+	}
+
 	public partial class DataReg : HostDataReg
 	{
 	}
@@ -68,11 +89,9 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 	}
 
-	public partial class Macros : HostCollection<Macro>
+	public partial class Macros : HostMacros<Macro>
 	{
-		public Macros() : base("Macro", (m, n) => m.Name = n, null) { }
-
-		public Macro NewMacro() { return Add(); }
+		public Macros() : base((m, n) => m.Name = n) { }
 	}
 
 	public partial class Macro
@@ -80,11 +99,14 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void Remove() { Up<Macros>().Remove(this); }
 	}
 
-	public partial class MathFuncs : HostCollection<MathFunc>
+	public partial class Picture : HostPicture
 	{
-		public MathFuncs() : base("MathFunc", (m, n) => m.Name = n, null) { }
+		protected override string MacroCode { get { return Up<Macro>().Code; } }
+	}
 
-		public MathFunc NewMathFunc() { return Add(); }
+	public partial class MathFuncs : HostMathFuncs<MathFunc>
+	{
+		public MathFuncs() : base((m, n) => m.Name = n) { }
 	}
 
 	public partial class MathFunc

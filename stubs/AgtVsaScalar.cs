@@ -71,26 +71,15 @@ namespace Agilent.Vsa.AgtVsaScalar
 	public partial class DataCollection : global::Agilent.Vsa.StandIn.HostObject
 	{
 	}
-	public partial class Display : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Display
 	{
 		public int ColorCount { get; set; }
 		public void Default() { }
 		public void DefaultMapUserColor() { }
-		public int get_Color(dynamic a0, short a1) { return GetSetting<int>("Color", a0, a1); }
-		public global::stdole.IFont get_Font(dynamic a0) { throw new System.NotImplementedException(); }
-		public bool get_IsColorByTrace(dynamic a0) { throw new System.NotImplementedException(); }
-		public int get_MapUserColor(short a0) { return GetSetting<int>("MapUserColor", a0); }
-		public int[] get_MapUserColorData(short a0) { throw new System.NotImplementedException(); }
-		public int MapUserColorCount { get; set; }
-		public void MapUserColorDataSet(ref object a0) { }
 		public int MapUserColorMaxCount { get; set; }
 		public bool MenuVisible { get; set; }
 		public void RecallFile(string a0) { }
-		public void RecallMapUserColorFile(string a0) { }
 		public void SaveFile(string a0) { }
-		public void SaveMapUserColorFile(string a0) { }
-		public void set_Color(dynamic a0, short a1, int a2) { SetSetting("Color", a2, a0, a1); }
-		public void set_MapUserColor(short a0, int a1) { SetSetting("MapUserColor", a1, a0); }
 		public bool StatusVisible { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Traces Traces { get { return Child(ref _Traces); } set { _Traces = value; } } private global::Agilent.Vsa.AgtVsaScalar.Traces _Traces;
 	}
@@ -101,16 +90,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 	public partial class Frequency
 	{
 		public int Band { get; set; }
-		public int BandCount { get; set; }
 		public void DefaultSpan() { }
-		public double get_BandStart(short a0) { throw new System.NotImplementedException(); }
-		public double get_BandStop(short a0) { throw new System.NotImplementedException(); }
 		public int Points { get; set; }
 		public bool PointsIsDisplay { get; set; }
 		public double ResBW { get; set; }
 		public bool ResBWArbitrary { get; set; }
 		public dynamic ResBWCouple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public double ResBWNearest(double a0) { throw new System.NotImplementedException(); }
 		public bool SignalTrack { get; set; }
 		public int SignalTrackChannel { get; set; }
 		public double Step { get; set; }
@@ -140,26 +125,18 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }
 	}
-	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannel
 	{
-		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic Couple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public double Impedance { get; set; }
 		public double Range { get; set; }
-		public double RangeNearest(double a0) { throw new System.NotImplementedException(); }
-		public double[] Ranges { get; set; }
 		public double RefImpedance { get; set; }
 		public bool RefImpedanceIsConnector { get; set; }
-		public void SetConnectorImpedance(dynamic a0, double a1) { }
 	}
-	public partial class InpChannels : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannels
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaScalar.InpChannel this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.InpChannel>("Item", a0); } }
 	}
-	public partial class Inputs : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Inputs
 	{
-		public dynamic ChannelConfig { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public global::Agilent.Vsa.AgtVsaScalar.InpChannels InpChannels { get { return Child(ref _InpChannels); } set { _InpChannels = value; } } private global::Agilent.Vsa.AgtVsaScalar.InpChannels _InpChannels;
 		public global::Agilent.Vsa.AgtVsaScalar.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaScalar.Trigger _Trigger;
 	}
@@ -180,7 +157,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class Macros
 	{
-		public void CheckSyntax(ref string a0) { }
 		public void Reset() { }
 	}
 	public partial class MapColorDataCollection : global::Agilent.Vsa.StandIn.HostObject
@@ -234,8 +210,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class MathFuncs
 	{
-		public void CheckSyntax(string a0) { }
-		public int SyntaxErrorPos { get; set; }
 	}
 	public partial class Measurement
 	{
@@ -257,9 +231,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool UpdateEnable { get; set; }
 	}
 	public enum MoveTo {  }
-	public partial class Picture : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Picture
 	{
-		public void SaveAsFile(System.IntPtr a0, bool a1, out int a2) { throw new System.NotImplementedException(); }
 	}
 	public enum PolarType {  }
 	public partial class RawDataInfoCollection : global::Agilent.Vsa.StandIn.HostObject
@@ -371,14 +344,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double ZLast { get; set; }
 		public int ZPoints { get; set; }
 	}
-	public partial class Traces : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Traces
 	{
 		public int ActiveIndex { get; set; }
 		public bool AnnotationVisible { get; set; }
 		public void CopyMarkersToClipboard() { }
-		public int Count { get; set; }
 		public bool GridVisible { get; set; }
-		public dynamic Layout { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void ScaleAuto() { }
 		public bool ShowAllPoints { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Trace this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.Trace>("Item", a0); } }

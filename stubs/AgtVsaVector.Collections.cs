@@ -1,40 +1,19 @@
 // Part of the stand-in for the host program's vector COM type library: the application's host
 // collections (arb sources, macros, math functions, limit tests and lines) kept in the shared
-// HostCollection, the syntax checks computed from the text given, limit line points and files,
-// recording length, calibration and hardware settings read back per channel, and the licence
-// answers of a host without options.
+// HostCollection, limit line points and files, recording length, calibration and hardware
+// settings read back per channel, and the licence answers of a host without options. The macros,
+// math functions and their syntax checks and the macro pictures are shared with the scalar host
+// (StandIn.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Runtime.InteropServices;
-using Microsoft.Win32.SafeHandles;
 using Agilent.Vsa.StandIn;
 
 namespace Agilent.Vsa.AgtVsaVector
 {
-	/// <summary>The syntax check: the 1-based position of the first unbalanced bracket or quote, 0 when none.</summary>
-	internal static class Syntax
-	{
-		public static int ErrorPos(string text)
-		{
-			Stack<int> open = new Stack<int>();
-			int quote = -1;
-			for (int i = 0; i < (text ?? "").Length; i++)
-			{
-				char c = text[i];
-				if (c == '"') quote = quote < 0 ? i : -1;
-				else if (quote >= 0) continue;
-				else if (c == '(') open.Push(i);
-				else if (c == ')' && open.Count == 0) return i + 1;
-				else if (c == ')') open.Pop();
-			}
-			if (quote >= 0) return quote + 1;
-			return open.Count > 0 ? open.Peek() + 1 : 0;
-		}
-	}
-
 	public partial class _Recording
 	{
 		public void SetRecLen(double len, VsaTimeUnits unit) { RecLen = len; RecLenUnit = (int)unit; }
@@ -124,17 +103,9 @@ namespace Agilent.Vsa.AgtVsaVector
 		public string Key { set { throw new COMException("The licence key is not valid"); } }
 	}
 
-	public partial class Macros : HostCollection<Macro>
+	public partial class Macros : HostMacros<Macro>
 	{
-		public Macros() : base("Macro", (m, n) => m.Name = n, null) { }
-
-		public Macro NewMacro() { return Add(); }
-
-		public void CheckSyntax(ref string code)
-		{
-			int pos = Syntax.ErrorPos(code);
-			if (pos > 0) throw new COMException("Syntax error at position " + pos);
-		}
+		public Macros() : base((m, n) => m.Name = n) { }
 	}
 
 	public partial class Macro
@@ -142,32 +113,14 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void Remove() { ((Macros)HostParent).Remove(this); }
 	}
 
-	/// <summary>The macro's picture: a bitmap as wide as the macro's code is long (at least 1).</summary>
-	public partial class Picture
+	public partial class Picture : HostPicture
 	{
-		public void SaveAsFile(IntPtr file, bool saveMemCopy, out int size)
-		{
-			Macro macro = Up<Macro>();
-			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Math.Max(1, (macro.Code ?? "").Length), 1))
-			using (MemoryStream bytes = new MemoryStream())
-			using (FileStream stream = new FileStream(new SafeFileHandle(file, false), FileAccess.Write))
-			{
-				bitmap.Save(bytes, System.Drawing.Imaging.ImageFormat.Bmp);
-				bytes.WriteTo(stream);
-				size = (int)bytes.Length;
-			}
-		}
+		protected override string MacroCode { get { return Up<Macro>().Code; } }
 	}
 
-	public partial class _MathFuncs : HostCollection<MathFunc>
+	public partial class _MathFuncs : HostMathFuncs<MathFunc>
 	{
-		public _MathFuncs() : base("MathFunc", (m, n) => m.Name = n, null) { }
-
-		public MathFunc NewMathFunc() { return Add(); }
-
-		public void CheckSyntax(string text) { SyntaxErrorPos = Syntax.ErrorPos(text); }
-
-		public int SyntaxErrorPos { get; private set; }
+		public _MathFuncs() : base((m, n) => m.Name = n) { }
 	}
 
 	public partial class _MathFunc

@@ -1,10 +1,9 @@
 // Stand-in for the analyzer host program's vector COM type library (spelled AgtVsaVector and
-// TallalorVsaVector in the code): trace data computed from the measurement's settings, the
-// markers and spectrogram that read it, the trace count of each layout and the display's fonts
-// and user colour map.
+// TallalorVsaVector in the code): trace data computed from the measurement's settings, and the
+// markers and spectrogram that read it. The traces and the display are shared with the scalar
+// host (StandIn.cs).
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 
 namespace Agilent.Vsa.AgtVsaVector
@@ -93,18 +92,12 @@ namespace Agilent.Vsa.AgtVsaVector
 		}
 	}
 
-	public partial class _Traces
+	public partial class _Traces : global::Agilent.Vsa.StandIn.HostTraces
 	{
-		// Traces shown by each layout, in the order of the library's Traces.LayoutType.
-		private static readonly int[] LayoutTraces = { 1, 2, 4, 4, 3, 6, 6, 6 };
-
 		public Trace this[short a0] { get { return Child<Trace>("Item", a0); } }
 
 		/// <summary>Traces are numbered from 1.</summary>
 		public int ActiveIndex { get; set; } = 1;
-
-		/// <summary>The number of traces the layout shows.</summary>
-		public int Count { get { return LayoutTraces[Convert.ToInt32(Layout)]; } }
 	}
 
 	public partial class _Marker
@@ -146,49 +139,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	{
 	}
 
-	public partial class Display
+	public partial class _Display : global::Agilent.Vsa.StandIn.HostDisplay
 	{
-		/// <summary>Each font type has its own font object, edited in place by its users.</summary>
-		public global::stdole.IFont get_Font(DisplayFontType a0)
-		{
-			global::stdole.IFont font = GetSetting<global::stdole.IFont>("Font", a0);
-			if (font == null) { font = new global::stdole.StdFont(); SetSetting("Font", font, a0); }
-			return font;
-		}
-
-		/// <summary>A colour is by trace once it has been set for a trace other than 0.</summary>
-		public bool get_IsColorByTrace(DisplayColorType a0) { return GetSetting<bool>("IsColorByTrace", a0); }
-
-		public int get_Color(DisplayColorType a0, short a1) { return GetSetting<int>("Color", a0, a1); }
-
-		public void set_Color(DisplayColorType a0, short a1, int a2)
-		{
-			SetSetting("Color", a2, a0, a1);
-			if (a1 != 0) SetSetting("IsColorByTrace", true, a0);
-		}
-
-		/// <summary>The user map: MapUserColor(0) .. MapUserColor(MapUserColorCount - 1).</summary>
-		public int[] get_MapUserColorData(int a0)
-		{
-			return Enumerable.Range(0, MapUserColorCount).Select(i => get_MapUserColor((short)i)).ToArray();
-		}
-
-		public void MapUserColorDataSet(ref object a0)
-		{
-			object[] colors = (object[])a0;
-			for (int i = 0; i < colors.Length; i++) set_MapUserColor((short)i, Convert.ToInt32(colors[i]));
-			MapUserColorCount = colors.Length;
-		}
-
-		public void SaveMapUserColorFile(string a0)
-		{
-			File.WriteAllLines(a0, get_MapUserColorData(0).Select(c => c.ToString()));
-		}
-
-		public void RecallMapUserColorFile(string a0)
-		{
-			object data = File.ReadAllLines(a0).Select(l => (object)int.Parse(l)).ToArray();
-			MapUserColorDataSet(ref data);
-		}
 	}
 }

@@ -48,11 +48,11 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int UpdateRate { get; set; }
 		public bool UpdateRateIsCount { get; set; }
 	}
-	public partial class _Display : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Display
 	{
 		public global::Agilent.Vsa.AgtVsaVector.Traces Traces { get { return Child(ref _Traces); } set { _Traces = value; } } private global::Agilent.Vsa.AgtVsaVector.Traces _Traces;
 	}
-	public partial class _Inputs : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Inputs
 	{
 		public global::Agilent.Vsa.AgtVsaVector.Recording Recording { get { return Child(ref _Recording); } set { _Recording = value; } } private global::Agilent.Vsa.AgtVsaVector.Recording _Recording;
 		public global::Agilent.Vsa.AgtVsaVector.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaVector.Trigger _Trigger;
@@ -323,12 +323,11 @@ namespace Agilent.Vsa.AgtVsaVector
 		public double ZLast { get; set; }
 		public int ZPoints { get; set; }
 	}
-	public partial class _Traces : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Traces
 	{
 		public bool AnnotationVisible { get; set; }
 		public void CopyMarkersToClipboard() { }
 		public bool GridVisible { get; set; }
-		public dynamic Layout { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void ScaleAuto() { }
 		public bool ShowAllPoints { get; set; }
 		public bool XCenterFreq { get; set; }
@@ -1045,13 +1044,10 @@ namespace Agilent.Vsa.AgtVsaVector
 		public int ColorCount { get; set; }
 		public void Default() { }
 		public void DefaultMapUserColor() { }
-		public int get_MapUserColor(short a0) { return GetSetting<int>("MapUserColor", a0); }
-		public int MapUserColorCount { get; set; }
 		public int MapUserColorMaxCount { get; set; }
 		public bool MenuVisible { get; set; }
 		public void RecallFile(string a0) { }
 		public void SaveFile(string a0) { }
-		public void set_MapUserColor(short a0, int a1) { SetSetting("MapUserColor", a1, a0); }
 		public bool StatusVisible { get; set; }
 	}
 	public enum DisplayColorType {  }
@@ -1109,18 +1105,16 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool Simulate { get; set; }
 	}
 	public enum HardwareModuleType {  }
-	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannel
 	{
-		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic Couple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public global::Agilent.Vsa.AgtVsaVector.InpDigChannel Digital { get { return Child(ref _Digital); } set { _Digital = value; } } private global::Agilent.Vsa.AgtVsaVector.InpDigChannel _Digital;
-		public double Impedance { get; set; }
 		public double MixerLevel { get; set; }
 		public double Range { get; set; }
 		public double RefImpedance { get; set; }
 		public bool RefImpedanceIsConnector { get; set; }
 	}
-	public partial class InpChannels : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannels
 	{
 	}
 	public partial class InpDigChannel : global::Agilent.Vsa.StandIn.HostObject
@@ -1141,7 +1135,6 @@ namespace Agilent.Vsa.AgtVsaVector
 	public enum InputChanType {  }
 	public partial class Inputs : global::Agilent.Vsa.AgtVsaVector._Inputs
 	{
-		public dynamic ChannelConfig { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool CoupleIQChannels { get; set; }
 		public dynamic DataFrom { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void FromSpecAnalyzer() { }
@@ -1347,7 +1340,7 @@ namespace Agilent.Vsa.AgtVsaVector
 	public partial class OfdmaUplinkZones : global::Agilent.Vsa.AgtVsaVector._OfdmaUplinkZones
 	{
 	}
-	public partial class Picture : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Picture
 	{
 	}
 	public partial class Plugins : global::Agilent.Vsa.AgtVsaVector._Plugins

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -154,6 +155,22 @@ namespace Agilent.Vsa.StandIn
 		public double Center { get; set; }
 		public double Span { get; set; }
 
+		/// <summary>The measurement has one band: the whole span.</summary>
+		public short BandCount { get { return 1; } }
+
+		public double get_BandStart(short band) { return band == 1 ? StartFreq : BandOutOfRange(); }
+
+		public double get_BandStop(short band) { return band == 1 ? StopFreq : BandOutOfRange(); }
+
+		private static double BandOutOfRange() { throw new COMException("Band out of range"); }
+
+		/// <summary>The closest lower bandwidth of the 1-3-10 sequence.</summary>
+		public double ResBWNearest(double resBW)
+		{
+			double decade = Math.Pow(10, Math.Floor(Math.Log10(resBW)));
+			return resBW >= 3 * decade ? 3 * decade : decade;
+		}
+
 		public double StartFreq
 		{
 			get { return Center - Span / 2; }
@@ -227,6 +244,185 @@ namespace Agilent.Vsa.StandIn
 		}
 
 		public void RemoveAll() { foreach (TReg reg in _regs.Values) reg.Remove(); }
+	}
+
+	/// <summary>The inputs: the channel configuration is kept, and the channels follow it.</summary>
+	public class HostInputs : HostObject
+	{
+		public dynamic ChannelConfig { get; set; } = Unset.Value;
+	}
+
+	/// <summary>The input channels: one in the one-channel configuration, two otherwise, numbered from 1.</summary>
+	public class HostInpChannels<TChan> : HostObject where TChan : HostObject, new()
+	{
+		public int Count { get { return (int)Up<HostInputs>().ChannelConfig == 0 ? 1 : 2; } }
+
+		public TChan this[short index]
+		{
+			get
+			{
+				if (index < 1 || index > Count) throw new COMException("Index out of range");
+				return Child<TChan>("Item", index);
+			}
+		}
+	}
+
+	/// <summary>An input channel: its connector and impedance are kept; its ranges are fixed.</summary>
+	public class HostInpChannel : HostObject
+	{
+		public dynamic Connector { get; set; } = Unset.Value;
+		public double Impedance { get; set; }
+
+		/// <summary>The ranges in peak volts, 1-2-5 from 10 mV to 10 V.</summary>
+		public double[] Ranges
+		{
+			get { return new double[] { 0.01, 0.02, 0.05, 0.1, 0.2, 0.5, 1, 2, 5, 10 }; }
+		}
+
+		/// <summary>The smallest range that holds the argument, or the largest range.</summary>
+		public double RangeNearest(double range)
+		{
+			double[] ranges = Ranges;
+			foreach (double r in ranges) if (r >= range) return r;
+			return ranges[ranges.Length - 1];
+		}
+
+		public void SetConnectorImpedance(dynamic connector, double impedance)
+		{
+			Connector = connector;
+			Impedance = impedance;
+		}
+	}
+
+	/// <summary>The display's traces: as many as the layout shows.</summary>
+	public class HostTraces : HostObject
+	{
+		// Traces shown by each layout, in the order of the library's Traces.LayoutType.
+		private static readonly int[] LayoutTraces = { 1, 2, 4, 4, 3, 6, 6, 6 };
+
+		public dynamic Layout { get; set; } = Unset.Value;
+
+		public int Count { get { return LayoutTraces[(int)Layout]; } }
+	}
+
+	/// <summary>
+	/// The display: a font object per font type, colours per colour type and trace, and the user
+	/// colour map, MapUserColor(0) .. MapUserColor(MapUserColorCount - 1).
+	/// </summary>
+	public class HostDisplay : HostObject
+	{
+		public int MapUserColorCount { get; set; }
+
+		/// <summary>Each font type has its own font object, edited in place by its users.</summary>
+		public global::stdole.IFont get_Font(object what)
+		{
+			global::stdole.IFont font = GetSetting<global::stdole.IFont>("Font", what);
+			if (font == null) { font = new global::stdole.StdFont(); SetSetting("Font", font, what); }
+			return font;
+		}
+
+		/// <summary>A colour is by trace once it has been set for a trace other than 0.</summary>
+		public bool get_IsColorByTrace(object what) { return GetSetting<bool>("IsColorByTrace", what); }
+
+		public int get_Color(object what, short trace) { return GetSetting<int>("Color", what, trace); }
+
+		public void set_Color(object what, short trace, int color)
+		{
+			SetSetting("Color", color, what, trace);
+			if (trace != 0) SetSetting("IsColorByTrace", true, what);
+		}
+
+		public int get_MapUserColor(short index) { return GetSetting<int>("MapUserColor", index); }
+
+		public void set_MapUserColor(short index, int color) { SetSetting("MapUserColor", color, index); }
+
+		public int[] get_MapUserColorData(int format)
+		{
+			return Enumerable.Range(0, MapUserColorCount).Select(i => get_MapUserColor((short)i)).ToArray();
+		}
+
+		public void MapUserColorDataSet(ref object colors)
+		{
+			object[] values = (object[])colors;
+			for (int i = 0; i < values.Length; i++) set_MapUserColor((short)i, Convert.ToInt32(values[i]));
+			MapUserColorCount = values.Length;
+		}
+
+		public void SaveMapUserColorFile(string fileName)
+		{
+			System.IO.File.WriteAllLines(fileName, get_MapUserColorData(0).Select(c => c.ToString()));
+		}
+
+		public void RecallMapUserColorFile(string fileName)
+		{
+			object colors = System.IO.File.ReadAllLines(fileName).Select(l => (object)int.Parse(l)).ToArray();
+			MapUserColorDataSet(ref colors);
+		}
+	}
+
+	/// <summary>The syntax check: the 1-based position of the first unbalanced bracket or quote, 0 when none.</summary>
+	public static class Syntax
+	{
+		public static int ErrorPos(string text)
+		{
+			Stack<int> open = new Stack<int>();
+			int quote = -1;
+			for (int i = 0; i < (text ?? "").Length; i++)
+			{
+				char c = text[i];
+				if (c == '"') quote = quote < 0 ? i : -1;
+				else if (quote >= 0) continue;
+				else if (c == '(') open.Push(i);
+				else if (c == ')' && open.Count == 0) return i + 1;
+				else if (c == ')') open.Pop();
+			}
+			if (quote >= 0) return quote + 1;
+			return open.Count > 0 ? open.Peek() + 1 : 0;
+		}
+	}
+
+	/// <summary>The macros, named from "Macro"; CheckSyntax fails at a syntax error.</summary>
+	public class HostMacros<TMacro> : HostCollection<TMacro> where TMacro : HostObject, new()
+	{
+		protected HostMacros(Action<TMacro, string> setName) : base("Macro", setName, null) { }
+
+		public TMacro NewMacro() { return Add(); }
+
+		public void CheckSyntax(ref string code)
+		{
+			int pos = Syntax.ErrorPos(code);
+			if (pos > 0) throw new COMException("Syntax error at position " + pos);
+		}
+	}
+
+	/// <summary>A macro's picture: a bitmap as wide as the macro's code is long (at least 1).</summary>
+	public abstract class HostPicture : HostObject
+	{
+		protected abstract string MacroCode { get; }
+
+		public void SaveAsFile(IntPtr file, bool saveMemCopy, out int size)
+		{
+			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Math.Max(1, (MacroCode ?? "").Length), 1))
+			using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
+			using (System.IO.FileStream stream = new System.IO.FileStream(new Microsoft.Win32.SafeHandles.SafeFileHandle(file, false), System.IO.FileAccess.Write))
+			{
+				bitmap.Save(bytes, System.Drawing.Imaging.ImageFormat.Bmp);
+				bytes.WriteTo(stream);
+				size = (int)bytes.Length;
+			}
+		}
+	}
+
+	/// <summary>The math functions, named from "MathFunc"; CheckSyntax keeps the position of a syntax error.</summary>
+	public class HostMathFuncs<TFunc> : HostCollection<TFunc> where TFunc : HostObject, new()
+	{
+		protected HostMathFuncs(Action<TFunc, string> setName) : base("MathFunc", setName, null) { }
+
+		public TFunc NewMathFunc() { return Add(); }
+
+		public void CheckSyntax(string text) { SyntaxErrorPos = Syntax.ErrorPos(text); }
+
+		public int SyntaxErrorPos { get; private set; }
 	}
 
 	/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Agilent.Vsa.Instrument;
@@ -139,10 +140,16 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(2e6, freq.Span);
 			freq.Center = 5e6;
 			Assert.Equal(4e6, freq.StartFreq);
+			Assert.Equal(new[] { 1, 4e6, 6e6, 3e3 }, new[] { freq.BandCount, freq.BandStart(1), freq.BandStop(1), freq.ResBWNearest(5e3) });
 
 			InpChannel chan = _meas.Inputs.InpChannels[1];
 			chan.Range = 0.5;
 			Assert.Equal(0.5, _meas.Inputs.InpChannels[1].Range);
+			chan.SetConnectorImpedance(InpChannel.ChanConnectorType.Bal, 75);
+			Assert.Equal(new[] { 75, 0.5, 10 }, new[] { chan.Impedance, chan.RangeNearest(0.3), chan.Ranges.Max() });
+			_meas.Inputs.ChannelConfig = Inputs.ChannelConfigType.Two;
+			_app.Display.Traces.Layout = Traces.LayoutType.Quad4;
+			Assert.Equal(new[] { 2, 4 }, new[] { _meas.Inputs.InpChannels.Cast<InpChannel>().Count(), _app.Display.Traces.Cast<Trace>().Count() });
 
 			Trigger trigger = _meas.Inputs.Trigger;
 			trigger.Level = 0.25;
@@ -169,6 +176,13 @@ namespace Agilent.Vsa.Instrument.Tests
 			Color red = Color.FromArgb(255, 0, 0);
 			display.Color(Display.ColorType.DataBack, 1, red);
 			Assert.Equal(red.ToArgb(), display.Color(Display.ColorType.DataBack, 1).ToArgb());
+			Assert.True(display.IsColorByTrace(Display.ColorType.DataBack));
+			display.MapUserColorDataSet(new[] { red, Color.Blue });
+			Assert.Equal(Color.Blue.ToArgb(), display.MapUserColorData[1].ToArgb());
+			using (Font font = new Font(FontFamily.GenericMonospace, 12))
+			using (display.Font(Display.FontType.Marker, font))
+			using (Font read = display.Font(Display.FontType.Marker))
+				Assert.Equal(12f, read.Size);
 		}
 
 		[Fact]
@@ -226,6 +240,9 @@ namespace Agilent.Vsa.Instrument.Tests
 			macro.Code = "x = 1";
 			Assert.Equal(1, macros.Count);
 			Assert.Equal("x = 1", macros.Item("sweep").Code);
+			using (Image picture = macro.Picture)
+				Assert.Equal(5, picture.Width);
+			Assert.Throws<COMException>(() => macros.CheckSyntax("f(1"));
 			macro.Remove();
 			Assert.Equal(0, macros.Count);
 
@@ -236,6 +253,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			func.Text = "2 * x";
 			Assert.Equal("2 * x", funcs.Item("twice").Text);
 			Assert.Equal("twice", funcs.Item(1).Name);
+			funcs.CheckSyntax("2 * (x");
+			Assert.Equal(5, funcs.SyntaxErrorPos);
 			funcs.RemoveAll();
 			Assert.Equal(0, funcs.Count);
 			Assert.Null(funcs.Item("twice"));
