@@ -1,8 +1,9 @@
 // Stand-in for the analyzer host program's scalar COM type library (spelled AgtVsaScalar and
 // TallalorVsaScalar in the code): the measurement's status register, trace data computed from
-// the frequency settings, collections that keep their macros and math functions, and a licence
-// without options. What the vector host's stand-in does too (the display, traces, inputs, macros
-// and math functions) is shared with it (StandIn.cs).
+// the frequency settings, the spectrogram's scans of it, collections that keep their macros and
+// math functions, and a licence without options. What the vector host's stand-in does too (the
+// display, traces, spectrogram, inputs, macros and math functions) is shared with it
+// (StandIn.cs).
 using System;
 using System.Linq;
 using Agilent.Vsa.StandIn;
@@ -67,6 +68,56 @@ namespace Agilent.Vsa.AgtVsaScalar
 
 	public partial class Display : HostDisplay
 	{
+	}
+
+	/// <summary>One scan per record, 1 / ResBW long; the indexed properties below read it.</summary>
+	public partial class Spectrogram : HostSpectrogram<ColorMapType>
+	{
+		protected override HostMeasurement Measurement { get { return Up<Application>().Measurement; } }
+
+		protected override double ScanTime { get { return 1 / Up<Application>().Measurement.Frequency.ResBW; } }
+
+		protected override double[] TraceData { get { return Up<Trace>().get_RawData(0); } }
+	}
+
+	public class DataAtScanCollection : HostObject
+	{
+		public double[] this[int a0, short a1] { get { return Up<Spectrogram>().get_DataAtScan(a0, a1); } }
+	}
+
+	public class TimeAtScanCollection : HostObject
+	{
+		public double this[int a0] { get { return Up<Spectrogram>().get_TimeAtScan(a0); } }
+	}
+
+	public class ScanAtTimeCollection : HostObject
+	{
+		public int this[double a0] { get { return Up<Spectrogram>().get_ScanAtTime(a0); } }
+	}
+
+	public class ScanAtTimeAfterScanCollection : HostObject
+	{
+		public int this[double a0, int a1] { get { return Up<Spectrogram>().get_ScanAtTimeAfterScan(a0, a1); } }
+	}
+
+	public class ScanAtTimeTraceCollection : HostObject
+	{
+		public int this[double a0] { get { return Up<Spectrogram>().get_ScanAtTimeTrace(a0); } }
+	}
+
+	public class DurationScansCollection : HostObject
+	{
+		public double this[int a0, int a1] { get { return Up<Spectrogram>().get_DurationScans(a0, a1); } }
+	}
+
+	public class ScansDurationCollection : HostObject
+	{
+		public int this[int a0, double a1] { get { return Up<Spectrogram>().get_ScansDuration(a0, a1); } }
+	}
+
+	public class MapColorDataCollection : HostObject
+	{
+		public double[] this[short a0] { get { return Up<Spectrogram>().get_MapColorData(a0); } }
 	}
 
 	public partial class Inputs : HostInputs

@@ -64,10 +64,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool UseExtConverter { get; set; }
 	}
 	public enum ColorMapType {  }
-	public partial class DataAtScanCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double[] this[int a0, short a1] { get { return GetSetting<double[]>("Item", a0, a1); } }
-	}
 	public partial class DataCollection : global::Agilent.Vsa.StandIn.HostObject
 	{
 	}
@@ -82,10 +78,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public void SaveFile(string a0) { }
 		public bool StatusVisible { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Traces Traces { get { return Child(ref _Traces); } set { _Traces = value; } } private global::Agilent.Vsa.AgtVsaScalar.Traces _Traces;
-	}
-	public partial class DurationScansCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double this[int a0, int a1] { get { return GetSetting<double>("Item", a0, a1); } }
 	}
 	public partial class Frequency
 	{
@@ -158,10 +150,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	public partial class Macros
 	{
 		public void Reset() { }
-	}
-	public partial class MapColorDataCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double[] this[short a0] { get { return GetSetting<double[]>("Item", a0); } }
 	}
 	public partial class Marker : global::Agilent.Vsa.StandIn.HostObject
 	{
@@ -247,51 +235,24 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public string this[short a0] { get { return GetSetting<string>("Item", a0); } }
 	}
-	public partial class ScanAtTimeAfterScanCollection : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Spectrogram
 	{
-		public int this[double a0, int a1] { get { return GetSetting<int>("Item", a0, a1); } }
-	}
-	public partial class ScanAtTimeCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[double a0] { get { return GetSetting<int>("Item", a0); } }
-	}
-	public partial class ScanAtTimeTraceCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[double a0] { get { return GetSetting<int>("Item", a0); } }
-	}
-	public partial class ScansDurationCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[int a0, double a1] { get { return GetSetting<int>("Item", a0, a1); } }
-	}
-	public partial class Spectrogram : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int ColorCount { get; set; }
-		public global::Agilent.Vsa.AgtVsaScalar.ColorMapType ColorMap { get; set; }
-		public int Count { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.DataAtScanCollection DataAtScan { get { return Child(ref _DataAtScan); } set { _DataAtScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.DataAtScanCollection _DataAtScan;
 		public global::Agilent.Vsa.AgtVsaScalar.DurationScansCollection DurationScans { get { return Child(ref _DurationScans); } set { _DurationScans = value; } } private global::Agilent.Vsa.AgtVsaScalar.DurationScansCollection _DurationScans;
 		public double Enhance { get; set; }
-		public int First { get; set; }
 		public int FirstOnTrace { get; set; }
 		public double Height { get; set; }
 		public int HeightOnTrace { get; set; }
 		public bool IsFirstAuto { get; set; }
 		public bool IsHeightAuto { get; set; }
-		public int Last { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.MapColorDataCollection MapColorData { get { return Child(ref _MapColorData); } set { _MapColorData = value; } } private global::Agilent.Vsa.AgtVsaScalar.MapColorDataCollection _MapColorData;
-		public int MaxCount { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeCollection ScanAtTime { get { return Child(ref _ScanAtTime); } set { _ScanAtTime = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeCollection _ScanAtTime;
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeAfterScanCollection ScanAtTimeAfterScan { get { return Child(ref _ScanAtTimeAfterScan); } set { _ScanAtTimeAfterScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeAfterScanCollection _ScanAtTimeAfterScan;
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeTraceCollection ScanAtTimeTrace { get { return Child(ref _ScanAtTimeTrace); } set { _ScanAtTimeTrace = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeTraceCollection _ScanAtTimeTrace;
 		public global::Agilent.Vsa.AgtVsaScalar.ScansDurationCollection ScansDuration { get { return Child(ref _ScansDuration); } set { _ScansDuration = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScansDurationCollection _ScansDuration;
-		public int ScansOnTrace { get; set; }
 		public double Threshold { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.TimeAtScanCollection TimeAtScan { get { return Child(ref _TimeAtScan); } set { _TimeAtScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.TimeAtScanCollection _TimeAtScan;
 		public bool Visible { get; set; }
-	}
-	public partial class TimeAtScanCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double this[int a0] { get { return GetSetting<double>("Item", a0); } }
 	}
 	public partial class Trace : global::Agilent.Vsa.StandIn.HostObject
 	{

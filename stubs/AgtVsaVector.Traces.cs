@@ -1,7 +1,7 @@
 // Stand-in for the analyzer host program's vector COM type library (spelled AgtVsaVector and
 // TallalorVsaVector in the code): trace data computed from the measurement's settings, and the
-// markers and spectrogram that read it. The traces and the display are shared with the scalar
-// host (StandIn.cs).
+// markers and spectrogram that read it. The traces, the spectrogram's scans and the display are
+// shared with the scalar host (StandIn.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -119,16 +119,14 @@ namespace Agilent.Vsa.AgtVsaVector
 		}
 	}
 
-	public partial class _Spectrogram
+	public partial class _Spectrogram : global::Agilent.Vsa.StandIn.HostSpectrogram<VsaColorMap>
 	{
-		/// <summary>One scan per time record, each Time.MainLen long.</summary>
-		private double ScanTime { get { return Up<Application>().Measurement.Time.MainLen; } }
+		protected override global::Agilent.Vsa.StandIn.HostMeasurement Measurement { get { return Up<Application>().Measurement; } }
 
-		public double[] get_DataAtScan(int a0, short a1) { return Up<_Trace>().YValues(); }
-		public double get_TimeAtScan(int a0) { return a0 * ScanTime; }
-		public int get_ScanAtTime(double a0) { return (int)Math.Round(a0 / ScanTime); }
-		public double get_DurationScans(int a0, int a1) { return a1 * ScanTime; }
-		public int get_ScansDuration(int a0, double a1) { return (int)Math.Round(a1 / ScanTime); }
+		/// <summary>One scan per time record, each Time.MainLen long.</summary>
+		protected override double ScanTime { get { return Up<Application>().Measurement.Time.MainLen; } }
+
+		protected override double[] TraceData { get { return Up<_Trace>().YValues(); } }
 	}
 
 	public partial class DataReg : global::Agilent.Vsa.StandIn.HostDataReg

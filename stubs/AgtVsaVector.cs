@@ -234,24 +234,14 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.VsaSourceStyle Style { get; set; }
 		public bool TrackFrequency { get; set; }
 	}
-	public partial class _Spectrogram : global::Agilent.Vsa.StandIn.HostObject
+	public partial class _Spectrogram
 	{
-		public int ColorCount { get; set; }
-		public global::Agilent.Vsa.AgtVsaVector.VsaColorMap ColorMap { get; set; }
-		public int Count { get; set; }
 		public double Enhance { get; set; }
-		public int First { get; set; }
 		public int FirstOnTrace { get; set; }
-		public double[] get_MapColorData(short a0) { throw new System.NotImplementedException(); }
-		public int get_ScanAtTimeAfterScan(double a0, int a1) { throw new System.NotImplementedException(); }
-		public int get_ScanAtTimeTrace(double a0) { throw new System.NotImplementedException(); }
 		public double Height { get; set; }
 		public int HeightOnTrace { get; set; }
 		public bool IsFirstAuto { get; set; }
 		public bool IsHeightAuto { get; set; }
-		public int Last { get; set; }
-		public int MaxCount { get; set; }
-		public int ScansOnTrace { get; set; }
 		public double Threshold { get; set; }
 		public bool Visible { get; set; }
 	}

@@ -360,6 +360,67 @@ namespace Agilent.Vsa.StandIn
 		}
 	}
 
+	/// <summary>
+	/// A trace's spectrogram: a scan of the trace's data per measurement run, ScanTime long, of
+	/// which the last MaxCount are kept, numbered from 0 (the oldest). Its colours are the display's
+	/// user map, or a built-in map of MapColors colours.
+	/// </summary>
+	public abstract class HostSpectrogram<TMap> : HostObject where TMap : struct
+	{
+		// ColorMap values, as the library's Spectrogram.ColorMapType numbers them.
+		private const int GreyNormal = 2, User = 4;
+		private const int MapColors = 16;
+
+		protected abstract HostMeasurement Measurement { get; }
+
+		/// <summary>The length of one scan in seconds.</summary>
+		protected abstract double ScanTime { get; }
+
+		protected abstract double[] TraceData { get; }
+
+		public TMap ColorMap { get; set; }
+		public int MaxCount { get; set; }
+		public int First { get; set; }
+
+		public int Count { get { return Math.Min(Measurement.Runs, MaxCount); } }
+
+		public int Last { get { return Count - 1; } }
+
+		/// <summary>The trace shows every scan kept.</summary>
+		public int ScansOnTrace { get { return Count; } }
+
+		public double[] get_DataAtScan(int scan, short format) { return TraceData; }
+		public double get_TimeAtScan(int scan) { return scan * ScanTime; }
+		public int get_ScanAtTime(double sec) { return (int)Math.Round(sec / ScanTime); }
+		public int get_ScanAtTimeAfterScan(double sec, int firstScan) { return firstScan + get_ScanAtTime(sec); }
+
+		/// <summary>Time on the trace counts from its first scan shown, First.</summary>
+		public int get_ScanAtTimeTrace(double sec) { return First + get_ScanAtTime(sec); }
+
+		public double get_DurationScans(int firstScan, int numScans) { return numScans * ScanTime; }
+		public int get_ScansDuration(int firstScan, double duration) { return get_ScanAtTime(duration); }
+
+		public int ColorCount
+		{
+			get { return Convert.ToInt32(ColorMap) == User ? Up<HostDisplay>().MapUserColorCount : MapColors; }
+		}
+
+		/// <summary>
+		/// The map's colours as ARGB numbers: the user map, or blue to red (colour) or black to white
+		/// (grey) in ColorCount steps, the other way round for a reverse map.
+		/// </summary>
+		public double[] get_MapColorData(short format)
+		{
+			int map = Convert.ToInt32(ColorMap), n = ColorCount;
+			if (map == User) return Up<HostDisplay>().get_MapUserColorData(0).Select(c => (double)c).ToArray();
+			return Enumerable.Range(0, n).Select(i =>
+			{
+				int level = 255 * (map % 2 == 0 ? i : n - 1 - i) / (n - 1);
+				return (double)(unchecked((int)0xFF000000) | (map < GreyNormal ? level << 16 | 255 - level : level * 0x10101));
+			}).ToArray();
+		}
+	}
+
 	/// <summary>The syntax check: the 1-based position of the first unbalanced bracket or quote, 0 when none.</summary>
 	public static class Syntax
 	{
@@ -603,6 +664,9 @@ namespace Agilent.Vsa.StandIn
 		protected abstract int StatusValue { get; }
 		protected abstract int TriggerStyle { get; }
 
+		/// <summary>The runs measured to the end.</summary>
+		public int Runs { get; private set; }
+
 		public void Start()
 		{
 			UpdateStatus(MeasDone | WaitTrig, Measuring | Acquiring);
@@ -611,6 +675,7 @@ namespace Agilent.Vsa.StandIn
 				UpdateStatus(Acquiring, WaitTrig);
 				return;
 			}
+			Runs++;
 			UpdateStatus(Measuring | Acquiring, MeasDone);
 		}
 

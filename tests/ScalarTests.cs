@@ -220,6 +220,21 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(0.0, _app.Display.Traces[1].Marker.BandPowerLeft);
 			Assert.Equal(0.5, _app.Display.Traces[2].Spectrogram.Threshold);
 			Assert.Equal(0.0, _app.Display.Traces[1].Spectrogram.Threshold);
+
+			// A scan per run, 1 / ResBW long; MaxCount of them are kept.
+			_meas.Frequency.ResBW = 1e3;
+			_meas.Start();
+			_meas.Start();
+			Spectrogram spectrogram = trace.Spectrogram;
+			spectrogram.MaxCount = 2;
+			spectrogram.First = 1;
+			Assert.Equal(new[] { 2, 1, 2, 5, 7, 6, 3 }, new[] { spectrogram.Count, spectrogram.Last, spectrogram.ScansOnTrace, spectrogram.ScanAtTime(5e-3),
+				spectrogram.ScanAtTimeAfterScan(5e-3, 2), spectrogram.ScanAtTimeTrace(5e-3), spectrogram.ScansDuration(0, 3e-3) });
+			Assert.Equal(new[] { 5e-3, 3e-3 }, new[] { spectrogram.TimeAtScan(5), spectrogram.DurationScans(0, 3) });
+			Assert.Equal(trace.RawData, spectrogram.DataAtScan(1));
+			_app.Display.MapUserColorDataSet(new[] { Color.Red });
+			spectrogram.ColorMap = Spectrogram.ColorMapType.User;
+			Assert.Equal(new double[] { Color.Red.ToArgb() }, spectrogram.MapColorData);
 		}
 
 		[Fact]

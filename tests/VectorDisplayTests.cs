@@ -179,6 +179,17 @@ namespace Agilent.Vsa.Instrument.Tests
 				Assert.Equal(3e-3, spectrogram.DurationScans(2, 3), 12);
 				Assert.Equal(3, spectrogram.ScansDuration(2, 3e-3));
 				Assert.Equal(11, spectrogram.DataAtScan(1).Length);
+				spectrogram.First = 1;
+				Assert.Equal(new[] { 7, 6 }, new[] { spectrogram.ScanAtTimeAfterScan(5e-3, 2), spectrogram.ScanAtTimeTrace(5e-3) });
+
+				// Three runs in all, of which MaxCount are kept.
+				app.Measurement.Start();
+				app.Measurement.Start();
+				spectrogram.MaxCount = 2;
+				Assert.Equal(new[] { 2, 1, 2 }, new[] { spectrogram.Count, spectrogram.Last, spectrogram.ScansOnTrace });
+				app.Display.MapUserColorDataSet(new[] { Color.Red, Color.Blue });
+				spectrogram.ColorMap = Spectrogram.ColorMapType.User;
+				Assert.Equal(new double[] { Color.Red.ToArgb(), Color.Blue.ToArgb() }, spectrogram.MapColorData);
 			}
 			finally { ((IDisposable)app).Dispose(); }
 		}
