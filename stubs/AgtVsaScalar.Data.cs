@@ -2,7 +2,7 @@
 // TallalorVsaScalar in the code): the measurement's status register, trace data computed from
 // the frequency settings, the spectrogram's scans of it, collections that keep their macros and
 // math functions, and a licence without options. What the vector host's stand-in does too (the
-// display, traces, spectrogram, inputs, macros and math functions) is shared with it
+// display, traces, spectrogram, inputs, hardware, macros and math functions) is shared with it
 // (StandIn.cs).
 using System;
 using System.Linq;
@@ -129,6 +129,10 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 
 	public partial class InpChannel : HostInpChannel
+	{
+	}
+
+	public partial class Hardware : HostHardware
 	{
 	}
 

@@ -94,27 +94,14 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool StepAuto { get; set; }
 		public dynamic Window { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
-	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Hardware
 	{
-		public string get_Address(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_DefaultAddress(bool a0, dynamic a1, short a2) { throw new System.NotImplementedException(); }
-		public string get_DriverRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
 		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
 		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
-		public string get_FirmwareRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_Model(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public object get_Parameter(dynamic a0, short a1, string a2) { return GetSetting<object>("Parameter", a0, a1, a2); }
-		public object get_ParameterNames(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SavedAddress(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SerialNumber(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public bool SaveAddresses { get; set; }
-		public bool SelectDefault { get; set; }
 		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
 		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
 		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
-		public void set_Parameter(dynamic a0, short a1, string a2, object a3) { SetSetting("Parameter", a3, a0, a1, a2); }
-		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }
 	}
 	public partial class InpChannel

@@ -1,8 +1,8 @@
 // Part of the stand-in for the host program's vector COM type library: the application's host
 // collections (arb sources, macros, math functions, limit tests and lines) kept in the shared
-// HostCollection, limit line points and files, recording length, calibration and hardware
-// settings read back per channel, and the licence answers of a host without options. The macros,
-// math functions and their syntax checks and the macro pictures are shared with the scalar host
+// HostCollection, limit line points and files, recording length, calibration settings read back
+// per channel, and the licence answers of a host without options. The macros, math functions and
+// their syntax checks, the macro pictures and the hardware are shared with the scalar host
 // (StandIn.cs).
 using System;
 using System.Collections;
@@ -53,44 +53,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public void set_EqualizeChanDataReg(short chan, short register) { SetSetting("EqualizeChanDataReg", (int)register, chan); }
 	}
 
-	/// <summary>Addresses per module type and channel (from 1); no hardware answers, so the rest reads back empty.</summary>
-	public partial class Hardware
+	public partial class Hardware : HostHardware
 	{
-		public void SetAddressesMultiChan(string[] adc, string[] converter, string[] input, string source)
-		{
-			string[][] byModule = { adc, converter, input };
-			for (int hw = 0; hw < byModule.Length; hw++)
-				for (int i = 0; i < byModule[hw].Length; i++) SetSetting("Address", byModule[hw][i], (HardwareModuleType)hw, (short)(i + 1));
-			SetSetting("Address", source, (HardwareModuleType)3, (short)1);
-			if (SaveAddresses)
-				for (int hw = 0; hw <= 3; hw++)
-					for (short chan = 1; chan <= Math.Max(1, adc.Length); chan++)
-						SetSetting("SavedAddress", get_Address((HardwareModuleType)hw, chan), (HardwareModuleType)hw, chan);
-		}
-
-		public string get_Address(HardwareModuleType hw, short chan) { return GetSetting<string>("Address", hw, chan) ?? ""; }
-		public string get_SavedAddress(HardwareModuleType hw, short chan) { return GetSetting<string>("SavedAddress", hw, chan) ?? ""; }
-		public string get_DefaultAddress(bool simulate, HardwareModuleType hw, short chan) { return ""; }
-		public string get_Model(HardwareModuleType hw, short chan) { return ""; }
-		public string get_SerialNumber(HardwareModuleType hw, short chan) { return ""; }
-		public string get_DriverRev(HardwareModuleType hw, short chan) { return ""; }
-		public string get_FirmwareRev(HardwareModuleType hw, short chan) { return ""; }
-
-		public object get_Parameter(HardwareModuleType hw, short chan, string name) { return GetSetting<object>("Parameter", hw, chan, name); }
-
-		public void set_Parameter(HardwareModuleType hw, short chan, string name, object value)
-		{
-			List<string> names = GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>();
-			if (!names.Contains(name)) names.Add(name);
-			SetSetting("ParameterNames", names, hw, chan);
-			SetSetting("Parameter", value, hw, chan, name);
-		}
-
-		/// <summary>The names of the parameters set on the module.</summary>
-		public object get_ParameterNames(HardwareModuleType hw, short chan)
-		{
-			return (GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>()).ToArray();
-		}
 	}
 
 	/// <summary>A host without options: none is enabled and no key is accepted.</summary>

@@ -1082,13 +1082,11 @@ namespace Agilent.Vsa.AgtVsaVector
 		public global::Agilent.Vsa.AgtVsaVector.measFreqWindowType Window { get; set; }
 		public bool Zoom { get; set; }
 	}
-	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Hardware
 	{
 		public bool get_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
 		public double get_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
 		public bool get_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
-		public bool SaveAddresses { get; set; }
-		public bool SelectDefault { get; set; }
 		public void set_EnableRefLock(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
 		public void set_ExtRefFreq(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
 		public void set_ExtRefMaster(global::Agilent.Vsa.AgtVsaVector.HardwareModuleType a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }

@@ -421,6 +421,61 @@ namespace Agilent.Vsa.StandIn
 		}
 	}
 
+	/// <summary>
+	/// The hardware: the addresses given per module type and channel (from 1), and the names of
+	/// the parameters set per module. No hardware answers, so the rest reads back empty.
+	/// </summary>
+	public class HostHardware : HostObject
+	{
+		public bool SaveAddresses { get; set; }
+		public bool SelectDefault { get; set; }
+
+		/// <summary>
+		/// The addresses given for a module type replace all its channels; with SaveAddresses they
+		/// are saved too. Given addresses are used, so SelectDefault goes off.
+		/// </summary>
+		public void SetAddressesMultiChan(string[] adc, string[] converter, string[] input, string source)
+		{
+			string[][] byModule = { adc, converter, input, new[] { source } };
+			for (int hw = 0; hw < byModule.Length; hw++)
+			{
+				SetSetting("Address", byModule[hw], hw);
+				if (SaveAddresses) SetSetting("SavedAddress", byModule[hw], hw);
+			}
+			SelectDefault = false;
+		}
+
+		private string Address(string name, object hw, short chan)
+		{
+			string[] addresses = GetSetting<string[]>(name, Convert.ToInt32(hw));
+			return addresses != null && chan >= 1 && chan <= addresses.Length ? addresses[chan - 1] ?? "" : "";
+		}
+
+		public string get_Address(object hw, short chan) { return Address("Address", hw, chan); }
+		public string get_SavedAddress(object hw, short chan) { return Address("SavedAddress", hw, chan); }
+		public string get_DefaultAddress(bool simulate, object hw, short chan) { return ""; }
+		public string get_Model(object hw, short chan) { return ""; }
+		public string get_SerialNumber(object hw, short chan) { return ""; }
+		public string get_DriverRev(object hw, short chan) { return ""; }
+		public string get_FirmwareRev(object hw, short chan) { return ""; }
+
+		public object get_Parameter(object hw, short chan, string name) { return GetSetting<object>("Parameter", hw, chan, name); }
+
+		public void set_Parameter(object hw, short chan, string name, object value)
+		{
+			List<string> names = GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>();
+			if (!names.Contains(name)) names.Add(name);
+			SetSetting("ParameterNames", names, hw, chan);
+			SetSetting("Parameter", value, hw, chan, name);
+		}
+
+		/// <summary>The names of the parameters set on the module.</summary>
+		public object get_ParameterNames(object hw, short chan)
+		{
+			return (GetSetting<List<string>>("ParameterNames", hw, chan) ?? new List<string>()).ToArray();
+		}
+	}
+
 	/// <summary>The syntax check: the 1-based position of the first unbalanced bracket or quote, 0 when none.</summary>
 	public static class Syntax
 	{

@@ -169,6 +169,13 @@ namespace Agilent.Vsa.Instrument.Tests
 			Hardware hw = _meas.Hardware;
 			hw.ExtRefFreq(Hardware.ModuleType.Adc, 1, 10e6);
 			Assert.Equal(10e6, hw.ExtRefFreq(Hardware.ModuleType.Adc, 1));
+			hw.SaveAddresses = true;
+			hw.SetAddressesEx("a1", "a2", "c", "i", "s");
+			InstrumentUtils utils = new InstrumentUtils(_app);
+			Assert.Equal("a1,a2;c;i;s;", utils.Addresses);
+			Assert.Equal(new[] { "a2", ";;;;", ";;;;" }, new[] { hw.SavedAddress(Hardware.ModuleType.Adc, 2), utils.HardwareModels, utils.HardwareSerialNumbers });
+			hw.Parameter(Hardware.ModuleType.Adc, 1, "Gain", 2.0);
+			Assert.Equal(new[] { "Gain" }, hw.ParameterNames(Hardware.ModuleType.Adc, 1));
 
 			Display display = _app.Display;
 			display.MenuVisible = true;

@@ -338,6 +338,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			utils.Addresses = "";
 			Assert.True(Meas.Hardware.SelectDefault);
 			Assert.Equal("", utils.CurrentHardware);
+			utils.Addresses = "b1;c2;i2;s2";
+			Assert.Equal("b1;c2;i2;s2;", utils.CurrentHardware);
 
 			string cal = "CrtnEnable=False;Gain1=2.5;EqualizeChanDataReg1=3;EqualizeChanInvert1=True;Delay2=1E-09;MirrorFreq=True;ExtConverterCF=2000000000";
 			utils.Calibration = cal;
