@@ -64,102 +64,58 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool UseExtConverter { get; set; }
 	}
 	public enum ColorMapType {  }
-	public partial class DataAtScanCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double[] this[int a0, short a1] { get { return GetSetting<double[]>("Item", a0, a1); } }
-	}
 	public partial class DataCollection : global::Agilent.Vsa.StandIn.HostObject
 	{
 	}
-	public partial class Display : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Display
 	{
 		public int ColorCount { get; set; }
 		public void Default() { }
 		public void DefaultMapUserColor() { }
-		public int get_Color(dynamic a0, short a1) { return GetSetting<int>("Color", a0, a1); }
-		public global::stdole.IFont get_Font(dynamic a0) { throw new System.NotImplementedException(); }
-		public bool get_IsColorByTrace(dynamic a0) { throw new System.NotImplementedException(); }
-		public int get_MapUserColor(short a0) { return GetSetting<int>("MapUserColor", a0); }
-		public int[] get_MapUserColorData(short a0) { throw new System.NotImplementedException(); }
-		public int MapUserColorCount { get; set; }
-		public void MapUserColorDataSet(ref object a0) { }
 		public int MapUserColorMaxCount { get; set; }
 		public bool MenuVisible { get; set; }
 		public void RecallFile(string a0) { }
-		public void RecallMapUserColorFile(string a0) { }
 		public void SaveFile(string a0) { }
-		public void SaveMapUserColorFile(string a0) { }
-		public void set_Color(dynamic a0, short a1, int a2) { SetSetting("Color", a2, a0, a1); }
-		public void set_MapUserColor(short a0, int a1) { SetSetting("MapUserColor", a1, a0); }
 		public bool StatusVisible { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Traces Traces { get { return Child(ref _Traces); } set { _Traces = value; } } private global::Agilent.Vsa.AgtVsaScalar.Traces _Traces;
-	}
-	public partial class DurationScansCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double this[int a0, int a1] { get { return GetSetting<double>("Item", a0, a1); } }
 	}
 	public partial class Frequency
 	{
 		public int Band { get; set; }
-		public int BandCount { get; set; }
 		public void DefaultSpan() { }
-		public double get_BandStart(short a0) { throw new System.NotImplementedException(); }
-		public double get_BandStop(short a0) { throw new System.NotImplementedException(); }
 		public int Points { get; set; }
 		public bool PointsIsDisplay { get; set; }
 		public double ResBW { get; set; }
 		public bool ResBWArbitrary { get; set; }
 		public dynamic ResBWCouple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public double ResBWNearest(double a0) { throw new System.NotImplementedException(); }
 		public bool SignalTrack { get; set; }
 		public int SignalTrackChannel { get; set; }
 		public double Step { get; set; }
 		public bool StepAuto { get; set; }
 		public dynamic Window { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 	}
-	public partial class Hardware : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Hardware
 	{
-		public string get_Address(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_DefaultAddress(bool a0, dynamic a1, short a2) { throw new System.NotImplementedException(); }
-		public string get_DriverRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
 		public bool get_EnableRefLock(dynamic a0, short a1) { return GetSetting<bool>("EnableRefLock", a0, a1); }
 		public double get_ExtRefFreq(dynamic a0, short a1) { return GetSetting<double>("ExtRefFreq", a0, a1); }
 		public bool get_ExtRefMaster(dynamic a0, short a1) { return GetSetting<bool>("ExtRefMaster", a0, a1); }
-		public string get_FirmwareRev(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_Model(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public object get_Parameter(dynamic a0, short a1, string a2) { return GetSetting<object>("Parameter", a0, a1, a2); }
-		public object get_ParameterNames(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SavedAddress(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public string get_SerialNumber(dynamic a0, short a1) { throw new System.NotImplementedException(); }
-		public bool SaveAddresses { get; set; }
-		public bool SelectDefault { get; set; }
 		public void set_EnableRefLock(dynamic a0, short a1, ref bool a2) { SetSetting("EnableRefLock", a2, a0, a1); }
 		public void set_ExtRefFreq(dynamic a0, short a1, ref double a2) { SetSetting("ExtRefFreq", a2, a0, a1); }
 		public void set_ExtRefMaster(dynamic a0, short a1, ref bool a2) { SetSetting("ExtRefMaster", a2, a0, a1); }
-		public void set_Parameter(dynamic a0, short a1, string a2, object a3) { SetSetting("Parameter", a3, a0, a1, a2); }
-		public void SetAddressesMultiChan(string[] a0, string[] a1, string[] a2, string a3) { }
 		public bool Simulate { get; set; }
 	}
-	public partial class InpChannel : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannel
 	{
-		public dynamic Connector { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public dynamic Couple { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
-		public double Impedance { get; set; }
 		public double Range { get; set; }
-		public double RangeNearest(double a0) { throw new System.NotImplementedException(); }
-		public double[] Ranges { get; set; }
 		public double RefImpedance { get; set; }
 		public bool RefImpedanceIsConnector { get; set; }
-		public void SetConnectorImpedance(dynamic a0, double a1) { }
 	}
-	public partial class InpChannels : global::Agilent.Vsa.StandIn.HostObject
+	public partial class InpChannels
 	{
-		public int Count { get; set; }
-		public global::Agilent.Vsa.AgtVsaScalar.InpChannel this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.InpChannel>("Item", a0); } }
 	}
-	public partial class Inputs : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Inputs
 	{
-		public dynamic ChannelConfig { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public global::Agilent.Vsa.AgtVsaScalar.InpChannels InpChannels { get { return Child(ref _InpChannels); } set { _InpChannels = value; } } private global::Agilent.Vsa.AgtVsaScalar.InpChannels _InpChannels;
 		public global::Agilent.Vsa.AgtVsaScalar.Trigger Trigger { get { return Child(ref _Trigger); } set { _Trigger = value; } } private global::Agilent.Vsa.AgtVsaScalar.Trigger _Trigger;
 	}
@@ -180,12 +136,7 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class Macros
 	{
-		public void CheckSyntax(ref string a0) { }
 		public void Reset() { }
-	}
-	public partial class MapColorDataCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double[] this[short a0] { get { return GetSetting<double[]>("Item", a0); } }
 	}
 	public partial class Marker
 	{
@@ -230,8 +181,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 	}
 	public partial class MathFuncs
 	{
-		public void CheckSyntax(string a0) { }
-		public int SyntaxErrorPos { get; set; }
 	}
 	public partial class Measurement
 	{
@@ -253,9 +202,8 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public bool UpdateEnable { get; set; }
 	}
 	public enum MoveTo {  }
-	public partial class Picture : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Picture
 	{
-		public void SaveAsFile(System.IntPtr a0, bool a1, out int a2) { throw new System.NotImplementedException(); }
 	}
 	public enum PolarType {  }
 	public partial class RawDataInfoCollection : global::Agilent.Vsa.StandIn.HostObject
@@ -270,51 +218,24 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public string this[short a0] { get { return GetSetting<string>("Item", a0); } }
 	}
-	public partial class ScanAtTimeAfterScanCollection : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Spectrogram
 	{
-		public int this[double a0, int a1] { get { return GetSetting<int>("Item", a0, a1); } }
-	}
-	public partial class ScanAtTimeCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[double a0] { get { return GetSetting<int>("Item", a0); } }
-	}
-	public partial class ScanAtTimeTraceCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[double a0] { get { return GetSetting<int>("Item", a0); } }
-	}
-	public partial class ScansDurationCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int this[int a0, double a1] { get { return GetSetting<int>("Item", a0, a1); } }
-	}
-	public partial class Spectrogram : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public int ColorCount { get; set; }
-		public global::Agilent.Vsa.AgtVsaScalar.ColorMapType ColorMap { get; set; }
-		public int Count { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.DataAtScanCollection DataAtScan { get { return Child(ref _DataAtScan); } set { _DataAtScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.DataAtScanCollection _DataAtScan;
 		public global::Agilent.Vsa.AgtVsaScalar.DurationScansCollection DurationScans { get { return Child(ref _DurationScans); } set { _DurationScans = value; } } private global::Agilent.Vsa.AgtVsaScalar.DurationScansCollection _DurationScans;
 		public double Enhance { get; set; }
-		public int First { get; set; }
 		public int FirstOnTrace { get; set; }
 		public double Height { get; set; }
 		public int HeightOnTrace { get; set; }
 		public bool IsFirstAuto { get; set; }
 		public bool IsHeightAuto { get; set; }
-		public int Last { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.MapColorDataCollection MapColorData { get { return Child(ref _MapColorData); } set { _MapColorData = value; } } private global::Agilent.Vsa.AgtVsaScalar.MapColorDataCollection _MapColorData;
-		public int MaxCount { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeCollection ScanAtTime { get { return Child(ref _ScanAtTime); } set { _ScanAtTime = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeCollection _ScanAtTime;
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeAfterScanCollection ScanAtTimeAfterScan { get { return Child(ref _ScanAtTimeAfterScan); } set { _ScanAtTimeAfterScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeAfterScanCollection _ScanAtTimeAfterScan;
 		public global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeTraceCollection ScanAtTimeTrace { get { return Child(ref _ScanAtTimeTrace); } set { _ScanAtTimeTrace = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScanAtTimeTraceCollection _ScanAtTimeTrace;
 		public global::Agilent.Vsa.AgtVsaScalar.ScansDurationCollection ScansDuration { get { return Child(ref _ScansDuration); } set { _ScansDuration = value; } } private global::Agilent.Vsa.AgtVsaScalar.ScansDurationCollection _ScansDuration;
-		public int ScansOnTrace { get; set; }
 		public double Threshold { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.TimeAtScanCollection TimeAtScan { get { return Child(ref _TimeAtScan); } set { _TimeAtScan = value; } } private global::Agilent.Vsa.AgtVsaScalar.TimeAtScanCollection _TimeAtScan;
 		public bool Visible { get; set; }
-	}
-	public partial class TimeAtScanCollection : global::Agilent.Vsa.StandIn.HostObject
-	{
-		public double this[int a0] { get { return GetSetting<double>("Item", a0); } }
 	}
 	public partial class Trace
 	{
@@ -366,14 +287,12 @@ namespace Agilent.Vsa.AgtVsaScalar
 		public double ZLast { get; set; }
 		public int ZPoints { get; set; }
 	}
-	public partial class Traces : global::Agilent.Vsa.StandIn.HostObject
+	public partial class Traces
 	{
 		public int ActiveIndex { get; set; }
 		public bool AnnotationVisible { get; set; }
 		public void CopyMarkersToClipboard() { }
-		public int Count { get; set; }
 		public bool GridVisible { get; set; }
-		public dynamic Layout { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public void ScaleAuto() { }
 		public bool ShowAllPoints { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.Trace this[short a0] { get { return Child<global::Agilent.Vsa.AgtVsaScalar.Trace>("Item", a0); } }

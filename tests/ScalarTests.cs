@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Agilent.Vsa.Instrument;
@@ -141,10 +142,16 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(2e6, freq.Span);
 			freq.Center = 5e6;
 			Assert.Equal(4e6, freq.StartFreq);
+			Assert.Equal(new[] { 1, 4e6, 6e6, 3e3 }, new[] { freq.BandCount, freq.BandStart(1), freq.BandStop(1), freq.ResBWNearest(5e3) });
 
 			InpChannel chan = _meas.Inputs.InpChannels[1];
 			chan.Range = 0.5;
 			Assert.Equal(0.5, _meas.Inputs.InpChannels[1].Range);
+			chan.SetConnectorImpedance(InpChannel.ChanConnectorType.Bal, 75);
+			Assert.Equal(new[] { 75, 0.5, 10 }, new[] { chan.Impedance, chan.RangeNearest(0.3), chan.Ranges.Max() });
+			_meas.Inputs.ChannelConfig = Inputs.ChannelConfigType.Two;
+			_app.Display.Traces.Layout = Traces.LayoutType.Quad4;
+			Assert.Equal(new[] { 2, 4 }, new[] { _meas.Inputs.InpChannels.Cast<InpChannel>().Count(), _app.Display.Traces.Cast<Trace>().Count() });
 
 			Trigger trigger = _meas.Inputs.Trigger;
 			trigger.Level = 0.25;
@@ -164,6 +171,13 @@ namespace Agilent.Vsa.Instrument.Tests
 			Hardware hw = _meas.Hardware;
 			hw.ExtRefFreq(Hardware.ModuleType.Adc, 1, 10e6);
 			Assert.Equal(10e6, hw.ExtRefFreq(Hardware.ModuleType.Adc, 1));
+			hw.SaveAddresses = true;
+			hw.SetAddressesEx("a1", "a2", "c", "i", "s");
+			InstrumentUtils utils = new InstrumentUtils(_app);
+			Assert.Equal("a1,a2;c;i;s;", utils.Addresses);
+			Assert.Equal(new[] { "a2", ";;;;", ";;;;" }, new[] { hw.SavedAddress(Hardware.ModuleType.Adc, 2), utils.HardwareModels, utils.HardwareSerialNumbers });
+			hw.Parameter(Hardware.ModuleType.Adc, 1, "Gain", 2.0);
+			Assert.Equal(new[] { "Gain" }, hw.ParameterNames(Hardware.ModuleType.Adc, 1));
 
 			Display display = _app.Display;
 			display.MenuVisible = true;
@@ -171,6 +185,13 @@ namespace Agilent.Vsa.Instrument.Tests
 			Color red = Color.FromArgb(255, 0, 0);
 			display.Color(Display.ColorType.DataBack, 1, red);
 			Assert.Equal(red.ToArgb(), display.Color(Display.ColorType.DataBack, 1).ToArgb());
+			Assert.True(display.IsColorByTrace(Display.ColorType.DataBack));
+			display.MapUserColorDataSet(new[] { red, Color.Blue });
+			Assert.Equal(Color.Blue.ToArgb(), display.MapUserColorData[1].ToArgb());
+			using (Font font = new Font(FontFamily.GenericMonospace, 12))
+			using (display.Font(Display.FontType.Marker, font))
+			using (Font read = display.Font(Display.FontType.Marker))
+				Assert.Equal(12f, read.Size);
 		}
 
 		[Fact]
@@ -211,6 +232,21 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(0.0, _app.Display.Traces[1].Marker.BandPowerLeft);
 			Assert.Equal(0.5, _app.Display.Traces[2].Spectrogram.Threshold);
 			Assert.Equal(0.0, _app.Display.Traces[1].Spectrogram.Threshold);
+
+			// A scan per run, 1 / ResBW long; MaxCount of them are kept.
+			_meas.Frequency.ResBW = 1e3;
+			_meas.Start();
+			_meas.Start();
+			Spectrogram spectrogram = trace.Spectrogram;
+			spectrogram.MaxCount = 2;
+			spectrogram.First = 1;
+			Assert.Equal(new[] { 2, 1, 2, 5, 7, 6, 3 }, new[] { spectrogram.Count, spectrogram.Last, spectrogram.ScansOnTrace, spectrogram.ScanAtTime(5e-3),
+				spectrogram.ScanAtTimeAfterScan(5e-3, 2), spectrogram.ScanAtTimeTrace(5e-3), spectrogram.ScansDuration(0, 3e-3) });
+			Assert.Equal(new[] { 5e-3, 3e-3 }, new[] { spectrogram.TimeAtScan(5), spectrogram.DurationScans(0, 3) });
+			Assert.Equal(trace.RawData, spectrogram.DataAtScan(1));
+			_app.Display.MapUserColorDataSet(new[] { Color.Red });
+			spectrogram.ColorMap = Spectrogram.ColorMapType.User;
+			Assert.Equal(new double[] { Color.Red.ToArgb() }, spectrogram.MapColorData);
 		}
 
 		[Fact]
@@ -231,6 +267,9 @@ namespace Agilent.Vsa.Instrument.Tests
 			macro.Code = "x = 1";
 			Assert.Equal(1, macros.Count);
 			Assert.Equal("x = 1", macros.Item("sweep").Code);
+			using (Image picture = macro.Picture)
+				Assert.Equal(5, picture.Width);
+			Assert.Throws<COMException>(() => macros.CheckSyntax("f(1"));
 			macro.Remove();
 			Assert.Equal(0, macros.Count);
 
@@ -241,6 +280,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			func.Text = "2 * x";
 			Assert.Equal("2 * x", funcs.Item("twice").Text);
 			Assert.Equal("twice", funcs.Item(1).Name);
+			funcs.CheckSyntax("2 * (x");
+			Assert.Equal(5, funcs.SyntaxErrorPos);
 			funcs.RemoveAll();
 			Assert.Equal(0, funcs.Count);
 			Assert.Null(funcs.Item("twice"));
