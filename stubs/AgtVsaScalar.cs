@@ -142,15 +142,11 @@ namespace Agilent.Vsa.AgtVsaScalar
 	{
 		public bool BandPower { get; set; }
 		public global::Agilent.Vsa.AgtVsaScalar.BandPowerCalcType BandPowerCalc { get; set; }
-		public double BandPowerLeft { get; set; }
-		public double BandPowerResult { get; set; }
 		public double BandPowerResultQ { get; set; }
 		public string BandPowerResultUnit { get; set; }
-		public double BandPowerRight { get; set; }
 		public int CodeChannel { get; set; }
 		public bool Couple { get; set; }
 		public bool FreqCount { get; set; }
-		public double FreqCountResult { get; set; }
 		public int IQBranch { get; set; }
 		public bool OffsetDeltaVisible { get; set; }
 		public double OffsetTraceTime { get; set; }

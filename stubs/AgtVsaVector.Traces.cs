@@ -98,25 +98,11 @@ namespace Agilent.Vsa.AgtVsaVector
 		// LimitResult values, as the library's Marker.LimitResultType numbers them.
 		private const int LimitNone = 0, LimitPass = 1, LimitFail = 2;
 
-		/// <summary>The sum of the trace's Y values from X + left to X + right.</summary>
-		private double BandSum(double left, double right)
-		{
-			double[] x = HostTrace.XValues(), y = HostTrace.YValues();
-			double sum = 0;
-			for (int i = 0; i < x.Length; i++) if (x[i] >= X + left && x[i] <= X + right) sum += y[i];
-			return sum;
-		}
-
-		public double BandPowerResult { get { return BandSum(BandPowerLeft, BandPowerRight); } }
-
 		/// <summary>Over the reference channel: AcpReferenceBW wide, AcpReferenceOffsetFreq from the marker.</summary>
 		public double CarrierResult
 		{
 			get { return BandSum(AcpReferenceOffsetFreq - AcpReferenceBW / 2, AcpReferenceOffsetFreq + AcpReferenceBW / 2); }
 		}
-
-		/// <summary>The frequency counted at the marker's point.</summary>
-		public double FreqCountResult { get { return X; } }
 
 		/// <summary>The middle of the band that holds ObwPower percent of the Y sum, the rest split evenly on either side.</summary>
 		public double ObwCentroid

@@ -69,10 +69,8 @@ namespace Agilent.Vsa.AgtVsaVector
 		public bool AcpVisible { get; set; }
 		public bool BandPower { get; set; }
 		public global::Agilent.Vsa.AgtVsaVector.MkrBandPowerCalcType BandPowerCalc { get; set; }
-		public double BandPowerLeft { get; set; }
 		public double BandPowerResultQ { get; set; }
 		public string BandPowerResultUnit { get; set; }
-		public double BandPowerRight { get; set; }
 		public bool Carrier { get; set; }
 		public int CodeChannel { get; set; }
 		public bool Consolidate { get; set; }

@@ -594,6 +594,23 @@ namespace Agilent.Vsa.StandIn
 		/// <summary>The trace's Y value at the marker's point.</summary>
 		public double Y { get { return HostTrace.YValues()[Point]; } }
 
+		public double BandPowerLeft { get; set; }
+		public double BandPowerRight { get; set; }
+
+		/// <summary>The sum of the trace's Y values from X + left to X + right.</summary>
+		protected double BandSum(double left, double right)
+		{
+			double[] x = HostTrace.XValues(), y = HostTrace.YValues();
+			double sum = 0;
+			for (int i = 0; i < x.Length; i++) if (x[i] >= X + left && x[i] <= X + right) sum += y[i];
+			return sum;
+		}
+
+		public double BandPowerResult { get { return BandSum(BandPowerLeft, BandPowerRight); } }
+
+		/// <summary>The frequency counted at the marker's point.</summary>
+		public double FreqCountResult { get { return X; } }
+
 		/// <summary>Peak and Min move the marker to the trace's largest or smallest Y value.</summary>
 		public void MoveTo(TMoveTo where)
 		{

@@ -211,6 +211,9 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal(5e5, trace.ApertureNearest(25));
 			trace.Marker.MoveTo(Marker.MoveToType.Peak);
 			Assert.Equal(new[] { x[200], 200 }, new[] { trace.Marker.X, trace.Marker.Y });
+			trace.Marker.MoveTo(Marker.MoveToType.Min);
+			trace.Marker.BandPowerRight = 2.5e4;
+			Assert.Equal(new[] { 0 + 1 + 2, x[0] }, new[] { trace.Marker.BandPowerResult, trace.Marker.FreqCountResult });
 
 			DataRegs regs = _meas.DataRegs;
 			regs.RemoveAll();
