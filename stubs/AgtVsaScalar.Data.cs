@@ -76,8 +76,6 @@ namespace Agilent.Vsa.AgtVsaScalar
 		protected override HostMeasurement Measurement { get { return Up<Application>().Measurement; } }
 
 		protected override double ScanTime { get { return 1 / Up<Application>().Measurement.Frequency.ResBW; } }
-
-		protected override double[] TraceData { get { return Up<Trace>().get_RawData(0); } }
 	}
 
 	public class DataAtScanCollection : HostObject

@@ -158,8 +158,6 @@ namespace Agilent.Vsa.AgtVsaVector
 
 		/// <summary>One scan per time record, each Time.MainLen long.</summary>
 		protected override double ScanTime { get { return Up<Application>().Measurement.Time.MainLen; } }
-
-		protected override double[] TraceData { get { return Up<_Trace>().YValues(); } }
 	}
 
 	public partial class DataReg : global::Agilent.Vsa.StandIn.HostDataReg

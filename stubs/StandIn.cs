@@ -385,8 +385,6 @@ namespace Agilent.Vsa.StandIn
 		/// <summary>The length of one scan in seconds.</summary>
 		protected abstract double ScanTime { get; }
 
-		protected abstract double[] TraceData { get; }
-
 		public TMap ColorMap { get; set; }
 		public int MaxCount { get; set; }
 		public int First { get; set; }
@@ -398,7 +396,7 @@ namespace Agilent.Vsa.StandIn
 		/// <summary>The trace shows every scan kept.</summary>
 		public int ScansOnTrace { get { return Count; } }
 
-		public double[] get_DataAtScan(int scan, short format) { return TraceData; }
+		public double[] get_DataAtScan(int scan, short format) { return Up<HostTrace>().YValues(); }
 		public double get_TimeAtScan(int scan) { return scan * ScanTime; }
 		public int get_ScanAtTime(double sec) { return (int)Math.Round(sec / ScanTime); }
 		public int get_ScanAtTimeAfterScan(double sec, int firstScan) { return firstScan + get_ScanAtTime(sec); }
