@@ -108,8 +108,9 @@ namespace Agilent.Vsa.Instrument
             {
                 this.obj.Name = value;
                 // The cached name must follow the rename. Otherwise the next lookup would search
-                // for the old name and throw.
-                this._name = value;
+                // for the old name and throw. The measurement's own zone keeps Constants.MANUAL.
+                if (this._name != Constants.MANUAL)
+                    this._name = value;
             }
         }
 

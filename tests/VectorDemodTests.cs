@@ -189,6 +189,9 @@ namespace Agilent.Vsa.Instrument.Tests
 			DigDemod802_16OFDMA ofdma = Meas.DigDemod802_16OFDMA;
 			ofdma.SetDefault(DigDemod802_16OFDMA.ProfileType.TTA_P2);
 			RoundTripSettings(ofdma);
+			ofdma.DownlinkZone.Name = "Own";
+			ofdma.UplinkZone.Name = "OwnUp";
+			Assert.Equal(new[] { "Own", "OwnUp" }, new[] { ofdma.DownlinkZone.Name, ofdma.UplinkZone.Name });
 
 			OfdmaMapFiles files = ofdma.MapFiles;
 			OfdmaMapFile a = files.NewMapFile("A");
