@@ -295,8 +295,8 @@ namespace Agilent.Vsa.Instrument
 			get {return obj.Count;}
 		}
 		/// <summary>
-		/// Index is zero based: index 0 skips the loop, and the single MoveNext below positions on
-		/// the first item.
+		/// Index is one based, as the collection's enumerator hands it: index 1 makes one MoveNext
+		/// and lands on the first item.
 		/// </summary>
 		public override MathFunc Item(int index)
 		{
@@ -306,9 +306,8 @@ namespace Agilent.Vsa.Instrument
 				// unfortunately the COM-VSA MathFuncs collection wrapper does not expose the item member
 				// so we have to go through a foreach loop ourselves to get the right item :-(
 				IEnumerator enu = obj.GetEnumerator();
-				// Moves the enumerator to index MoveNext calls in all: the loop advances index - 1
-				// times and the positioning call one more. For index 2 the loop runs once and
-				// positioning runs once more, landing on the third item.
+				// Moves the enumerator index times, so index 2 lands on the second item and index 0
+				// reads Current before the first, which fails and returns null.
 				enu.Reset();
 				for (int i=0; i<index; i++) 
 					enu.MoveNext();
@@ -485,7 +484,7 @@ namespace Agilent.Vsa.Instrument
 			get {return obj.Count;}
 		}
 		/// <summary>
-		/// Index is zero based and walked the same way as in MathFuncsSa.Item(int); any failure
+		/// Index is one based and walked the same way as in MathFuncsSa.Item(int); any failure
 		/// returns null.
 		/// </summary>
 		public override object Item(int index)

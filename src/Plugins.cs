@@ -33,8 +33,8 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Reaches the entry by stepping the enumerator index times, so index is zero-based and
-        /// each lookup costs O(index).
+        /// Reaches the entry by stepping the enumerator index times, so index is one based, as the
+        /// collection's enumerator hands it, and each lookup costs O(index).
         /// </summary>
         public override object Item(int index)
         {
