@@ -66,7 +66,16 @@ namespace Agilent.Vsa.Instrument
                 // The picture is saved to a temporary file through its raw handle, then read back.
                 FileStream stream = new FileStream( tempFile, FileMode.OpenOrCreate );
                 int size;
-                obj.Picture.SaveAsFile( stream.SafeFileHandle.DangerousGetHandle(), false, out size );
+                try
+                {
+                    obj.Picture.SaveAsFile( stream.SafeFileHandle.DangerousGetHandle(), false, out size );
+                }
+                catch
+                {
+                    stream.Close();
+                    File.Delete( tempFile );
+                    throw;
+                }
                 stream.Close();
                 Bitmap picture;
                 using (Bitmap loaded = new Bitmap( tempFile ))

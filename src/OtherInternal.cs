@@ -459,7 +459,8 @@ namespace Agilent.Vsa.Instrument
                 // raw OS handle of this stream, not through a file name.
                 System.IO.FileStream ph = new System.IO.FileStream(fn, System.IO.FileMode.OpenOrCreate);
                 int outRts;
-                obj.Picture.SaveAsFile(ph.SafeFileHandle.DangerousGetHandle(), false, out outRts);
+                try { obj.Picture.SaveAsFile(ph.SafeFileHandle.DangerousGetHandle(), false, out outRts); }
+                catch { ph.Close(); System.IO.File.Delete(fn); throw; }
                 // The stream is closed before the Bitmap constructor opens the same path, so the
                 // written bytes are flushed and the file is not held open twice.
                 ph.Close();
@@ -469,8 +470,7 @@ namespace Agilent.Vsa.Instrument
                 // below would fail.
                 using (System.Drawing.Bitmap fileImage = new System.Drawing.Bitmap(fn))
                     ret = new System.Drawing.Bitmap(fileImage);
-                // The temporary file is deleted only on success. If SaveAsFile or the Bitmap load
-                // throws, the file stays in the temp folder.
+                // If the Bitmap load throws, the file stays in the temp folder.
                 System.IO.File.Delete(fn);
                 return ret;
             }
