@@ -37,7 +37,8 @@ namespace Agilent.Vsa.Instrument
         }
 
 		/// <summary>
-		/// Connects lazily, but after a failed connect it returns null instead of retrying.
+		/// Connects lazily, but after a failed connect it returns null instead of retrying, until a
+		/// later connect succeeds.
 		/// </summary>
 		internal AgtVsaScalar.Application obj
 		{
@@ -242,6 +243,7 @@ namespace Agilent.Vsa.Instrument
 				this._oApp.MessageEnable            = bOldValue;
 			}
             
+			_connectErr = false;
 			base.Connect (pollStatus, startNewCopy, isInteractive);
 		}
 

@@ -41,7 +41,7 @@ namespace Agilent.Vsa.Instrument
 			get 
 			{
 				// Connects lazily on first use. After a failed connect _connectErr stops retries
-				// and null is returned.
+				// and null is returned, until a later connect succeeds.
 				if ((_oApp==null) && (_connectErr==false)) {Connect();} 
 				return _oApp;
 			}
@@ -232,6 +232,7 @@ namespace Agilent.Vsa.Instrument
 			}
 		
 			// The base connect runs only after the COM object is ready and licensed.
+			_connectErr=false;
 			base.Connect(pollStatus, startNewCopy, isInteractive);
 		}
 		
