@@ -44,8 +44,10 @@ namespace Agilent.Vsa.Instrument
             set
             {
                 this.obj.Name = value;
-                // The cached name is updated so that later lookups search for the new name.
-                this._name = value;
+                // The cached name is updated so that later lookups search for the new name; the
+                // measurement's own map file keeps Constants.CURRENT.
+                if (this._name != Constants.CURRENT)
+                    this._name = value;
             }
         }
 

@@ -191,7 +191,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			RoundTripSettings(ofdma);
 			ofdma.DownlinkZone.Name = "Own";
 			ofdma.UplinkZone.Name = "OwnUp";
-			Assert.Equal(new[] { "Own", "OwnUp" }, new[] { ofdma.DownlinkZone.Name, ofdma.UplinkZone.Name });
+			ofdma.MapFile.Name = "OwnMap";
+			Assert.Equal(new[] { "Own", "OwnUp", "OwnMap" }, new[] { ofdma.DownlinkZone.Name, ofdma.UplinkZone.Name, ofdma.MapFile.Name });
 
 			OfdmaMapFiles files = ofdma.MapFiles;
 			OfdmaMapFile a = files.NewMapFile("A");
