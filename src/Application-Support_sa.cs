@@ -738,9 +738,10 @@ namespace Agilent.Vsa.Instrument
 				_pcb = null;
 				// A cookie of -1 means Advise never succeeded or Unadvise already ran; this guard
 				// keeps a second Dispose, for example from the finalizer, from unadvising twice.
+				// A failing Unadvise is swallowed, since the analyzer may already be gone.
 				if (_cookie != -1)
 				{
-					_icp.Unadvise(_cookie);
+					try { _icp.Unadvise(_cookie); } catch {}
 					_cookie = -1;
 				}
 			}
