@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 using System.Net.Sockets;
 using System.IO;
 using System.Threading;
@@ -703,11 +704,11 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Uses the current culture's number format.
+        /// Uses the invariant number format (a dot decimal), whatever the current culture.
         /// </summary>
         internal void Write(string command, double data)
         {
-            Write(command, data.ToString(), false);
+            Write(command, data.ToString(CultureInfo.InvariantCulture), false);
         }
 
         internal void Write(string command, int data)

@@ -554,6 +554,13 @@ namespace Agilent.Vsa.Instrument.Tests
         }
 
         [Fact]
+        public void NumbersUseADotDecimalInAnyCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
+        }
+
+        [Fact]
         public void DataReadsSwitchToReal64BlocksAndDecodeThem()
         {
             Trace trace = _app.Display.Traces[1];
