@@ -844,9 +844,9 @@ namespace Agilent.Vsa.Instrument
             {
                 result = result.Remove(result.Length - 1);
             }
-            // The reply is parsed with the current culture, and a reply that is not a number
-            // throws.
-            double dResult = Double.Parse(result);
+            // The reply is parsed with the invariant culture (a dot decimal), and a reply that is
+            // not a number throws.
+            double dResult = Double.Parse(result, CultureInfo.InvariantCulture);
             MyRead(dResult.ToString());
             return dResult;
         }

@@ -22,7 +22,7 @@ namespace Agilent.Vsa.Instrument.Tests
 
         public ScpiBackEndTests()
         {
-            // The back end formats and parses numbers in the current culture.
+            // Tests start in the invariant culture; the culture test sets its own.
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             _app = Application.Create(Application.AppType.VectorScpi, null, _instrument.VisaAddress);
         }
@@ -558,6 +558,7 @@ namespace Agilent.Vsa.Instrument.Tests
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
+            Assert.Equal(12500000.5, Meas.Frequency.Span);
         }
 
         [Fact]
