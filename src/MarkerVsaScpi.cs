@@ -351,9 +351,10 @@ namespace Agilent.Vsa.Instrument
                 }
 
                 // Normal BandPower requires a DELTA marker: if we switched
-                // away from it, remove the delta marker
+                // away from it to Power or Rms, which need none, remove the delta marker
                 if ((currentCalc == BandPowerCalcType.Norm) &&
-                    (_bandPowerCalc != BandPowerCalcType.Norm))
+                    (_bandPowerCalc != BandPowerCalcType.Norm) &&
+                    (_bandPowerCalc != BandPowerCalcType.Ratio))
                         MarkerMode = MkrMode.Off;
             }
             else

@@ -420,6 +420,10 @@ namespace Agilent.Vsa.Instrument.Tests
             // Reading Y with the ratio's marker function on leaves the marker a delta marker.
             mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio;
             Assert.Contains(":CALC:VECT:MARK3:MODE DELT", Sent(() => _ = mkr.Y));
+            // Norm to Ratio keeps the delta marker that both use.
+            mkr.BandPowerCalc = Marker.BandPowerCalcType.Norm;
+            Assert.DoesNotContain(":CALC:VECT:MARK3:MODE OFF", Sent(() => mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio));
+            Assert.True(mkr.Visible);
 
             mkr.BandPower = false;
             Assert.False(mkr.BandPower);
