@@ -12,10 +12,10 @@ namespace Agilent.Vsa.Instrument
         /// <summary>
         /// The order must match AvgType and AvgControl, since the enum values index these arrays.
         /// </summary>
-        private string[] AvgTypeEnums = { "RMS", "TIME", "MAX" };
+        private string[] AvgTypeEnums = { "RMS", "TIME", "MAX", "MIN" };
         private string[] AvgControlEnums = { "EXP", "REP" };
         private enum AvgControl { Exponential, Repeat };
-        private enum AvgType { RMS, Time, Max };
+        private enum AvgType { RMS, Time, Max, Min };
 
         public override int Count
         {
@@ -68,6 +68,9 @@ namespace Agilent.Vsa.Instrument
                 case AvgType.Max:
                     style = StyleType.PeakHold;
                     break;
+                case AvgType.Min:
+                    style = StyleType.MinPeakHold;
+                    break;
                 case AvgType.RMS:
                     style = (control == AvgControl.Exponential) ? StyleType.ExpRMS : StyleType.RMS;
                     break;
@@ -118,6 +121,9 @@ namespace Agilent.Vsa.Instrument
                     case AvgType.Time:
                         style = (AverageControl == AvgControl.Exponential) ? StyleType.ExpTime : StyleType.Time;
                         break;
+                    case AvgType.Min:
+                        style = StyleType.MinPeakHold;
+                        break;
                     default:
                     case AvgType.Max:
                         style = StyleType.PeakHold;
@@ -158,6 +164,10 @@ namespace Agilent.Vsa.Instrument
                     case StyleType.PeakHold:
                         newType    = AvgType.Max;
                         // Peak hold is stored as Max with exponential control.
+                        newControl = AvgControl.Exponential;
+                        break;
+                    case StyleType.MinPeakHold:
+                        newType    = AvgType.Min;
                         newControl = AvgControl.Exponential;
                         break;
                 }

@@ -243,6 +243,8 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(Average.StyleType.ExpTime, avg.Style);
             avg.Repeat = true;
             Assert.Equal(Average.StyleType.Time, avg.Style);
+            Assert.Contains(":SENS:VECT:AVER:TYPE MIN", Sent(() => avg.Style = Average.StyleType.MinPeakHold));
+            Assert.Equal(Average.StyleType.MinPeakHold, avg.Style);
             Assert.Contains(":INIT:CONT 1", Sent(() => avg.Style = Average.StyleType.None));
             Assert.Equal(Average.StyleType.None, avg.Style);
 
