@@ -831,6 +831,8 @@ namespace Agilent.Vsa.Instrument
                 totalWaitMs += waitIntervalMs;
                 if (totalWaitMs >= timeout)
                 {
+                    // As in ReadInt, a late reply is not taken as the answer to the next query.
+                    Clear();
                     throw new Exception("Timeout in ReadDouble");
                 }
             }
