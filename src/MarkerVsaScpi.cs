@@ -286,7 +286,9 @@ namespace Agilent.Vsa.Instrument
             if (OffsetMode == MkrMode.Off)
                 _bandPowerOn = false;
 
-            if (OffsetFunction == MkrFunc.Off)
+            // while band power is off the offset function is off too, so
+            // the calc chosen meanwhile is kept
+            if (_bandPowerOn && OffsetFunction == MkrFunc.Off)
                     _bandPowerCalc = BandPowerCalcType.Power; 
         }
 
