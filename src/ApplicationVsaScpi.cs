@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 using System.Net.Sockets;
 using System.IO;
 using System.Threading;
@@ -703,11 +704,11 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Uses the current culture's number format.
+        /// Uses the invariant number format (a dot decimal), whatever the current culture.
         /// </summary>
         internal void Write(string command, double data)
         {
-            Write(command, data.ToString(), false);
+            Write(command, data.ToString(CultureInfo.InvariantCulture), false);
         }
 
         internal void Write(string command, int data)
@@ -830,6 +831,8 @@ namespace Agilent.Vsa.Instrument
                 totalWaitMs += waitIntervalMs;
                 if (totalWaitMs >= timeout)
                 {
+                    // As in ReadInt, a late reply is not taken as the answer to the next query.
+                    Clear();
                     throw new Exception("Timeout in ReadDouble");
                 }
             }
@@ -843,9 +846,9 @@ namespace Agilent.Vsa.Instrument
             {
                 result = result.Remove(result.Length - 1);
             }
-            // The reply is parsed with the current culture, and a reply that is not a number
-            // throws.
-            double dResult = Double.Parse(result);
+            // The reply is parsed with the invariant culture (a dot decimal), and a reply that is
+            // not a number throws.
+            double dResult = Double.Parse(result, CultureInfo.InvariantCulture);
             MyRead(dResult.ToString());
             return dResult;
         }

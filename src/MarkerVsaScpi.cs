@@ -286,7 +286,9 @@ namespace Agilent.Vsa.Instrument
             if (OffsetMode == MkrMode.Off)
                 _bandPowerOn = false;
 
-            if (OffsetFunction == MkrFunc.Off)
+            // while band power is off the offset function is off too, so
+            // the calc chosen meanwhile is kept
+            if (_bandPowerOn && OffsetFunction == MkrFunc.Off)
                     _bandPowerCalc = BandPowerCalcType.Power; 
         }
 
@@ -351,9 +353,10 @@ namespace Agilent.Vsa.Instrument
                 }
 
                 // Normal BandPower requires a DELTA marker: if we switched
-                // away from it, remove the delta marker
+                // away from it to Power or Rms, which need none, remove the delta marker
                 if ((currentCalc == BandPowerCalcType.Norm) &&
-                    (_bandPowerCalc != BandPowerCalcType.Norm))
+                    (_bandPowerCalc != BandPowerCalcType.Norm) &&
+                    (_bandPowerCalc != BandPowerCalcType.Ratio))
                         MarkerMode = MkrMode.Off;
             }
             else

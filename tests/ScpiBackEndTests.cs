@@ -22,7 +22,7 @@ namespace Agilent.Vsa.Instrument.Tests
 
         public ScpiBackEndTests()
         {
-            // The back end formats and parses numbers in the current culture.
+            // Tests start in the invariant culture; the culture test sets its own.
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             _app = Application.Create(Application.AppType.VectorScpi, null, _instrument.VisaAddress);
         }
@@ -243,6 +243,8 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(Average.StyleType.ExpTime, avg.Style);
             avg.Repeat = true;
             Assert.Equal(Average.StyleType.Time, avg.Style);
+            Assert.Contains(":SENS:VECT:AVER:TYPE MIN", Sent(() => avg.Style = Average.StyleType.MinPeakHold));
+            Assert.Equal(Average.StyleType.MinPeakHold, avg.Style);
             Assert.Contains(":INIT:CONT 1", Sent(() => avg.Style = Average.StyleType.None));
             Assert.Equal(Average.StyleType.None, avg.Style);
 
@@ -420,6 +422,10 @@ namespace Agilent.Vsa.Instrument.Tests
             // Reading Y with the ratio's marker function on leaves the marker a delta marker.
             mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio;
             Assert.Contains(":CALC:VECT:MARK3:MODE DELT", Sent(() => _ = mkr.Y));
+            // Norm to Ratio keeps the delta marker that both use.
+            mkr.BandPowerCalc = Marker.BandPowerCalcType.Norm;
+            Assert.DoesNotContain(":CALC:VECT:MARK3:MODE OFF", Sent(() => mkr.BandPowerCalc = Marker.BandPowerCalcType.Ratio));
+            Assert.True(mkr.Visible);
 
             mkr.BandPower = false;
             Assert.False(mkr.BandPower);
@@ -551,6 +557,14 @@ namespace Agilent.Vsa.Instrument.Tests
             Assert.Equal(new[] { ":SENS:VECT:FFT:WIND HANN" }, Sent(() => Meas.Frequency.Window = Frequency.WindowType.Hanning));
             Assert.Equal(new[] { ":DISP:ENAB 1" }, Sent(() => _app.Visible = true));
             Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
+        }
+
+        [Fact]
+        public void NumbersUseADotDecimalInAnyCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
+            Assert.Equal(12500000.5, Meas.Frequency.Span);
         }
 
         [Fact]
