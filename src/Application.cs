@@ -52,6 +52,7 @@ namespace Agilent.Vsa.Instrument
         private int _pollStatusInterval = 200;
 		private System.Timers.Timer _tmrEvents = null;
         private bool _isInTimerEvent = false;
+        private int _timerEventThread;
         /// <summary>
         /// While set, the poll timer skips raising positive events so WaitForMeasDone alone
         /// consumes the positive event sum.
@@ -322,8 +323,9 @@ namespace Agilent.Vsa.Instrument
                             tmrTemp.Elapsed -= new System.Timers.ElapsedEventHandler(PollTimerEvent);
                             tmrTemp.Close();
 
-                            // want to make sure that no timer events remain after we exit
-                            while (_isInTimerEvent)
+                            // want to make sure that no timer events remain after we exit;
+                            // a handler of the tick itself does not wait for its own tick.
+                            while (_isInTimerEvent && _timerEventThread != Thread.CurrentThread.ManagedThreadId)
                             {
                                 // Waits for a running handler to finish. DoEvents keeps the
                                 // message loop alive in case the handler is waiting on the UI
@@ -396,8 +398,9 @@ namespace Agilent.Vsa.Instrument
         protected virtual void PollTimerEvent(Object sender, ElapsedEventArgs e)
         {
             Status oStat = null;
-			// Flag read by PollStatus when turning polling off, to wait until this handler has
-			// finished.
+			// Thread and flag read by PollStatus when turning polling off, to wait until this
+			// handler has finished.
+			_timerEventThread = Thread.CurrentThread.ManagedThreadId;
 			_isInTimerEvent = true;
              try
             {               

@@ -146,6 +146,25 @@ namespace Agilent.Vsa.Instrument.Tests
 		}
 
 		[Fact]
+		public void AHandlerOfThePollTickCanTurnPollingOff()
+		{
+			Application app = ConnectedVectorTests.Connect();
+			try
+			{
+				ManualResetEvent off = new ManualResetEvent(false);
+				app.OnPolledEvent += (sender, e) => { app.PollStatus = false; off.Set(); };
+				app.PollStatusInterval = 50;
+				app.PollStatus = true;
+				Assert.True(off.WaitOne(5000));
+				Assert.False(app.PollStatus);
+			}
+			finally
+			{
+				((IDisposable)app).Dispose();
+			}
+		}
+
+		[Fact]
 		public void RunAndWaitForTheMeasurement()
 		{
 			Application app = ConnectedVectorTests.Connect();
