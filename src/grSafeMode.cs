@@ -114,7 +114,8 @@ namespace Agilent.Vsa.Instrument
 
         /// <summary>
         /// Setting loads the file; setting the same name again is a no-op unless the file's write
-        /// time changed. An empty name just clears.
+        /// time changed. An empty name just clears. A file that fails to load leaves everything
+        /// cleared, its name included, and the error is thrown on.
         /// </summary>
         public string FileName
         {
@@ -239,7 +240,7 @@ namespace Agilent.Vsa.Instrument
                             InputZoom = true;
                         }
                     }
-                    catch { Clear(); }
+                    catch { Clear(); throw; }
                 }
                 finally
                 {

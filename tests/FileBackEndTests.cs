@@ -192,15 +192,24 @@ namespace Agilent.Vsa.Instrument.Tests
 			foreach (string path in bad)
 			{
 				var app = new ApplicationFile();
-				app.FileName(1, path);
-				app.FileName(2, path);
-				Assert.Equal(path, app.FileName(1));
+				Assert.ThrowsAny<Exception>(() => app.FileName(1, path));
+				Assert.ThrowsAny<Exception>(() => app.FileName(2, path));
+				Assert.Equal("", app.FileName(1));
 				Assert.Equal(0, app.ChannelCount);
 				Assert.Equal(-1, app.InxAtChan(1));
 				app.Measurement.Time.Points = 4;
 				app.Measurement.Time.MainLen = 4e-6;
 				Assert.Null(app.Display.Traces[1].RawData);
 			}
+
+			// A file that failed to load is read again once it is good, even at the same write time.
+			var again = new ApplicationFile();
+			File.SetLastWriteTime(garbage, new DateTime(2020, 1, 1));
+			Assert.ThrowsAny<Exception>(() => again.FileName(1, garbage));
+			File.Copy(Recording("good.mat", Y), garbage, true);
+			File.SetLastWriteTime(garbage, new DateTime(2020, 1, 1));
+			again.FileName(1, garbage);
+			Assert.Equal(1, again.ChannelCount);
 		}
 
 		[Fact]
