@@ -423,9 +423,9 @@ namespace Agilent.Vsa.Instrument
             get
             {
                 FileContents lastFile = App.LastFile;
-                // Example: XDelta 1e-6 gives span 2/1.28e-6 = 1.5625e6 for real data, half that
-                // when zoomed.
-                return (lastFile.InputZoom ? 1.0 : 2.0) / (lastFile.XDelta * 1.28);
+                // Example: XDelta 1e-6 gives span 1/1.28e-6 = 781250 when zoomed, half that for
+                // real data.
+                return (lastFile.InputZoom ? 1.0 : 0.5) / (lastFile.XDelta * 1.28);
             }
             set { }
         }
@@ -567,11 +567,11 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                // Zero until Points is set. Otherwise time length times span times 1.28, e.g. 1e-3
-                // s at 1.5625e6 span gives 2000 points.
+                // Zero until Points is set. Otherwise time length times span times 1.28 (2.56 for
+                // real data), e.g. 1e-3 s at 781250 zoomed span gives 1000 points.
                 return App._timePoints <= 0 ? 0 :
                     (int)Math.Round(App._timeMainLen *
-                    (App.Measurement.Frequency.Span * 1.28));
+                    (App.Measurement.Frequency.Span * (App.LastFile.InputZoom ? 1.28 : 2.56)));
             }
         }
 

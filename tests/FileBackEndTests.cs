@@ -83,6 +83,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			_app.FileName(1, Recording("real.mat", Y, xDelta: 1e-6));
 			Frequency freq = _app.Measurement.Frequency;
 			Assert.False(freq.Zoom);
+			Assert.Equal(1e6 / 2.56, freq.Span, 6);
 			Assert.Equal(freq.Span / 2, freq.Center);
 
 			// Complex data means zoom: the span is the sample rate over 1.28, around InputCenter.
@@ -119,9 +120,10 @@ namespace Agilent.Vsa.Instrument.Tests
 			// Real data: the values in order, zero-padded past the end of the recording.
 			_app.FileName(1, Recording("real.mat", Y));
 			_app.FileName(2, "");
-			SetTime(4e-6, 4);
+			SetTime(6e-6, 4);
 			double[] raw = _app.Display.Traces[1].RawData;
 			Assert.False(_app.Display.Traces[1].RawDataComplex);
+			Assert.Equal(6, raw.Length);
 			Assert.Equal(Y, raw.Take(Y.Length));
 			Assert.All(raw.Skip(Y.Length), v => Assert.Equal(0.0, v));
 		}
