@@ -1036,6 +1036,17 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 
+		public override bool EnableHSDPA
+		{
+			get
+			{
+				return (false);
+			}
+			set
+			{
+			}
+		}
+
 		public override double FilterAlpha
 		{
 			get
@@ -1043,6 +1054,17 @@ namespace Agilent.Vsa.Instrument
 				// Returns 0, not the 0.2 default documented for FilterAlpha and returned by the
 				// SAM fallback.
 				return (0);
+			}
+			set
+			{
+			}
+		}
+
+		public override ForceCodeGroupType ForceCodeGroup
+		{
+			get
+			{
+				return (ForceCodeGroupType.DlPilot);
 			}
 			set
 			{
@@ -1073,6 +1095,17 @@ namespace Agilent.Vsa.Instrument
 			return (K(timeSlot));
 		}
 
+		public override bool MidAmbleAutoDetect
+		{
+			get
+			{
+				return (false);
+			}
+			set
+			{
+			}
+		}
+
 		public override bool MirrorFreq
 		{
 			get
@@ -1082,6 +1115,27 @@ namespace Agilent.Vsa.Instrument
 			set
 			{
 			}
+		}
+
+		public override ModulationDetectType ModulationDetect
+		{
+			get
+			{
+				return (ModulationDetectType.Auto);
+			}
+			set
+			{
+			}
+		}
+
+		public override ChanModulationType ModulationType(SpreadFactorType sf, int chan)
+		{
+			return (ChanModulationType.Auto);
+		}
+
+		public override ChanModulationType ModulationType(SpreadFactorType sf, int chan, ChanModulationType newval)
+		{
+			return (ModulationType(sf, chan));
 		}
 
 		public override bool Normalize
@@ -1186,6 +1240,17 @@ namespace Agilent.Vsa.Instrument
 				// SubFrame is value 0; StartBoundaryType has no member 1, so casts from integers
 				// may yield undefined values.
 				return (StartBoundaryType.SubFrame);
+			}
+			set
+			{
+			}
+		}
+
+		public override SubframeSyncType SubframeSync
+		{
+			get
+			{
+				return (SubframeSyncType.Pilot);
 			}
 			set
 			{

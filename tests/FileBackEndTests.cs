@@ -174,6 +174,18 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal("", change.EventName);
 			Assert.Equal("", _app.Version);
 			Assert.False(_app.Measurement.Continuous);
+
+			// The demodulator fallbacks discard what is set and answer fixed values.
+			DigDemodTDSCDMA td = _app.Measurement.DigDemodTDSCDMA;
+			td.EnableHSDPA = td.MidAmbleAutoDetect = true;
+			td.ForceCodeGroup = DigDemodTDSCDMA.ForceCodeGroupType.AnyCode;
+			td.ModulationDetect = DigDemodTDSCDMA.ModulationDetectType.Manual;
+			td.SubframeSync = DigDemodTDSCDMA.SubframeSyncType.Midamble;
+			Assert.False(td.EnableHSDPA || td.MidAmbleAutoDetect);
+			Assert.Equal(new object[] { DigDemodTDSCDMA.ForceCodeGroupType.DlPilot, DigDemodTDSCDMA.ModulationDetectType.Auto,
+				DigDemodTDSCDMA.SubframeSyncType.Pilot, DigDemodTDSCDMA.ChanModulationType.Auto },
+				new object[] { td.ForceCodeGroup, td.ModulationDetect, td.SubframeSync,
+				td.ModulationType(DigDemodTDSCDMA.SpreadFactorType.Factor16, 3, DigDemodTDSCDMA.ChanModulationType.QAM16) });
 		}
 
 		[Fact]
