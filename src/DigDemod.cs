@@ -344,6 +344,8 @@ namespace Agilent.Vsa.Instrument
     /// zero, false, empty or the first member of an enum.
     /// </summary>
     internal DigDemodSafe(Application oApp) : base(oApp) {}
+    public override double ApskRing2Ratio { get {return 0;} set {return;} }
+    public override double ApskRing3Ratio { get {return 0;} set {return;} }
     public override double ClockAdjust { get {return 0;} set {return;} }
     public override bool EqAdaptive { get {return false;} set {return;} }
     public override double EqConvergence { get {return 0;} set {return;} }
@@ -357,6 +359,7 @@ namespace Agilent.Vsa.Instrument
     /// </summary>
     public override FormatType Format { get {return FormatType.BPSK;} set {return;} }
     public override bool GainImbQuadSkewPPSCoupled { get {return false;} set {return;} }
+    public override bool LowSNR { get {return false;} set {return;} }
     public override MeasFilterType MeasFilter { get {return MeasFilterType.None;} set {return;} }
     public override int MeasFilterReg { get {return 0;} set {return;} }
     public override bool MirrorFreq { get {return false;} set {return;} }

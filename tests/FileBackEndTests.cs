@@ -186,6 +186,10 @@ namespace Agilent.Vsa.Instrument.Tests
 				DigDemodTDSCDMA.SubframeSyncType.Pilot, DigDemodTDSCDMA.ChanModulationType.Auto },
 				new object[] { td.ForceCodeGroup, td.ModulationDetect, td.SubframeSync,
 				td.ModulationType(DigDemodTDSCDMA.SpreadFactorType.Factor16, 3, DigDemodTDSCDMA.ChanModulationType.QAM16) });
+			DigDemod dig = _app.Measurement.DigDemod;
+			dig.LowSNR = true;
+			dig.ApskRing2Ratio = dig.ApskRing3Ratio = 2.5;
+			Assert.Equal(new object[] { false, 0.0, 0.0 }, new object[] { dig.LowSNR, dig.ApskRing2Ratio, dig.ApskRing3Ratio });
 		}
 
 		[Fact]
