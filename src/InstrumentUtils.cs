@@ -653,6 +653,9 @@ namespace Agilent.Vsa.Instrument
 							hw.ExtRefMaster(eHw, i, bMaster);
 							hw.ExtRefFreq(eHw, i, dFreq);
 						}
+						// Without a frequency the channel is no master, as the getter writes none.
+						else if (hw.ExtRefMaster(eHw, i))
+							hw.ExtRefMaster(eHw, i, false);
 
 						bool bEnable = true;
 						// Lock defaults to enabled; the getter writes only "=false".

@@ -367,6 +367,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.True(Meas.Calibration.UseExtConverter && Meas.Calibration.MirrorFreq);
 			utils.Reference = "ExtRefFreq(Adc,1)=10000000.5;ExtRefLock(Source,1)=false";
 			Assert.Equal("ExtRefFreq(Adc,1)=10000000.5;ExtRefLock(Source,1)=false", utils.Reference);
+			utils.Reference = "ExtRefLock(Source,1)=false";
+			Assert.Equal("ExtRefLock(Source,1)=false", utils.Reference);
 
 			Meas.Frequency.Span = 1e6;
 			utils.TimePoints = 1000;
