@@ -29,9 +29,9 @@ namespace Agilent.Vsa.Instrument
         /// <param name="newStd">The communication standard type to demodulate.</param>
         public void SetDefaultEx(DigDemodRFID.StandardsType newStd)
         {
-            // Fills in 10593750.0 Hz as the typical bit rate and passes on to the two argument
-            // overload.
-            SetDefaultEx(newStd, 10593750.0);
+            // Fills in 105937.5 Hz (13.56 MHz / 128) as the typical bit rate and passes on to the
+            // two argument overload.
+            SetDefaultEx(newStd, 105937.5);
         }
 
         /// <summary>

@@ -903,7 +903,7 @@ namespace Agilent.Vsa.AgtVsaVector
 		public dynamic RetLineCoding { get; set; } = global::Agilent.Vsa.StandIn.Unset.Value;
 		public bool RetLineCodingInvert { get; set; }
 		public void SetDefault(dynamic a0) { }
-		public void SetDefaultEx(dynamic a0, double a1, bool a2) { }
+		public void SetDefaultEx(dynamic a0, double a1, bool a2) { RetBitRate = a1; PassiveReturnLink = a2; }
 		public double SymbolTimingAdjust { get; set; }
 		public double SyncOffset { get; set; }
 		public bool SyncSearch { get; set; }

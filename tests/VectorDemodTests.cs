@@ -139,6 +139,8 @@ namespace Agilent.Vsa.Instrument.Tests
 			Select(Measurement.DemodConfigType.RFID);
 			Meas.DigDemodRFID.SetDefault(DigDemodRFID.StandardsType.EPC_GlobalClass1Gen2);
 			Meas.DigDemodRFID.SetDefaultEx(DigDemodRFID.StandardsType.ISO_18092, 106e3, true);
+			Meas.DigDemodRFID.SetDefaultEx(DigDemodRFID.StandardsType.ISO_14443_Type_A);
+			Assert.Equal(105937.5, Meas.DigDemodRFID.RetBitRate);
 			RoundTripSettings(Meas.DigDemodRFID);
 
 			Select(Measurement.DemodConfigType.SAM);
