@@ -14,7 +14,6 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         /// <param name="obj">Other object to test equality.</param>
         /// <returns>Boolean result of the test.</returns>
-        /// <exception cref="ArgumentNullException">If obj is null.</exception>
         public override bool Equals(object obj)
         {
             // A shortcut for the same instance; it also keeps self-comparison from reading every
@@ -22,9 +21,9 @@ namespace Agilent.Vsa.Instrument
             if (object.ReferenceEquals(this, obj))
                 return true;
 
-            // Unlike the usual Equals contract, a null argument throws instead of returning false.
+            // A null argument is never equal.
             if (obj == null)
-                throw new ArgumentNullException("obj");
+                return false;
 
             // Different subclasses:
             if (obj.GetType() == this.GetType())
@@ -40,16 +39,15 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         /// <param name="other">Other object to test equality.</param>
         /// <returns>Boolean result of the test.</returns>
-        /// <exception cref="ArgumentNullException">If other is null.</exception>
         public bool Equals(Calibration other)
         {
             // Identity shortcut; skips the property-by-property comparison below.
             if (object.ReferenceEquals(this, other))
                 return true;
 
-            // A null argument throws rather than returning false, matching Equals(object).
+            // A null argument is never equal, matching Equals(object).
             if (other == null)
-                throw new ArgumentNullException("other");
+                return false;
 
             // Every public property of the runtime type is compared, so each getter runs against
             // the analyzer for both objects. Only properties count; values read through methods

@@ -19,15 +19,14 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         /// <param name="obj">Other object to test equality.</param>
         /// <returns>Boolean result of the test.</returns>
-        /// <exception cref="ArgumentNullException">If obj is null.</exception>
         public override bool Equals(object obj)
         {
             if (object.ReferenceEquals(this, obj))
                 return true;
 
-            // A null argument throws rather than returning false.
+            // A null argument is never equal.
             if (obj == null)
-                throw new ArgumentNullException("obj");
+                return false;
 
             // Different subclasses:
             if (obj.GetType() == this.GetType())
@@ -42,14 +41,13 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         /// <param name="other">Other object to test equality.</param>
         /// <returns>Boolean result of the test.</returns>
-        /// <exception cref="ArgumentNullException">If other is null.</exception>
         public bool Equals(DataRegs other)
         {
             if (object.ReferenceEquals(this, other))
                 return true;
 
             if (other == null)
-                throw new ArgumentNullException("other");
+                return false;
 
             // Compares properties such as Count through live COM reads.
             foreach (PropertyInfo pi in this.GetType().GetProperties())
