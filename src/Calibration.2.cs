@@ -76,9 +76,8 @@ namespace Agilent.Vsa.Instrument
         [ExcludeFromCodeCoverage]
         public override int GetHashCode()
         {
-            // Hashing falls back to the base class while Equals compares property values, so two
-            // objects that compare equal can hash differently.
-            return base.GetHashCode();
+            // Objects that compare equal have the same runtime type, so they hash alike.
+            return this.GetType().GetHashCode();
         }
     }
 }

@@ -65,8 +65,8 @@ namespace Agilent.Vsa.Instrument
         [ExcludeFromCodeCoverage]
         public override int GetHashCode()
         {
-            // The hash ignores the compared property values.
-            return base.GetHashCode();
+            // Objects that compare equal have the same runtime type, so they hash alike.
+            return this.GetType().GetHashCode();
         }
     }
 }
