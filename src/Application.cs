@@ -298,10 +298,11 @@ namespace Agilent.Vsa.Instrument
 			}
 			set 
 			{
-				// Setting true while a timer already runs replaces the field without stopping the
-				// old timer.
+				// Setting true while a timer already runs keeps that timer.
 				if(value)
 				{
+					if (_tmrEvents != null)
+						return;
 					_tmrEvents = new System.Timers.Timer(_pollStatusInterval);
                     // One-shot timer: PollTimerEvent restarts it at its end, so ticks never
                     // overlap even if a poll takes longer than the interval.
