@@ -83,6 +83,7 @@ namespace Agilent.Vsa.Instrument.Tests
 			_app.FileName(1, Recording("real.mat", Y, xDelta: 1e-6));
 			Frequency freq = _app.Measurement.Frequency;
 			Assert.False(freq.Zoom);
+			Assert.Equal(1e6 / 2.56, freq.Span, 6);
 			Assert.Equal(freq.Span / 2, freq.Center);
 
 			// Complex data means zoom: the span is the sample rate over 1.28, around InputCenter.
@@ -119,9 +120,10 @@ namespace Agilent.Vsa.Instrument.Tests
 			// Real data: the values in order, zero-padded past the end of the recording.
 			_app.FileName(1, Recording("real.mat", Y));
 			_app.FileName(2, "");
-			SetTime(4e-6, 4);
+			SetTime(6e-6, 4);
 			double[] raw = _app.Display.Traces[1].RawData;
 			Assert.False(_app.Display.Traces[1].RawDataComplex);
+			Assert.Equal(6, raw.Length);
 			Assert.Equal(Y, raw.Take(Y.Length));
 			Assert.All(raw.Skip(Y.Length), v => Assert.Equal(0.0, v));
 		}
@@ -172,6 +174,22 @@ namespace Agilent.Vsa.Instrument.Tests
 			Assert.Equal("", change.EventName);
 			Assert.Equal("", _app.Version);
 			Assert.False(_app.Measurement.Continuous);
+
+			// The demodulator fallbacks discard what is set and answer fixed values.
+			DigDemodTDSCDMA td = _app.Measurement.DigDemodTDSCDMA;
+			td.EnableHSDPA = td.MidAmbleAutoDetect = true;
+			td.ForceCodeGroup = DigDemodTDSCDMA.ForceCodeGroupType.AnyCode;
+			td.ModulationDetect = DigDemodTDSCDMA.ModulationDetectType.Manual;
+			td.SubframeSync = DigDemodTDSCDMA.SubframeSyncType.Midamble;
+			Assert.False(td.EnableHSDPA || td.MidAmbleAutoDetect);
+			Assert.Equal(new object[] { DigDemodTDSCDMA.ForceCodeGroupType.DlPilot, DigDemodTDSCDMA.ModulationDetectType.Auto,
+				DigDemodTDSCDMA.SubframeSyncType.Pilot, DigDemodTDSCDMA.ChanModulationType.Auto },
+				new object[] { td.ForceCodeGroup, td.ModulationDetect, td.SubframeSync,
+				td.ModulationType(DigDemodTDSCDMA.SpreadFactorType.Factor16, 3, DigDemodTDSCDMA.ChanModulationType.QAM16) });
+			DigDemod dig = _app.Measurement.DigDemod;
+			dig.LowSNR = true;
+			dig.ApskRing2Ratio = dig.ApskRing3Ratio = 2.5;
+			Assert.Equal(new object[] { false, 0.0, 0.0 }, new object[] { dig.LowSNR, dig.ApskRing2Ratio, dig.ApskRing3Ratio });
 		}
 
 		[Fact]
@@ -192,15 +210,24 @@ namespace Agilent.Vsa.Instrument.Tests
 			foreach (string path in bad)
 			{
 				var app = new ApplicationFile();
-				app.FileName(1, path);
-				app.FileName(2, path);
-				Assert.Equal(path, app.FileName(1));
+				Assert.ThrowsAny<Exception>(() => app.FileName(1, path));
+				Assert.ThrowsAny<Exception>(() => app.FileName(2, path));
+				Assert.Equal("", app.FileName(1));
 				Assert.Equal(0, app.ChannelCount);
 				Assert.Equal(-1, app.InxAtChan(1));
 				app.Measurement.Time.Points = 4;
 				app.Measurement.Time.MainLen = 4e-6;
 				Assert.Null(app.Display.Traces[1].RawData);
 			}
+
+			// A file that failed to load is read again once it is good, even at the same write time.
+			var again = new ApplicationFile();
+			File.SetLastWriteTime(garbage, new DateTime(2020, 1, 1));
+			Assert.ThrowsAny<Exception>(() => again.FileName(1, garbage));
+			File.Copy(Recording("good.mat", Y), garbage, true);
+			File.SetLastWriteTime(garbage, new DateTime(2020, 1, 1));
+			again.FileName(1, garbage);
+			Assert.Equal(1, again.ChannelCount);
 		}
 
 		[Fact]
