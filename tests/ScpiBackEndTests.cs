@@ -563,8 +563,15 @@ namespace Agilent.Vsa.Instrument.Tests
         public void NumbersUseADotDecimalInAnyCulture()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
-            Assert.Equal(12500000.5, Meas.Frequency.Span);
+            try
+            {
+                Assert.Equal(new[] { ":FREQ:SPAN 12500000.5" }, Sent(() => Meas.Frequency.Span = 12500000.5));
+                Assert.Equal(12500000.5, Meas.Frequency.Span);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            }
         }
 
         [Fact]
