@@ -608,7 +608,7 @@ namespace Agilent.Vsa.Instrument
                 // anything else is Bottom.
                 if (value > 75) val = YRefPosType.Top;
                 else if (value > 25) val = YRefPosType.Center;
-                app.Write(TRACE + "Y:RPOS", YRefPosEnums[(int)val]);
+                app.Write(TRACE + "Y:RPOS", (int)val, YRefPosEnums);
             }
         }
 

@@ -310,7 +310,7 @@ namespace Agilent.Vsa.Instrument.Tests
         {
             Trace trace = _app.Display.Traces[2];
             trace.Format = Trace.FormatType.UnwrapPhase;
-            trace.YRefPosition = 60;
+            Assert.Equal(new[] { ":DISP:VECT:TRAC2:Y:RPOS CENT" }, Sent(() => trace.YRefPosition = 60));
             trace.XLeft = 10;
             trace.XRight = 30;
             trace.YPerDiv = 5;
