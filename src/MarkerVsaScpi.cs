@@ -381,7 +381,8 @@ namespace Agilent.Vsa.Instrument
         public override BandPowerCalcType BandPowerCalc
         {
             get { GetBandPower(); return _bandPowerCalc; }
-            set { SetBandPower(_bandPowerOn, value); }
+            // while band power is off the calc is only kept for when it goes on
+            set { if (_bandPowerOn) SetBandPower(true, value); else _bandPowerCalc = value; }
         }
 
         private double BandPowerCenter

@@ -405,7 +405,9 @@ namespace Agilent.Vsa.Instrument.Tests
         {
             // Marker 2 uses analyzer markers 3 and 4.
             Marker mkr = _app.Display.Traces[2].Marker;
-            mkr.BandPowerCalc = Marker.BandPowerCalcType.Power;
+            mkr.Visible = true;
+            // Choosing the calc before band power is on leaves the marker as it is.
+            Assert.Empty(Sent(() => mkr.BandPowerCalc = Marker.BandPowerCalcType.Power));
             string[] sent = Sent(() => mkr.BandPower = true);
             Assert.Contains(":CALC:VECT:MARK4:MODE POS", sent);
             Assert.Contains(":CALC:VECT:MARK4:FUNC BPOW", sent);
