@@ -62,6 +62,15 @@ namespace Agilent.Vsa.Instrument
 	{ 
 		internal MathFuncSafe(Application oApp, string name) : base(oApp, name) {}
 
+		public override bool IsShared
+		{
+			get
+			{
+				return(false);
+			}
+			set {}
+		}
+
 		/// <summary>
 		/// The getter ignores _name and always returns an empty string, whatever name the
 		/// constructor received.
@@ -548,8 +557,7 @@ namespace Agilent.Vsa.Instrument
 	/// <summary>
 	/// Every setter here discards its value, and every getter returns a fixed default. Demod
 	/// variants that are not overridden here (802.16 OFDMA, LTE, MBOFDM, OFDM11n, RFID,
-	/// TEDS) still throw NotSupportedException from the base. RecallSignalStudioFile(string, bool)
-	/// still throws NotImplementedException.
+	/// TEDS) still throw NotSupportedException from the base.
 	/// </summary>
 	internal class MeasurementSafe : Measurement
 	{ 
@@ -703,6 +711,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		public override void Pause() {}
 		public override void RecallFile(string filename) {}
+		public override void RecallSignalStudioFile(string filename, bool frameDefOnly) {}
 		public override void Record() {}
 		public override void Reset() {}
 		public override void SaveFile(string filename) {}
@@ -1157,6 +1166,13 @@ namespace Agilent.Vsa.Instrument
 			set {}
 		}
 
+		public override string SavedFile
+		{
+			get {
+				return("");
+			}
+		}
+
 		/// <summary>
 		/// Both the short overloads route here, so this one override silences all three SaveFile
 		/// forms.
@@ -1562,9 +1578,8 @@ namespace Agilent.Vsa.Instrument
 	}
 
 	/// <summary>
-	/// Only the listed members are overridden. DurationScans, First, FirstOnTrace, Height,
-	/// HeightOnTrace, IsFirstAuto, IsHeightAuto, Last, the ScanAtTime variants other than the plain
-	/// one, ScansDuration and ScansOnTrace still throw NotImplementedException from the base.
+	/// Every member answers a fixed value: setters discard theirs, and getters and methods return
+	/// zero, false, an empty array or ColorNormal.
 	/// </summary>
 	internal class SpectrogramSafe: Spectrogram
 	{
@@ -1600,12 +1615,67 @@ namespace Agilent.Vsa.Instrument
 		{
 			return(new double[0]);
 		}
+		public override double DurationScans(int firstScan, int numScans)
+		{
+			return(0);
+		}
 		public override double Enhance
 		{
 			get {
 				return(0);
 			}
 			set {}
+		}
+		public override int First
+		{
+			get
+			{
+				return(0);
+			}
+			set {}
+		}
+		public override int FirstOnTrace
+		{
+			get
+			{
+				return(0);
+			}
+		}
+		public override double Height
+		{
+			get {
+				return(0);
+			}
+			set {}
+		}
+		public override int HeightOnTrace
+		{
+			get
+			{
+				return(0);
+			}
+		}
+		public override bool IsFirstAuto
+		{
+			get
+			{
+				return(false);
+			}
+			set {}
+		}
+		public override bool IsHeightAuto
+		{
+			get {
+				return(false);
+			}
+			set {}
+		}
+		public override int Last
+		{
+			get
+			{
+				return(0);
+			}
 		}
 		public override double[] MapColorData 
 		{
@@ -1623,6 +1693,25 @@ namespace Agilent.Vsa.Instrument
 		public override int ScanAtTime(double sec)
 		{
 			return(0);
+		}
+		public override int ScanAtTimeAfterScan(double sec, int firstScan)
+		{
+			return(0);
+		}
+		public override int ScanAtTimeTrace(double sec)
+		{
+			return(0);
+		}
+		public override int ScansDuration(int firstScan, double duration)
+		{
+			return(0);
+		}
+		public override int ScansOnTrace
+		{
+			get
+			{
+				return(0);
+			}
 		}
 		public override double Threshold
 		{

@@ -794,6 +794,13 @@ internal class DigDemod802_16OFDMSafe : DigDemod802_16OFDM
 		set { }
 	}
 
+	/// <summary>public int SubChannelIndex { get; set; }</summary>
+	public override int SubChannelIndex
+	{
+		get { return 0; }
+		set { }
+	}
+
 	/// <summary>public double SymbolTimeAdjust { get; set; }</summary>
 	public override double SymbolTimeAdjust
 	{

@@ -98,6 +98,7 @@ namespace Agilent.Vsa.Instrument
     /// than valid.
     /// </summary>
     public override ArbStatusType ArbStatus { get { return ArbStatusType.Invalid; } }
+    public override bool IsShared { get { return false; } set {return;} }
     public override string Name { get { return ""; } set {return;} }
     public override void Remove() {return;}
     public override void SaveDataReg( int register ) {return;}

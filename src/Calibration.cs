@@ -301,6 +301,7 @@ namespace Agilent.Vsa.Instrument
     /// </summary>
     internal CalibrationSafe( Application oApp ) : base( oApp )
     {}
+    public override bool AutoCal { get {return false;} set {return;} }
     /// <summary>
     /// The fallback returns at once without a calibration scan, so no stored calibration values
     /// change.
@@ -346,6 +347,7 @@ namespace Agilent.Vsa.Instrument
     public override string IfExtChanFile( int chan ) { return ""; }
     public override string IfExtChanFile( int chan, string newValue ) { return IfExtChanFile(chan); }
     public override bool MirrorFreq { get {return false;} set {return;} }
+    public override void QuickCalibrate() {}
     public override bool RfExtChanEnable( int chan ) { return false; }
     public override bool RfExtChanEnable( int chan, bool newValue ) { return RfExtChanEnable(chan); }
     public override string RfExtChanFile( int chan ) { return ""; }

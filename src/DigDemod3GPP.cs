@@ -561,8 +561,8 @@ namespace Agilent.Vsa.Instrument {
             get;
             set;
         }
-        // The members below are virtual, not abstract, because only DigDemod3GPPVsa overrides them;
-        // DigDemod3GPPSafe does not.
+        // The members below are virtual, not abstract; DigDemod3GPPVsa and DigDemod3GPPSafe
+        // override them.
         /// <summary>
         /// Up-link channel modulation scheme.  Valid settings are <code>BPSK</code> and <code>PAM4</code>.
         /// </summary>
@@ -1103,6 +1103,132 @@ namespace Agilent.Vsa.Instrument {
              set { 
                 return;
              } 
+        }
+        public override DigDemod3GPP.ChanModSchemeUpType ChanModSchemeUp
+        {
+            get {
+                return DigDemod3GPP.ChanModSchemeUpType.BPSK;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool ChanModSchemeUpAuto
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool DTXBurstDetect
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool EnableHSPA
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool ExcludeTransient
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool MultiChanEst
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override int PICHCodeNumber
+        {
+            get {
+                return 0;
+            }
+            set {
+                return;
+            }
+        }
+        public override int SubMeasInterval
+        {
+            get {
+                return 0;
+            }
+            set {
+                return;
+            }
+        }
+        public override int SubMeasOffset
+        {
+            get {
+                return 0;
+            }
+            set {
+                return;
+            }
+        }
+        public override int SyncStartSlot
+        {
+            get {
+                return 0;
+            }
+            set {
+                return;
+            }
+        }
+        public override bool SyncStartSlotAuto
+        {
+            get {
+                return false;
+            }
+            set {
+                return;
+            }
+        }
+        public override int THSDPCCH
+        {
+            get {
+                return 0;
+            }
+            set {
+                return;
+            }
+        }
+        public override DigDemod3GPP.THSDPCCHLocType THSDPCCHLocation
+        {
+            get {
+                return DigDemod3GPP.THSDPCCHLocType.S256_1_I;
+            }
+            set {
+                return;
+            }
+        }
+        public override DigDemod3GPP.FreqTolRangeType UplinkFreqErrorTolRange
+        {
+            get {
+                return DigDemod3GPP.FreqTolRangeType.Normal;
+            }
+            set {
+                return;
+            }
         }
 
     }

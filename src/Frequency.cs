@@ -542,6 +542,17 @@ namespace Agilent.Vsa.Instrument
 		// should never be called
 		internal FrequencySafe(Application oApp) : base(oApp) { }
 		#endregion
+		public override bool AutoFreqPoints
+		{
+			get
+			{
+				return (false);
+			}
+			set
+			{
+			}
+		}
+
 		public override int Band
 		{
 			get

@@ -34,12 +34,28 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 
+		public override InpDigChannel Digital
+		{
+			get
+			{
+				return null;
+			}
+		}
+
 		public override double Impedance
 		{
 			get
 			{
 				// With Range at 1.0, this makes RangeInDbm read 10 × log10(1 × 500 / 50) = 10 dBm.
 				return 50.0;
+			}
+		}
+
+		public override double MixerLevel
+		{
+			get
+			{
+				return 0.0;
 			}
 		}
 
@@ -95,6 +111,14 @@ namespace Agilent.Vsa.Instrument
 
 		public override void SetConnectorImpedance(ChanConnectorType conn, double imp)
 		{
+		}
+
+		public override double SampleRate
+		{
+			get
+			{
+				return 0.0;
+			}
 		}
 	}
 }

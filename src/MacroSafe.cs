@@ -23,6 +23,17 @@ namespace Agilent.Vsa.Instrument
 			}
 		}
 
+		public override bool IsShared
+		{
+			get
+			{
+				return false;
+			}
+			set
+			{
+			}
+		}
+
 		public override String Name
 		{
 			get

@@ -5,7 +5,8 @@ namespace Agilent.Vsa.Instrument
 {
 	/// <summary>
 	/// Fallback marker. It overrides only the core members, which return zeros, false or empty
-	/// strings. ACP, OBW, limit, Consolidate and OffsetDeltaVisible members still throw.
+	/// strings. ACP, OBW, LimitName, LimitResultCount, LimitVisible and OffsetDeltaVisible members
+	/// still throw.
 	/// </summary>
 	internal class MarkerSafe : Marker
 	{
@@ -156,6 +157,31 @@ namespace Agilent.Vsa.Instrument
             {
 				return IQBranchType.I;
 			}
+		}
+
+		public override LimitResultType LimitResult(int inx)
+		{
+			return LimitResultType.None;
+		}
+
+		public override LimitLine.DisplayType LimitResultDisplay(int inx)
+		{
+			return LimitLine.DisplayType.Limit;
+		}
+
+		public override String LimitResultName(int inx)
+		{
+			return "";
+		}
+
+		public override double LimitResultX(int inx)
+		{
+			return 0.0;
+		}
+
+		public override double LimitResultY(int inx)
+		{
+			return 0.0;
 		}
 
 		public override void MoveTo(MoveToType where)

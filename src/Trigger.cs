@@ -254,6 +254,12 @@ internal class TriggerSafe : Trigger
 		set { }
 		}
 
+	public override HoldoffStyleType HoldoffStyle
+		{
+		get { return HoldoffStyleType.Conventional; }
+		set { }
+		}
+
 	public override double Level
 		{
 		get { return 0.0; }

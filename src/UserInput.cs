@@ -46,7 +46,7 @@ namespace Agilent.Vsa.Instrument
         /// <summary>
         /// Every member of this base class throws NotImplementedException, so callers must go
         /// through a subclass that overrides each member they touch; UserInputSafe overrides every
-        /// member of this class apart from PID.
+        /// member of this class.
         /// </summary>
         public virtual UserInputAcqStatusType AcqStatus
         {
@@ -166,10 +166,6 @@ namespace Agilent.Vsa.Instrument
            throw new NotImplementedException();
         }
 
-		/// <summary>
-		/// UserInputSafe does not override PID, so reading or writing it on the fallback still
-		/// throws NotImplementedException.
-		/// </summary>
 		public virtual int PID 
 		{
 			get
@@ -462,6 +458,18 @@ namespace Agilent.Vsa.Instrument
         public override void Overload(int iChan, bool newValue)
 		{
         }
+
+		public override int PID
+		{
+			get
+            {
+            	return 0;
+            }
+            set
+            {
+				return;
+            }
+		}
 
 		public override double Range 
 		{

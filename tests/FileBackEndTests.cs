@@ -190,6 +190,20 @@ namespace Agilent.Vsa.Instrument.Tests
 			dig.LowSNR = true;
 			dig.ApskRing2Ratio = dig.ApskRing3Ratio = 2.5;
 			Assert.Equal(new object[] { false, 0.0, 0.0 }, new object[] { dig.LowSNR, dig.ApskRing2Ratio, dig.ApskRing3Ratio });
+
+			// So do the other fallbacks, on members they used to leave to a base that throws.
+			Measurement m = _app.Measurement;
+			Trace trace = _app.Display.Traces[1];
+			m.DigDemod3GPP.EnableHSPA = m.Calibration.AutoCal = m.Frequency.AutoFreqPoints = _app.Macros.NewMacro().IsShared = true;
+			m.Calibration.QuickCalibrate();
+			m.RecallSignalStudioFile("x.sig");
+			Assert.Equal(new object[] { false, 0, false, false, 0.0, null, Trigger.HoldoffStyleType.Conventional, 0, "", 0, 0,
+				Marker.LimitResultType.None, false, false, false },
+				new object[] { m.DigDemod3GPP.EnableHSPA, m.DigDemod3GPP.SubMeasInterval, m.Calibration.AutoCal, m.Frequency.AutoFreqPoints,
+				m.Inputs.InpChannels[1].SampleRate, m.Inputs.InpChannels[1].Digital, m.Inputs.Trigger.HoldoffStyle,
+				trace.Spectrogram.ScansOnTrace, m.Inputs.Recording.SavedFile, m.DigDemod802_16OFDM.SubChannelIndex,
+				m.Inputs.UserInput.PID, trace.Marker.LimitResult(1), m.Source.ArbSources[1].IsShared,
+				_app.Macros.NewMacro().IsShared, _app.MathFuncs.NewMathFunc().IsShared });
 		}
 
 		[Fact]
