@@ -245,16 +245,16 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         private void GlacierExited(object sender, EventArgs e)
         {
-            int pid;
+            int exitCode;
             DateTime exitTime;
             if (_glacierProc != null)
             {
-                pid = _glacierProc.ExitCode;
+                exitCode = _glacierProc.ExitCode;
                 exitTime = _glacierProc.ExitTime;
             }
             else
             {
-                pid = 0;
+                exitCode = 0;
                 exitTime = DateTime.Now;
             }
 
@@ -264,7 +264,7 @@ namespace Agilent.Vsa.Instrument
 
             if (VsaExited != null)
             {
-                VsaExited( this, new VsaExitArgs(pid, exitTime));
+                VsaExited( this, new VsaExitArgs(exitCode, exitTime));
             }
         }
 
@@ -741,16 +741,16 @@ namespace Agilent.Vsa.Instrument
             if (timeout < 0)
             {
                 string sMsg = "Measurement timed out";
-                Status.StatusBitsType eEnable = oStat.Value;
-                if ((eEnable & Status.StatusBitsType.WaitTrig) != Status.StatusBitsType.Clear)
+                Status.StatusBitsType eCurrent = oStat.Value;
+                if ((eCurrent & Status.StatusBitsType.WaitTrig) != Status.StatusBitsType.Clear)
                 {
                     sMsg = sMsg + " waiting for trigger";
                 }
-                if ((eEnable & Status.StatusBitsType.SyncNotFound) != Status.StatusBitsType.Clear)
+                if ((eCurrent & Status.StatusBitsType.SyncNotFound) != Status.StatusBitsType.Clear)
                 {
                     sMsg = sMsg + " - sync not found";
                 }
-                else if ((eEnable & Status.StatusBitsType.PulseNotFound) != Status.StatusBitsType.Clear)
+                else if ((eCurrent & Status.StatusBitsType.PulseNotFound) != Status.StatusBitsType.Clear)
                 {
                     sMsg = sMsg + " - pulse not found";
                 }
@@ -783,7 +783,7 @@ namespace Agilent.Vsa.Instrument
             eDoneBits |= failOnStatus;
 
             // disable status messages
-            bool bToggle = MessageEnable;
+            bool bMessageEnable = MessageEnable;
 
             try
             {
@@ -895,7 +895,7 @@ namespace Agilent.Vsa.Instrument
                 // restore the enable mask and status messages
                 _isWaitingForMeas = false;
 
-                MessageEnable = bToggle;
+                MessageEnable = bMessageEnable;
                 oStat.PositiveMask = eMask;
                 DoMeasEvent(Status.StatusBitsType.Clear, timeout); // final update to clear whatever we have shown
             }
