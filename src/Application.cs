@@ -384,11 +384,11 @@ namespace Agilent.Vsa.Instrument
             }
 		}
 
-        internal void DoPolledEvent(bool amplEnabled, bool freqEnabled, bool normEnabled, bool equRel)
+        internal void DoPolledEvent(bool amplEnabled, bool freqEnabled, bool equEnabled, bool equRel)
         {
             if (OnPolledEvent != null)
             {
-                OnPolledEvent(this, new VsaPolledEventArgs(amplEnabled, freqEnabled, normEnabled, equRel));
+                OnPolledEvent(this, new VsaPolledEventArgs(amplEnabled, freqEnabled, equEnabled, equRel));
             }
         }
 
