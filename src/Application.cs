@@ -928,8 +928,7 @@ namespace Agilent.Vsa.Instrument
                 {
                     throw new VsaTimeoutException(failOnStatusMsg, null);
                 }
-                Status.StatusBitsType eTemp = (eStat & failOnStatus);
-                throw new System.ApplicationException(eTemp.ToString());
+                throw new System.ApplicationException((eStat & failOnStatus).ToString());
             }
             if (error != null && error.Length > 0)
             {

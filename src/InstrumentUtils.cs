@@ -649,8 +649,7 @@ namespace Agilent.Vsa.Instrument
 						double dFreq = 0.0;
 						if (DblTryParse(KeyFind(saVals, string.Format("ExtRefFreq({0},{1})", eHw, i)), ref dFreq))
 						{
-							bool bMaster = true;
-							hw.ExtRefMaster(eHw, i, bMaster);
+							hw.ExtRefMaster(eHw, i, true);
 							hw.ExtRefFreq(eHw, i, dFreq);
 						}
 						// Without a frequency the channel is no master, as the getter writes none.
