@@ -369,7 +369,7 @@ namespace Agilent.Vsa.Instrument
 
 					sVal           = KeyFind (saVals, string.Format ("EqualizeChanDataReg{0}", j));
 					sh             = 0;
-                    bVal		   = ShortTryParse(KeyFind (saVals, string.Format ("EqualizeChanDataReg{0}", j)), ref sh);
+                    bVal		   = ShortTryParse(sVal, ref sh);
 				
 					// Equalization is enabled only when the register parses as a short.
 					calib.EqualizeChanEnable(j, bVal);
@@ -380,7 +380,7 @@ namespace Agilent.Vsa.Instrument
 						
 						sVal = KeyFind (saVals, string.Format ("EqualizeChanInvert{0}", j));
 						bVal = false;
-						BoolTryParse(KeyFind (saVals, string.Format ("EqualizeChanInvert{0}", j)), ref bVal);
+						BoolTryParse(sVal, ref bVal);
 						calib.EqualizeChanInvert(j, bVal);
 
 					}
