@@ -218,7 +218,7 @@ namespace Agilent.Vsa.Instrument
 
                 string sRetVal = "";
 				int    i;
-				bool   bRetVal;
+				bool   bMirror;
                 double gn, dc, dl;
                 string sVal;
 
@@ -270,13 +270,13 @@ namespace Agilent.Vsa.Instrument
 				{
             
 					sVal       = sRetVal;
-					bRetVal    = calib.MirrorFreq;
+					bMirror    = calib.MirrorFreq;
 					gn         = calib.ExtConverterCF;
 					dc         = calib.ExtConverterIF;
 					dl         = calib.ExtConverterBW;
 
-					if (bRetVal)
-						sRetVal	+= string.Format("MirrorFreq={0};", bRetVal);
+					if (bMirror)
+						sRetVal	+= string.Format("MirrorFreq={0};", bMirror);
 
 					if (!IsDblEq (dl, DefaultExtConverterBW))
 						sRetVal	+= string.Format("ExtConverterBW={0};", DblFmt(dl));
@@ -556,17 +556,17 @@ namespace Agilent.Vsa.Instrument
 					// Only the sa doesn't have two RF sources
                     for (int i = 1; i <= MAX_CHANNELS; i++)
 					{
-						string sTemp;
+						string sModel;
 
 						if (i > 1)
 							sRetVal += ",";
 
-						sTemp = this._oApp.Measurement.Hardware.Model(eHw, i);
+						sModel = this._oApp.Measurement.Hardware.Model(eHw, i);
 						// Non-empty model names are quoted, so names that contain commas stay
 						// readable.
-						if (sTemp.Length > 0)
-							sTemp = '"' + sTemp + '"';
-						sRetVal += sTemp;
+						if (sModel.Length > 0)
+							sModel = '"' + sModel + '"';
+						sRetVal += sModel;
 
 						if (eHw == Hardware.ModuleType.Source)
 							break;
