@@ -41,12 +41,11 @@ namespace Agilent.Vsa.Instrument
         /// Constructs a new instance of VsaMeasEventArgs.
         /// </summary>
         /// <param name="stat">Instrument status definition.</param>
-        /// <param name="timeLeft">Completion of measurement percentage.</param>
+        /// <param name="timeLeft">Time left before the wait times out, in milliseconds.</param>
         public VsaMeasEventArgs(Status.StatusBitsType stat, int timeLeft)
         {
             _stat = stat;
-            // The value is stored as given with no range check; despite the name, the constructor
-            // comment describes it as a completion percentage.
+            // The value is stored as given with no range check.
             _timeLeft = timeLeft;
         }
         /// <summary>
@@ -58,7 +57,7 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Gets completion of measurement in percent.
+        /// Gets the time left before the wait times out, in milliseconds.
         /// </summary>
         public int TimeLeft
         {
