@@ -65,7 +65,7 @@ namespace Agilent.Vsa.Instrument
 		}
 
         /// <summary>
-        /// Profile the state of the application. 
+        /// Preset the state of the application. 
         /// </summary>
         public override void Default()
         {}
