@@ -218,7 +218,7 @@ namespace Agilent.Vsa.Instrument
 
                 string sRetVal = "";
 				int    i;
-				bool   bRetVal;
+				bool   bMirror;
                 double gn, dc, dl;
                 string sVal;
 
@@ -270,13 +270,13 @@ namespace Agilent.Vsa.Instrument
 				{
             
 					sVal       = sRetVal;
-					bRetVal    = calib.MirrorFreq;
+					bMirror    = calib.MirrorFreq;
 					gn         = calib.ExtConverterCF;
 					dc         = calib.ExtConverterIF;
 					dl         = calib.ExtConverterBW;
 
-					if (bRetVal)
-						sRetVal	+= string.Format("MirrorFreq={0};", bRetVal);
+					if (bMirror)
+						sRetVal	+= string.Format("MirrorFreq={0};", bMirror);
 
 					if (!IsDblEq (dl, DefaultExtConverterBW))
 						sRetVal	+= string.Format("ExtConverterBW={0};", DblFmt(dl));
@@ -369,7 +369,7 @@ namespace Agilent.Vsa.Instrument
 
 					sVal           = KeyFind (saVals, string.Format ("EqualizeChanDataReg{0}", j));
 					sh             = 0;
-                    bVal		   = ShortTryParse(KeyFind (saVals, string.Format ("EqualizeChanDataReg{0}", j)), ref sh);
+                    bVal		   = ShortTryParse(sVal, ref sh);
 				
 					// Equalization is enabled only when the register parses as a short.
 					calib.EqualizeChanEnable(j, bVal);
@@ -380,7 +380,7 @@ namespace Agilent.Vsa.Instrument
 						
 						sVal = KeyFind (saVals, string.Format ("EqualizeChanInvert{0}", j));
 						bVal = false;
-						BoolTryParse(KeyFind (saVals, string.Format ("EqualizeChanInvert{0}", j)), ref bVal);
+						BoolTryParse(sVal, ref bVal);
 						calib.EqualizeChanInvert(j, bVal);
 
 					}
@@ -556,17 +556,17 @@ namespace Agilent.Vsa.Instrument
 					// Only the sa doesn't have two RF sources
                     for (int i = 1; i <= MAX_CHANNELS; i++)
 					{
-						string sTemp;
+						string sModel;
 
 						if (i > 1)
 							sRetVal += ",";
 
-						sTemp = this._oApp.Measurement.Hardware.Model(eHw, i);
+						sModel = this._oApp.Measurement.Hardware.Model(eHw, i);
 						// Non-empty model names are quoted, so names that contain commas stay
 						// readable.
-						if (sTemp.Length > 0)
-							sTemp = '"' + sTemp + '"';
-						sRetVal += sTemp;
+						if (sModel.Length > 0)
+							sModel = '"' + sModel + '"';
+						sRetVal += sModel;
 
 						if (eHw == Hardware.ModuleType.Source)
 							break;
@@ -649,8 +649,7 @@ namespace Agilent.Vsa.Instrument
 						double dFreq = 0.0;
 						if (DblTryParse(KeyFind(saVals, string.Format("ExtRefFreq({0},{1})", eHw, i)), ref dFreq))
 						{
-							bool bMaster = true;
-							hw.ExtRefMaster(eHw, i, bMaster);
+							hw.ExtRefMaster(eHw, i, true);
 							hw.ExtRefFreq(eHw, i, dFreq);
 						}
 						// Without a frequency the channel is no master, as the getter writes none.
