@@ -97,8 +97,7 @@ namespace Agilent.Vsa.Instrument
 		{
             // Returns an empty array rather than null, so callers can loop over it without a
             // check.
-            string[] names = {};
-            return names;
+            return new string[] {};
 		}
         
 		public override bool SaveAddresses

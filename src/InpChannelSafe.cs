@@ -76,8 +76,7 @@ namespace Agilent.Vsa.Instrument
 			{
                 // An empty list, not null. It does not even contain the 1.0 that Range and
                 // RangeNearest report.
-                double[] nothing = new double[] {};
-				return nothing;
+                return new double[] {};
 			}
 		}
 
