@@ -123,7 +123,7 @@ namespace Agilent.Vsa.Instrument
         /// <param name="hw">Hardware type</param>
 		public bool EnableRefLock(ModuleType hw, bool newVal)
 		{
-			// The setter returns a bool, so callers can see the state in force after the write.
+			// The setter returns a bool, so callers can see the state in force before the write.
 			return EnableRefLock(hw, 1, newVal);
 		}
 
@@ -166,7 +166,7 @@ namespace Agilent.Vsa.Instrument
         /// <param name="hw">Hardware type</param>
 		public double ExtRefFreq(ModuleType hw, double newVal)
 		{
-			// Forwards to channel 1 and returns the frequency the override reports after the
+			// Forwards to channel 1 and returns the frequency the override reports before the
 			// write.
 			return ExtRefFreq(hw, 1, newVal);
 		}
@@ -210,7 +210,7 @@ namespace Agilent.Vsa.Instrument
         /// <param name="hw">Hardware type</param>
 		public bool ExtRefMaster(ModuleType hw, bool newVal)
 		{
-			// Forwards to channel 1 and returns the state reported after the write.
+			// Forwards to channel 1 and returns the state reported before the write.
 			return ExtRefMaster(hw, 1, newVal);
 		}
 
