@@ -304,7 +304,7 @@ namespace Agilent.Vsa.Instrument
 		}
 
 		/// <summary>
-		/// As with Status, the fallback returns null, so the result must be checked before use.
+		/// Unlike Status, the fallback does not return null here but a cached UserChangeSafe.
 		/// </summary>
 		public virtual UserChange UserChange
 		{
