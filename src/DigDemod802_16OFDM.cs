@@ -5,7 +5,7 @@ using System;
 using Agilent.Vsa.AgtVsaVector;
 
 /// <summary>
-/// SFCG class DigDemod802_16OFDM
+/// Safe implementation of DigDemod802_16OFDM
 /// </summary>
 internal class DigDemod802_16OFDMSafe : DigDemod802_16OFDM
 {
@@ -212,7 +212,7 @@ internal class DigDemod802_16OFDMSafe : DigDemod802_16OFDM
 } // End of class DigDemod802_16OFDMSafe
 
 /// <summary>
-/// SFCG class DigDemod802_16OFDM
+/// Represents a digital demodulation measurement for IEEE 802.16 OFDM signals.
 /// </summary>
 public class DigDemod802_16OFDM : AnalyzerBase
 {

@@ -5,7 +5,7 @@ using System;
 using Agilent.Vsa.AgtVsaVector;
 
 /// <summary>
-/// SFCG class DigDemodCdma2000
+/// Safe implementation of DigDemodCdma2000
 /// </summary>
 internal class DigDemodCdma2000Safe : DigDemodCdma2000
 {
@@ -279,7 +279,7 @@ internal class DigDemodCdma2000Safe : DigDemodCdma2000
 } // End of class DigDemodCdma2000Safe
 
 /// <summary>
-/// SFCG class DigDemodCdma2000
+/// Represents a digital demodulation measurement for cdma2000 signals.
 /// </summary>
 public class DigDemodCdma2000 : AnalyzerBase
 {

@@ -5,7 +5,7 @@ using System;
 using Agilent.Vsa.AgtVsaVector;
 
 /// <summary>
-/// SFCG class DigDemodDSSS
+/// Safe implementation of DigDemodDSSS
 /// </summary>
 internal class DigDemodDSSSSafe : DigDemodDSSS
 {
@@ -158,7 +158,7 @@ internal class DigDemodDSSSSafe : DigDemodDSSS
 } // End of class DigDemodDSSSSafe
 
 /// <summary>
-/// SFCG class DigDemodDSSS
+/// Represents a digital demodulation measurement for DSSS (IEEE 802.11b) signals.
 /// </summary>
 public class DigDemodDSSS : AnalyzerBase
 {

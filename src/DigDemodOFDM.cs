@@ -5,7 +5,7 @@ using System;
 using Agilent.Vsa.AgtVsaVector;
 
 /// <summary>
-/// SFCG class DigDemodOFDM
+/// Safe implementation of DigDemodOFDM
 /// </summary>
 internal class DigDemodOFDMSafe : DigDemodOFDM
 {
@@ -185,7 +185,7 @@ internal class DigDemodOFDMSafe : DigDemodOFDM
 } // End of class DigDemodOFDMSafe
 
 /// <summary>
-/// SFCG class DigDemodOFDM
+/// Represents a digital demodulation measurement for OFDM signals.
 /// </summary>
 public class DigDemodOFDM : AnalyzerBase
 {
