@@ -426,8 +426,7 @@ namespace Agilent.Vsa.Instrument {
         /// Test Model definition
         /// </summary>
         public abstract DigDemod3GPP.TestModelType TestModel {
-            // Most TestModelType members ask for MultiChanEst to be true; that property is not
-            // part of this class.
+            // Most TestModelType members ask for MultiChanEst to be true.
             get;
             set;
         }
