@@ -44,9 +44,9 @@ namespace Agilent.Vsa.Instrument
     }
 
     /// <summary>
-    /// NewBurst here must resolve to a member of this class that takes no parameters. If it
-    /// resolves to the inherited virtual instead, that calls RealNewBurst again and recurses
-    /// without end.
+    /// NewBurst is the inherited virtual, so this reaches the derived collection's override of it.
+    /// A collection that overrides neither NewBurst nor RealNewBurst would recurse here without
+    /// end.
     /// </summary>
     protected override OfdmaBurst RealNewBurst()
     {

@@ -43,8 +43,8 @@ namespace Agilent.Vsa.Instrument
     }
 
     /// <summary>
-    /// NewZone must resolve to a member of this class that takes no parameters. If it resolves to
-    /// the inherited virtual instead, the call loops back through RealNewZone.
+    /// NewZone is the inherited virtual, so this reaches the derived collection's override of it.
+    /// A collection that overrides neither NewZone nor RealNewZone would loop here without end.
     /// </summary>
     protected override OfdmaZone RealNewZone()
     {
