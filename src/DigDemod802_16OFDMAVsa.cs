@@ -18,10 +18,9 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		private AgtVsaVector.DigDemod802_16OFDMA obj
 		{
-			// Both casts are unchecked: _oApp must be an ApplicationVsa whose obj is an
-			// AgtVsaVector._Application, or an InvalidCastException is thrown at the first
-			// property access rather than at construction.
-			get { return ((AgtVsaVector._Application)((ApplicationVsa)_oApp).obj).Measurement.DigDemod802_16OFDMA; }
+			// The cast is unchecked: _oApp must be an ApplicationVsa, or an InvalidCastException
+			// is thrown at the first property access rather than at construction.
+			get { return ((ApplicationVsa)_oApp).obj.Measurement.DigDemod802_16OFDMA; }
 		}
 		
 		/// <summary>

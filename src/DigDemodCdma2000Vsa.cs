@@ -13,11 +13,11 @@ namespace Agilent.Vsa.Instrument
 
 		/// <summary>
 		/// As with the OFDMA wrapper, the COM object is resolved on every access through an
-		/// unchecked cast chain and never stored.
+		/// unchecked cast and never stored.
 		/// </summary>
 		private AgtVsaVector.DigDemodCdma2000 obj
 		{
-			get { return ((AgtVsaVector._Application)((ApplicationVsa)_oApp).obj).Measurement.DigDemodCdma2000; }
+			get { return ((ApplicationVsa)_oApp).obj.Measurement.DigDemodCdma2000; }
 		}
 		
 		/// <summary>

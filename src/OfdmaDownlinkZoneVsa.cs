@@ -220,7 +220,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (name == Constants.MANUAL)
             {
-                return ((TallalorVsaVector._Application) ((ApplicationVsa) oApp).obj).Measurement.DigDemod802_16OFDMA.DownlinkZone;
+                return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.DownlinkZone;
             }
             TallalorVsaVector._OfdmaDownlinkZones zones = (TallalorVsaVector._OfdmaDownlinkZones) OfdmaDownlinkZonesVsa.vbObj(oApp, mfName, index);
             System.Collections.IEnumerator enumerator = zones.GetEnumerator();

@@ -79,7 +79,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (name == Constants.CURRENT)
             {
-                return ((TallalorVsaVector._Application) ((ApplicationVsa) oApp).obj).Measurement.DigDemod802_16OFDMA.MapFile;
+                return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.MapFile;
             }
             TallalorVsaVector._OfdmaMapFiles files = (TallalorVsaVector._OfdmaMapFiles) OfdmaMapFilesVsa.vbObj(oApp);
             System.Collections.IEnumerator enumerator = files.GetEnumerator();

@@ -91,7 +91,7 @@ namespace Agilent.Vsa.Instrument
 
         internal static TallalorVsaVector.OfdmaMapFiles vbObj(Application oApp)
         {
-            return ((TallalorVsaVector._Application) ((ApplicationVsa) oApp).obj).Measurement.DigDemod802_16OFDMA.MapFiles;
+            return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.MapFiles;
         }
     }
 }

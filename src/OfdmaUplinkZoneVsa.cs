@@ -166,7 +166,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (name == Constants.MANUAL)
             {
-                return ((TallalorVsaVector._Application) ((ApplicationVsa) oApp).obj).Measurement.DigDemod802_16OFDMA.UplinkZone;
+                return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.UplinkZone;
             }
             TallalorVsaVector._OfdmaUplinkZones zones = (TallalorVsaVector._OfdmaUplinkZones) OfdmaUplinkZonesVsa.vbObj(oApp, mfName, index);
             System.Collections.IEnumerator enumerator = zones.GetEnumerator();
