@@ -12,7 +12,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         static internal TallalorVsaVector.OfdmaDownlinkBursts vbObj(Application oApp, string mfName, int index, string zName)
         {
-            return ((TallalorVsaVector._OfdmaDownlinkZone)OfdmaDownlinkZoneVsa.vbObj (oApp, mfName, index, zName)).Bursts; }
+            return OfdmaDownlinkZoneVsa.vbObj (oApp, mfName, index, zName).Bursts; }
         TallalorVsaVector.OfdmaDownlinkBursts obj
         {
             get

@@ -7,7 +7,7 @@ namespace Agilent.Vsa.Instrument
 	{
         static internal TallalorVsaVector.OfdmaDownlinkSubframe vbObj(Application oApp, string name, int index)
         {
-            return ((TallalorVsaVector._OfdmaFrame)OfdmaFrameVsa.vbObj(oApp, name, index)).DownlinkSubframe;
+            return OfdmaFrameVsa.vbObj(oApp, name, index).DownlinkSubframe;
         }
 		TallalorVsaVector.OfdmaDownlinkSubframe obj
         {

@@ -222,7 +222,7 @@ namespace Agilent.Vsa.Instrument
             {
                 return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.DownlinkZone;
             }
-            TallalorVsaVector._OfdmaDownlinkZones zones = (TallalorVsaVector._OfdmaDownlinkZones) OfdmaDownlinkZonesVsa.vbObj(oApp, mfName, index);
+            TallalorVsaVector._OfdmaDownlinkZones zones = OfdmaDownlinkZonesVsa.vbObj(oApp, mfName, index);
             System.Collections.IEnumerator enumerator = zones.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())

@@ -105,7 +105,7 @@ namespace Agilent.Vsa.Instrument
 
         internal static TallalorVsaVector.OfdmaDownlinkZones vbObj(Application oApp, string name, int index)
         {
-            return ((TallalorVsaVector._OfdmaDownlinkSubframe) OfdmaDownlinkSubframeVsa.vbObj(oApp, name, index)).Zones;
+            return OfdmaDownlinkSubframeVsa.vbObj(oApp, name, index).Zones;
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         internal static TallalorVsaVector.OfdmaFrame vbObj(Application oApp, string name, int index)
         {
-            IEnumerator enumerator = ((TallalorVsaVector._OfdmaFrames) OfdmaFramesVsa.vbObj(oApp, name)).GetEnumerator();
+            IEnumerator enumerator = OfdmaFramesVsa.vbObj(oApp, name).GetEnumerator();
             enumerator.Reset();
             for (int i = 0; i < index; i++)
             {

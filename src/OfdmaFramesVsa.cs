@@ -75,7 +75,7 @@ namespace Agilent.Vsa.Instrument
 
         internal static TallalorVsaVector.OfdmaFrames vbObj(Application oApp, string name)
         {
-            return ((TallalorVsaVector._OfdmaMapFile) OfdmaMapFileVsa.vbObj(oApp, name)).Frames;
+            return OfdmaMapFileVsa.vbObj(oApp, name).Frames;
         }
     }
 }

@@ -77,7 +77,7 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                TallalorVsaVector._OfdmaUplinkBursts bursts = (TallalorVsaVector._OfdmaUplinkBursts) OfdmaUplinkBurstsVsa.vbObj(this._oApp, this._mfName, this._index, this._zName);
+                TallalorVsaVector._OfdmaUplinkBursts bursts = OfdmaUplinkBurstsVsa.vbObj(this._oApp, this._mfName, this._index, this._zName);
                 IEnumerator enumerator = bursts.GetEnumerator();
                 enumerator.Reset();
                 while (enumerator.MoveNext())

@@ -101,7 +101,7 @@ namespace Agilent.Vsa.Instrument
 
         internal static TallalorVsaVector.OfdmaUplinkBursts vbObj(Application oApp, string mfName, int index, string zName)
         {
-            return ((TallalorVsaVector._OfdmaUplinkZone) OfdmaUplinkZoneVsa.vbObj(oApp, mfName, index, zName)).Bursts;
+            return OfdmaUplinkZoneVsa.vbObj(oApp, mfName, index, zName).Bursts;
         }
     }
 }

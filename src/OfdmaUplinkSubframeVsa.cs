@@ -35,7 +35,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         internal static TallalorVsaVector.OfdmaUplinkSubframe vbObj(Application oApp, string name, int index)
         {
-            return ((TallalorVsaVector._OfdmaFrame) OfdmaFrameVsa.vbObj(oApp, name, index)).UplinkSubframe;
+            return OfdmaFrameVsa.vbObj(oApp, name, index).UplinkSubframe;
         }
 
         public override OfdmaUplinkZones Zones

@@ -168,7 +168,7 @@ namespace Agilent.Vsa.Instrument
             {
                 return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.UplinkZone;
             }
-            TallalorVsaVector._OfdmaUplinkZones zones = (TallalorVsaVector._OfdmaUplinkZones) OfdmaUplinkZonesVsa.vbObj(oApp, mfName, index);
+            TallalorVsaVector._OfdmaUplinkZones zones = OfdmaUplinkZonesVsa.vbObj(oApp, mfName, index);
             System.Collections.IEnumerator enumerator = zones.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())

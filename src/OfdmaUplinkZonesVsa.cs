@@ -100,7 +100,7 @@ namespace Agilent.Vsa.Instrument
 
         internal static TallalorVsaVector.OfdmaUplinkZones vbObj(Application oApp, string name, int index)
         {
-            return ((TallalorVsaVector._OfdmaUplinkSubframe) OfdmaUplinkSubframeVsa.vbObj(oApp, name, index)).Zones;
+            return OfdmaUplinkSubframeVsa.vbObj(oApp, name, index).Zones;
         }
     }
 }
