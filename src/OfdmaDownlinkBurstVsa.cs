@@ -14,12 +14,12 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                System.Collections.IEnumerator e = ((TallalorVsaVector._OfdmaDownlinkBursts)OfdmaDownlinkBurstsVsa.vbObj(_oApp, _mfName, _index, _zName)).GetEnumerator();
+                System.Collections.IEnumerator e = OfdmaDownlinkBurstsVsa.vbObj(_oApp, _mfName, _index, _zName).GetEnumerator();
                 e.Reset();
                 while (e.MoveNext())
                 {
                     TallalorVsaVector.OfdmaDownlinkBurst m = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                    if (((TallalorVsaVector._OfdmaDownlinkBurst)m).Name == _name)
+                    if (m.Name == _name)
                         return m;
                 }
                 throw new System.NullReferenceException(String.Format("Burst '{0}' does not exist", _name));
@@ -29,65 +29,65 @@ namespace Agilent.Vsa.Instrument
             : base (oApp,  mfName, index,  zName,  name)
         { }
         public override bool  Active
-{ get { return (bool)((TallalorVsaVector._OfdmaDownlinkBurst)obj).Active;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).Active = value; }
+{ get { return obj.Active;  }
+            set { obj.Active = value; }
     }
         public override OfdmaBurst.BurstAllocType  AllocType
-{ get { return (OfdmaBurst.BurstAllocType)((TallalorVsaVector._OfdmaDownlinkBurst)obj).AllocType;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).AllocType = (TallalorVsaVector.OfdmaBurstAllocType)value; }
+{ get { return (OfdmaBurst.BurstAllocType)obj.AllocType;  }
+            set { obj.AllocType = (TallalorVsaVector.OfdmaBurstAllocType)value; }
     }
         public override int  BoostingLevel
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).BoostingLevel;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).BoostingLevel = value; }
+{ get { return obj.BoostingLevel;  }
+            set { obj.BoostingLevel = value; }
     }
         public override OfdmaDownlinkBurst.DownlinkBurstType  BurstType
-{ get { return (OfdmaDownlinkBurst.DownlinkBurstType)((TallalorVsaVector._OfdmaDownlinkBurst)obj).BurstType;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).BurstType = (TallalorVsaVector.OfdmaDownlinkBurstType)value; }
+{ get { return (OfdmaDownlinkBurst.DownlinkBurstType)obj.BurstType;  }
+            set { obj.BurstType = (TallalorVsaVector.OfdmaDownlinkBurstType)value; }
     }
         public override int  Count
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).Count;  }
+{ get { return obj.Count;  }
         }
         public override int  Index
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).Index;  }
+{ get { return obj.Index;  }
         }
         public override DigDemod802_16OFDMA.DataToneModFormatType  ModType
-{ get { return (DigDemod802_16OFDMA.DataToneModFormatType)((TallalorVsaVector._OfdmaDownlinkBurst)obj).ModType;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).ModType = (TallalorVsaVector.DataToneModFormatType)value; }
+{ get { return (DigDemod802_16OFDMA.DataToneModFormatType)obj.ModType;  }
+            set { obj.ModType = (TallalorVsaVector.DataToneModFormatType)value; }
     }
         public override string  Name
-{ get { return (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj).Name;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).Name = value; _name = value; }
+{ get { return obj.Name;  }
+            set { obj.Name = value; _name = value; }
     }
         /// <summary>
         /// Sets all four geometry values in one call instead of through the four separate
         /// properties.
         /// </summary>
         public override void  SetBurstGeometry(int symOffset, int symInterval, int subchOffset, int subchInterval)
-{ ((TallalorVsaVector._OfdmaDownlinkBurst)obj).SetBurstGeometry(symOffset, symInterval, subchOffset, subchInterval);}
+{ obj.SetBurstGeometry(symOffset, symInterval, subchOffset, subchInterval);}
         public override int  SubchannelInterval
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).SubchannelInterval;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).SubchannelInterval = value; }
+{ get { return obj.SubchannelInterval;  }
+            set { obj.SubchannelInterval = value; }
     }
         public override int  SubchannelOffset
         {
-            get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).SubchannelOffset; }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).SubchannelOffset = value; }
+            get { return obj.SubchannelOffset; }
+            set { obj.SubchannelOffset = value; }
         }
         /// <summary>
         /// Copies the application's array into a new int array on each read; changing it does not
         /// alter the burst.
         /// </summary>
         public override int[] Subchannels
-{ get { return (int[])ToArray(((TallalorVsaVector._OfdmaDownlinkBurst)obj).Subchannels, typeof(System.Int32)); } }
+{ get { return (int[])ToArray(obj.Subchannels, typeof(System.Int32)); } }
         public override int  SymbolInterval
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).SymbolInterval;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).SymbolInterval = value; }
+{ get { return obj.SymbolInterval;  }
+            set { obj.SymbolInterval = value; }
     }
         public override int  SymbolOffset
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBurst)obj).SymbolOffset;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkBurst)obj).SymbolOffset = value; }
+{ get { return obj.SymbolOffset;  }
+            set { obj.SymbolOffset = value; }
     }
         public override int[] Symbols
-{ get { return (int[])ToArray(((TallalorVsaVector._OfdmaDownlinkBurst)obj).Symbols, typeof(System.Int32)); } }
+{ get { return (int[])ToArray(obj.Symbols, typeof(System.Int32)); } }
     }
 }

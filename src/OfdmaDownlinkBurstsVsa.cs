@@ -24,7 +24,7 @@ namespace Agilent.Vsa.Instrument
             : base(oApp, mfName, index, zName)
         { }
         public override int  Count
-{ get { return (int)((TallalorVsaVector._OfdmaDownlinkBursts)obj).Count;  }
+{ get { return obj.Count;  }
         }
         /// <summary>
         /// Same skip count as MathFuncsVsa.Item: index 0 reads Current before MoveNext and returns
@@ -32,18 +32,18 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override object Item(int index)
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = (TallalorVsaVector.OfdmaDownlinkBurst)null;
+            TallalorVsaVector.OfdmaDownlinkBurst obj0 = null;
             try
             {
-                System.Collections.IEnumerator e = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).GetEnumerator(); e.Reset();
+                System.Collections.IEnumerator e = obj.GetEnumerator(); e.Reset();
                 for (int i = 0; i < index; i++)
                     e.MoveNext ();
                 obj0 = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name);
+                return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, obj0.Name);
             }
             catch
             {
-                return (OfdmaDownlinkBurstVsa)null;
+                return null;
             }
             }
         /// <summary>
@@ -52,22 +52,22 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaDownlinkBurst Item(string name)
 {
-            System.Collections.IEnumerator e = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).GetEnumerator();
+            System.Collections.IEnumerator e = obj.GetEnumerator();
             e.Reset ();
             while (e.MoveNext ())
            {
                 TallalorVsaVector.OfdmaDownlinkBurst m = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                if (m != null && ((TallalorVsaVector._OfdmaDownlinkBurst)m).Name == name)
+                if (m != null && m.Name == name)
                 {
                     return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, name);
                 }
             }
-            return (OfdmaDownlinkBurstVsa)null;
+            return null;
             }
         public override OfdmaBurst NewBurst()
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).NewBurst();
-            return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name);
+            TallalorVsaVector.OfdmaDownlinkBurst obj0 = obj.NewBurst();
+            return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, obj0.Name);
              }
         /// <summary>
         /// The burst is created first and renamed afterwards. If the rename throws, the unnamed new
@@ -75,18 +75,18 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaBurst NewBurst(string name)
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = ((TallalorVsaVector._OfdmaDownlinkBursts)obj).NewBurst();
-            ((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name = name;
+            TallalorVsaVector.OfdmaDownlinkBurst obj0 = obj.NewBurst();
+            obj0.Name = name;
             // The name is read back, so the wrapper holds the name the application stored rather
             // than the requested one.
-            return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, (string)((TallalorVsaVector._OfdmaDownlinkBurst)obj0).Name);
+            return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, obj0.Name);
               }
         /// <summary>
         /// The index is narrowed to short before removal.
         /// </summary>
         public override void  Remove(int index)
-{ ((TallalorVsaVector._OfdmaDownlinkBursts)obj).Remove((short)index);}
+{ obj.Remove((short)index);}
         public override void  RemoveAll()
-{ ((TallalorVsaVector._OfdmaDownlinkBursts)obj).RemoveAll();}
+{ obj.RemoveAll();}
 	}
 }

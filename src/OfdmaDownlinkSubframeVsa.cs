@@ -27,15 +27,15 @@ namespace Agilent.Vsa.Instrument
         /// Renaming does not change _name, which Zones uses to find this subframe.
         /// </summary>
         public override string  Name
-{ get { return (string)((TallalorVsaVector._OfdmaDownlinkSubframe)obj).Name;  }
-            set { ((TallalorVsaVector._OfdmaDownlinkSubframe)obj).Name = value; }
+{ get { return obj.Name;  }
+            set { obj.Name = value; }
     }
         /// <summary>
         /// Builds a new zones wrapper on every read, keyed by this subframe's stored name and
         /// index.
         /// </summary>
         public override OfdmaDownlinkZones Zones
-{ get { return (OfdmaDownlinkZones)(new OfdmaDownlinkZonesVsa (_oApp, _name, _index)); } }
+{ get { return new OfdmaDownlinkZonesVsa (_oApp, _name, _index); } }
 		
 	}
 }
