@@ -15,8 +15,7 @@ namespace Agilent.Vsa.Instrument
 
 		override public double AcpAlpha {
 				get {
-				double			retVal = obj.AcpAlpha;
-				return retVal;
+				return obj.AcpAlpha;
 				}
 				set {
 					obj.AcpAlpha = value;
@@ -24,8 +23,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double AcpBandwidth {
 				get {
-				double			retVal = obj.AcpBandwidth;
-				return retVal;
+				return obj.AcpBandwidth;
 				}
 				set {
 					obj.AcpBandwidth = value;
@@ -33,8 +31,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double AcpOffset {
 				get {
-				double			retVal = obj.AcpOffset;
-				return retVal;
+				return obj.AcpOffset;
 				}
 				set {
 					obj.AcpOffset = value;
@@ -46,8 +43,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public SubChannelType AnalysisSubChan {
 				get {
-				TallalorVsaVector.dmdTEDSSubChannelType retVal = obj.AnalysisSubChan;
-				return (SubChannelType) retVal;
+				return (SubChannelType) obj.AnalysisSubChan;
 				}
 				set {
 					obj.AnalysisSubChan = (TallalorVsaVector.dmdTEDSSubChannelType) value;
@@ -55,8 +51,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public ChannelBandwidthType ChannelBandwidth {
 				get {
-				TallalorVsaVector.dmdTEDSChannelBandwidthType retVal = obj.ChannelBandwidth;
-				return (ChannelBandwidthType) retVal;
+				return (ChannelBandwidthType) obj.ChannelBandwidth;
 				}
 				set {
 					obj.ChannelBandwidth = (TallalorVsaVector.dmdTEDSChannelBandwidthType) value;
@@ -64,8 +59,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool ChannelBandwidthAuto {
 				get {
-				bool			retVal = obj.ChannelBandwidthAuto;
-				return retVal;
+				return obj.ChannelBandwidthAuto;
 				}
 				set {
 					obj.ChannelBandwidthAuto = value;
@@ -73,8 +67,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool ExtendFreqLockRange {
 				get {
-				bool			retVal = obj.ExtendFreqLockRange;
-				return retVal;
+				return obj.ExtendFreqLockRange;
 				}
 				set {
 					obj.ExtendFreqLockRange = value;
@@ -82,8 +75,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double FilterAlpha {
 				get {
-				double			retVal = obj.FilterAlpha;
-				return retVal;
+				return obj.FilterAlpha;
 				}
 				set {
 					obj.FilterAlpha = value;
@@ -91,8 +83,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool IncludeDroop {
 				get {
-				bool			retVal = obj.IncludeDroop;
-				return retVal;
+				return obj.IncludeDroop;
 				}
 				set {
 					obj.IncludeDroop = value;
@@ -100,8 +91,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool IncludeHeaderSyms {
 				get {
-				bool			retVal = obj.IncludeHeaderSyms;
-				return retVal;
+				return obj.IncludeHeaderSyms;
 				}
 				set {
 					obj.IncludeHeaderSyms = value;
@@ -109,8 +99,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool IncludeSyncPilotSyms {
 				get {
-				bool			retVal = obj.IncludeSyncPilotSyms;
-				return retVal;
+				return obj.IncludeSyncPilotSyms;
 				}
 				set {
 					obj.IncludeSyncPilotSyms = value;
@@ -118,8 +107,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool MirrorFreq {
 				get {
-				bool			retVal = obj.MirrorFreq;
-				return retVal;
+				return obj.MirrorFreq;
 				}
 				set {
 					obj.MirrorFreq = value;
@@ -127,8 +115,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public ModFormatType ModulationType {
 				get {
-				TallalorVsaVector.dmdTEDSModFormatType retVal = obj.ModulationType;
-				return (ModFormatType) retVal;
+				return (ModFormatType) obj.ModulationType;
 				}
 				set {
 					obj.ModulationType = (TallalorVsaVector.dmdTEDSModFormatType) value;
@@ -136,8 +123,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool Normalize {
 				get {
-				bool			retVal = obj.Normalize;
-				return retVal;
+				return obj.Normalize;
 				}
 				set {
 					obj.Normalize = value;
@@ -145,8 +131,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool PilotTrack {
 				get {
-				bool			retVal = obj.PilotTrack;
-				return retVal;
+				return obj.PilotTrack;
 				}
 				set {
 					obj.PilotTrack = value;
@@ -154,8 +139,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double PvtOffPost {
 				get {
-				double			retVal = obj.PvtOffPost;
-				return retVal;
+				return obj.PvtOffPost;
 				}
 				set {
 					obj.PvtOffPost = value;
@@ -163,8 +147,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double PvtOffPre {
 				get {
-				double			retVal = obj.PvtOffPre;
-				return retVal;
+				return obj.PvtOffPre;
 				}
 				set {
 					obj.PvtOffPre = value;
@@ -172,8 +155,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double SearchLen {
 				get {
-				double			retVal = obj.SearchLen;
-				return retVal;
+				return obj.SearchLen;
 				}
 				set {
 					obj.SearchLen = value;
@@ -186,8 +168,7 @@ namespace Agilent.Vsa.Instrument
 		override public void SetDefault(PresetType std) {obj.SetDefault((TallalorVsaVector.dmdTEDSPresetType) std);}
 		override public SlotFormatType SlotFormat {
 				get {
-				TallalorVsaVector.dmdTEDSSlotFormatType retVal = obj.SlotFormat;
-				return (SlotFormatType) retVal;
+				return (SlotFormatType) obj.SlotFormat;
 				}
 				set {
 					obj.SlotFormat = (TallalorVsaVector.dmdTEDSSlotFormatType) value;
@@ -195,8 +176,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double TimeScaleFactor {
 				get {
-				double			retVal = obj.TimeScaleFactor;
-				return retVal;
+				return obj.TimeScaleFactor;
 				}
 				set {
 					obj.TimeScaleFactor = value;
