@@ -17,8 +17,7 @@ namespace Agilent.Vsa.Instrument
 
 		override public double ActiveChannelThreshold {
 				get {
-				double			retVal = obj.ActiveChannelThreshold;
-				return retVal;
+				return obj.ActiveChannelThreshold;
 			}
 				set {
 					obj.ActiveChannelThreshold = value;
@@ -26,8 +25,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool ActiveChannelThresholdAuto {
 				get {
-				bool			retVal = obj.ActiveChannelThresholdAuto;
-				return retVal;
+				return obj.ActiveChannelThresholdAuto;
 				}
 				set {
 					obj.ActiveChannelThresholdAuto = value;
@@ -35,8 +33,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double ActiveSlotThreshold {
 				get {
-				double			retVal = obj.ActiveSlotThreshold;
-				return retVal;
+				return obj.ActiveSlotThreshold;
 			}
 				set {
 					obj.ActiveSlotThreshold = value;
@@ -48,8 +45,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public int[] AnalysisSubframes {
 				get {
-				int[]			retVal = (int[]) obj.AnalysisSubframes;
-				return retVal;
+				return (int[]) obj.AnalysisSubframes;
 			}
 				set {
 					obj.AnalysisSubframes = value;
@@ -61,8 +57,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public AnalysisTimeSlotsType AnalysisTimeslots {
 				get {
-				TallalorVsaVector.dmdTDSCDMAAnalysisTimeSlots retVal = obj.AnalysisTimeslots;
-				return (AnalysisTimeSlotsType) retVal;
+				return (AnalysisTimeSlotsType) obj.AnalysisTimeslots;
 				}
 				set {
 					obj.AnalysisTimeslots = (TallalorVsaVector.dmdTDSCDMAAnalysisTimeSlots) value;
@@ -70,8 +65,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int BasicMidambleCode {
 				get {
-				int			retVal = obj.BasicMidambleCode;
-				return retVal;
+				return obj.BasicMidambleCode;
 				}
 				set {
 					obj.BasicMidambleCode = value;
@@ -79,8 +73,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool BasicMidambleCodeGroup {
 				get {
-				bool			retVal = obj.BasicMidambleCodeGroup;
-				return retVal;
+				return obj.BasicMidambleCodeGroup;
 				}
 				set {
 					obj.BasicMidambleCodeGroup = value;
@@ -88,8 +81,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int CDLSpreadCodeLength {
 				get {
-				int			retVal = obj.CDLSpreadCodeLength;
-				return retVal;
+				return obj.CDLSpreadCodeLength;
 				}
 				set {
 					obj.CDLSpreadCodeLength = value;
@@ -97,8 +89,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double ChipRate {
 				get {
-				double			retVal = obj.ChipRate;
-				return retVal;
+				return obj.ChipRate;
 				}
 				set {
 					obj.ChipRate = value;
@@ -106,8 +97,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int CodeChannel {
 				get {
-				int			retVal = obj.CodeChannel;
-				return retVal;
+				return obj.CodeChannel;
 				}
 				set {
 					obj.CodeChannel = value;
@@ -115,8 +105,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int DownlinkPilotCode {
 				get {
-				int			retVal = obj.DownlinkPilotCode;
-				return retVal;
+				return obj.DownlinkPilotCode;
 				}
 				set {
 					obj.DownlinkPilotCode = value;
@@ -124,8 +113,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool EnableHSDPA {
 				get {
-				bool			retVal = obj.EnableHSDPA;
-				return retVal;
+				return obj.EnableHSDPA;
 				}
 				set {
 					obj.EnableHSDPA = value;
@@ -133,8 +121,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double FilterAlpha {
 				get {
-				double			retVal = obj.FilterAlpha;
-				return retVal;
+				return obj.FilterAlpha;
 				}
 				set {
 					obj.FilterAlpha = value;
@@ -142,8 +129,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public ForceCodeGroupType ForceCodeGroup {
 				get {
-				TallalorVsaVector.dmdTDSCDMAForceCodeGroupType retVal = obj.ForceCodeGroup;
-				return (ForceCodeGroupType) retVal;
+				return (ForceCodeGroupType) obj.ForceCodeGroup;
 				}
 				set {
 					obj.ForceCodeGroup = (TallalorVsaVector.dmdTDSCDMAForceCodeGroupType) value;
@@ -151,8 +137,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool IncludeIQOffset {
 				get {
-				bool			retVal = obj.IncludeIQOffset;
-				return retVal;
+				return obj.IncludeIQOffset;
 			}
 				set {
 					obj.IncludeIQOffset = value;
@@ -163,8 +148,7 @@ namespace Agilent.Vsa.Instrument
 		/// happens in the analyzer.
 		/// </summary>
 		override public int K(int timeSlot) {
-				int			retVal = obj.get_K(timeSlot);
-				return retVal;
+				return obj.get_K(timeSlot);
 		}
 		/// <summary>
 		/// Reads the old value before writing, so the caller gets the prior setting back; if the
@@ -178,8 +162,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool MidAmbleAutoDetect {
 				get {
-				bool			retVal = obj.MidAmbleAutoDetect;
-				return retVal;
+				return obj.MidAmbleAutoDetect;
 				}
 				set {
 					obj.MidAmbleAutoDetect = value;
@@ -187,8 +170,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool MirrorFreq {
 				get {
-				bool			retVal = obj.MirrorFreq;
-				return retVal;
+				return obj.MirrorFreq;
 				}
 				set {
 					obj.MirrorFreq = value;
@@ -196,8 +178,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public ModulationDetectType ModulationDetect {
 				get {
-				TallalorVsaVector.dmdTDSCDMAModulationDetectType retVal = obj.ModulationDetect;
-				return (ModulationDetectType) retVal;
+				return (ModulationDetectType) obj.ModulationDetect;
 				}
 				set {
 					obj.ModulationDetect = (TallalorVsaVector.dmdTDSCDMAModulationDetectType) value;
@@ -208,8 +189,7 @@ namespace Agilent.Vsa.Instrument
 		/// between the local and automation enums.
 		/// </summary>
 		override public ChanModulationType ModulationType(SpreadFactorType sf, int chan) {
-				TallalorVsaVector.dmdTDSCDMAChanModulationType retVal = obj.get_ModulationType((TallalorVsaVector.dmdTDSCDMASpreadFactorType) sf, chan);
-				return (ChanModulationType) retVal;
+				return (ChanModulationType) obj.get_ModulationType((TallalorVsaVector.dmdTDSCDMASpreadFactorType) sf, chan);
 		}
 		/// <summary>
 		/// The old value is read first so it can be returned; the write happens only after that
@@ -223,8 +203,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool Normalize {
 				get {
-				bool			retVal = obj.Normalize;
-				return retVal;
+				return obj.Normalize;
 				}
 				set {
 					obj.Normalize = value;
@@ -232,8 +211,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public NormType NormalizeType {
 				get {
-				TallalorVsaVector.dmdTDSCDMANormType retVal = obj.NormalizeType;
-				return (NormType) retVal;
+				return (NormType) obj.NormalizeType;
 				}
 				set {
 					obj.NormalizeType = (TallalorVsaVector.dmdTDSCDMANormType) value;
@@ -241,8 +219,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int ResultLen {
 				get {
-				int			retVal = obj.ResultLen;
-				return retVal;
+				return obj.ResultLen;
 				}
 				set {
 					obj.ResultLen = value;
@@ -250,8 +227,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int ScrambleCode {
 				get {
-				int			retVal = obj.ScrambleCode;
-				return retVal;
+				return obj.ScrambleCode;
 				}
 				set {
 					obj.ScrambleCode = value;
@@ -259,8 +235,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool ScrambleCodeGroup {
 				get {
-				bool			retVal = obj.ScrambleCodeGroup;
-				return retVal;
+				return obj.ScrambleCodeGroup;
 				}
 				set {
 					obj.ScrambleCodeGroup = value;
@@ -272,8 +247,7 @@ namespace Agilent.Vsa.Instrument
 		override public void SetDefault() {obj.SetDefault();}
 		override public bool ShowRawQPSKSymols {
 				get {
-				bool			retVal = obj.ShowRawQPSKSymols;
-				return retVal;
+				return obj.ShowRawQPSKSymols;
 			}
 				set {
 					obj.ShowRawQPSKSymols = value;
@@ -281,8 +255,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public SlotFreqRefType SlotFrequencyReference {
 				get {
-				TallalorVsaVector.dmdTDSCDMASlotFreqRefType retVal = obj.SlotFrequencyReference;
-				return (SlotFreqRefType) retVal;
+				return (SlotFreqRefType) obj.SlotFrequencyReference;
 				}
 				set {
 					obj.SlotFrequencyReference = (TallalorVsaVector.dmdTDSCDMASlotFreqRefType) value;
@@ -290,8 +263,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int SpreadCodeLength {
 				get {
-				int			retVal = obj.SpreadCodeLength;
-				return retVal;
+				return obj.SpreadCodeLength;
 				}
 				set {
 					obj.SpreadCodeLength = value;
@@ -299,8 +271,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public StartBoundaryType StartBoundary {
 				get {
-				TallalorVsaVector.dmdTDSCDMAStartBoundaryType retVal = obj.StartBoundary;
-				return (StartBoundaryType) retVal;
+				return (StartBoundaryType) obj.StartBoundary;
 				}
 				set {
 					obj.StartBoundary = (TallalorVsaVector.dmdTDSCDMAStartBoundaryType) value;
@@ -308,8 +279,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public SubframeSyncType SubframeSync {
 				get {
-				TallalorVsaVector.dmdTDSCDMASubframeSyncType retVal = obj.SubframeSync;
-				return (SubframeSyncType) retVal;
+				return (SubframeSyncType) obj.SubframeSync;
 				}
 				set {
 					obj.SubframeSync = (TallalorVsaVector.dmdTDSCDMASubframeSyncType) value;
@@ -317,8 +287,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public TimeReferenceType TimeReference {
 				get {
-				TallalorVsaVector.dmdTDSCDMATimeReferenceType retVal = obj.TimeReference;
-				return (TimeReferenceType) retVal;
+				return (TimeReferenceType) obj.TimeReference;
 				}
 				set {
 					obj.TimeReference = (TallalorVsaVector.dmdTDSCDMATimeReferenceType) value;
@@ -326,8 +295,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int UplinkPilotCode {
 				get {
-				int			retVal = obj.UplinkPilotCode;
-				return retVal;
+				return obj.UplinkPilotCode;
 				}
 				set {
 					obj.UplinkPilotCode = value;
@@ -335,8 +303,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool UplinkPilotCodeGroup {
 				get {
-				bool			retVal = obj.UplinkPilotCodeGroup;
-				return retVal;
+				return obj.UplinkPilotCodeGroup;
 				}
 				set {
 					obj.UplinkPilotCodeGroup = value;
@@ -344,8 +311,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int UplinkSwitchPoint {
 				get {
-				int			retVal = obj.UplinkSwitchPoint;
-				return retVal;
+				return obj.UplinkSwitchPoint;
 				}
 				set {
 					obj.UplinkSwitchPoint = value;
