@@ -63,8 +63,6 @@ namespace Agilent.Vsa.Instrument
         // MaxResultLen (Integer)
         public override Int32 MaxResultLen
         {
-            // Writable here, although the DSSS and OFDM adapters expose the same name as
-            // read-only. Callers should not assume the same access across the demodulation types.
             get { return obj.MaxResultLen; }
             set { obj.MaxResultLen=value; }
         }

@@ -149,7 +149,7 @@ namespace Agilent.Vsa.Instrument
         public override void SetDefault(DigDemodOFDM.StandardsType standard)
         {
             // Reconfigures the OFDM settings for the given standard. Afterwards Standard and the
-            // read-only properties reflect that choice rather than earlier values.
+            // other properties reflect that choice rather than earlier values.
             obj.SetDefault(standard);
         }
         // Standard (msOfdmStandardTypes)

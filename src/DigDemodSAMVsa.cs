@@ -194,8 +194,8 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Unlike the other two modes, this takes a PresetType rather than a StandardsType. It
-        /// resets the analyzer's SAM settings to that preset.
+        /// Unlike the OFDM 11n and RFID adapters, this takes a PresetType rather than a
+        /// StandardsType. It resets the analyzer's SAM settings to that preset.
         /// </summary>
         public override void SetDefault(PresetType std)
         {

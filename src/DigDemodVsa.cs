@@ -196,7 +196,7 @@ namespace Agilent.Vsa.Instrument
             // returns: 1 if coupled, else 0
             get { return obj.GainImbQuadSkewPPSCoupled; }
             
-            // parameter(Input): set to use equalization (boolean-map)
+            // parameter(Input): set to couple them (boolean-map)
             set { obj.GainImbQuadSkewPPSCoupled = value; }
         }
 
