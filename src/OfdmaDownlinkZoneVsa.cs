@@ -222,8 +222,7 @@ namespace Agilent.Vsa.Instrument
             {
                 return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.DownlinkZone;
             }
-            TallalorVsaVector._OfdmaDownlinkZones zones = OfdmaDownlinkZonesVsa.vbObj(oApp, mfName, index);
-            System.Collections.IEnumerator enumerator = zones.GetEnumerator();
+            System.Collections.IEnumerator enumerator = OfdmaDownlinkZonesVsa.vbObj(oApp, mfName, index).GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

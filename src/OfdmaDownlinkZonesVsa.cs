@@ -38,8 +38,7 @@ namespace Agilent.Vsa.Instrument
             TallalorVsaVector.OfdmaDownlinkZone zone = null;
             try
             {
-                TallalorVsaVector._OfdmaDownlinkZones zones = this.obj;
-                IEnumerator enumerator = zones.GetEnumerator();
+                IEnumerator enumerator = this.obj.GetEnumerator();
                 enumerator.Reset();
                 for (int i = 0; i < index; i++)
                 {
@@ -62,8 +61,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaDownlinkZone Item(string name)
         {
-            TallalorVsaVector._OfdmaDownlinkZones zones = this.obj;
-            IEnumerator enumerator = zones.GetEnumerator();
+            IEnumerator enumerator = this.obj.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

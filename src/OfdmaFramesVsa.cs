@@ -38,8 +38,7 @@ namespace Agilent.Vsa.Instrument
             TallalorVsaVector.OfdmaFrame frame = null;
             try
             {
-                TallalorVsaVector._OfdmaFrames frames = this.obj;
-                IEnumerator enumerator = frames.GetEnumerator();
+                IEnumerator enumerator = this.obj.GetEnumerator();
                 enumerator.Reset();
                 for (int i = 0; i < index; i++)
                 {

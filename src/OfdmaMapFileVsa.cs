@@ -81,8 +81,7 @@ namespace Agilent.Vsa.Instrument
             {
                 return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.MapFile;
             }
-            TallalorVsaVector._OfdmaMapFiles files = OfdmaMapFilesVsa.vbObj(oApp);
-            System.Collections.IEnumerator enumerator = files.GetEnumerator();
+            System.Collections.IEnumerator enumerator = OfdmaMapFilesVsa.vbObj(oApp).GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

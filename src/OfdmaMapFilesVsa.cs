@@ -36,8 +36,7 @@ namespace Agilent.Vsa.Instrument
             TallalorVsaVector.OfdmaMapFile file = null;
             try
             {
-                TallalorVsaVector._OfdmaMapFiles files = this.obj;
-                IEnumerator enumerator = files.GetEnumerator();
+                IEnumerator enumerator = this.obj.GetEnumerator();
                 enumerator.Reset();
                 for (int i = 0; i < index; i++)
                 {
@@ -60,8 +59,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaMapFile Item(string name)
         {
-            TallalorVsaVector._OfdmaMapFiles files = this.obj;
-            IEnumerator enumerator = files.GetEnumerator();
+            IEnumerator enumerator = this.obj.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

@@ -77,8 +77,7 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                TallalorVsaVector._OfdmaUplinkBursts bursts = OfdmaUplinkBurstsVsa.vbObj(this._oApp, this._mfName, this._index, this._zName);
-                IEnumerator enumerator = bursts.GetEnumerator();
+                IEnumerator enumerator = OfdmaUplinkBurstsVsa.vbObj(this._oApp, this._mfName, this._index, this._zName).GetEnumerator();
                 enumerator.Reset();
                 while (enumerator.MoveNext())
                 {

@@ -37,8 +37,7 @@ namespace Agilent.Vsa.Instrument
             TallalorVsaVector.OfdmaUplinkBurst burst = null;
             try
             {
-                TallalorVsaVector._OfdmaUplinkBursts bursts = this.obj;
-                IEnumerator enumerator = bursts.GetEnumerator();
+                IEnumerator enumerator = this.obj.GetEnumerator();
                 enumerator.Reset();
                 for (int i = 0; i < index; i++)
                 {
@@ -59,8 +58,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaUplinkBurst Item(string name)
         {
-            TallalorVsaVector._OfdmaUplinkBursts bursts = this.obj;
-            IEnumerator enumerator = bursts.GetEnumerator();
+            IEnumerator enumerator = this.obj.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

@@ -168,8 +168,7 @@ namespace Agilent.Vsa.Instrument
             {
                 return ((ApplicationVsa) oApp).obj.Measurement.DigDemod802_16OFDMA.UplinkZone;
             }
-            TallalorVsaVector._OfdmaUplinkZones zones = OfdmaUplinkZonesVsa.vbObj(oApp, mfName, index);
-            System.Collections.IEnumerator enumerator = zones.GetEnumerator();
+            System.Collections.IEnumerator enumerator = OfdmaUplinkZonesVsa.vbObj(oApp, mfName, index).GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {

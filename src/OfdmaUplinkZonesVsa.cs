@@ -36,8 +36,7 @@ namespace Agilent.Vsa.Instrument
             TallalorVsaVector.OfdmaUplinkZone zone = null;
             try
             {
-                TallalorVsaVector._OfdmaUplinkZones zones = this.obj;
-                IEnumerator enumerator = zones.GetEnumerator();
+                IEnumerator enumerator = this.obj.GetEnumerator();
                 enumerator.Reset();
                 for (int i = 0; i < index; i++)
                 {
@@ -58,8 +57,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaUplinkZone Item(string name)
         {
-            TallalorVsaVector._OfdmaUplinkZones zones = this.obj;
-            IEnumerator enumerator = zones.GetEnumerator();
+            IEnumerator enumerator = this.obj.GetEnumerator();
             enumerator.Reset();
             while (enumerator.MoveNext())
             {
