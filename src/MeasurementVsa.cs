@@ -24,11 +24,11 @@ using System.Windows.Forms;
         { }
 
         public override AnalogDemod AnalogDemod
-{ get { return (AnalogDemod)(AnalogDemodVsa)CachedObject(typeof(AnalogDemodVsa)); } }        
+{ get { return (AnalogDemodVsa)CachedObject(typeof(AnalogDemodVsa)); } }        
         public override Average	Average
-{ get { return (Average)(AverageVsa)CachedObject(typeof(AverageVsa)); } }
+{ get { return (AverageVsa)CachedObject(typeof(AverageVsa)); } }
         public override Calibration	Calibration
-{ get { return (Calibration)(CalibrationVsa)CachedObject(typeof(CalibrationVsa)); } }
+{ get { return (CalibrationVsa)CachedObject(typeof(CalibrationVsa)); } }
         public override void  Continue()
 {            ((TallalorVsaVector._Measurement)obj).Continue();}
         public override bool  Continuous
@@ -36,7 +36,7 @@ using System.Windows.Forms;
             set { ((TallalorVsaVector._Measurement)obj).Continuous = value; }
     }
         public override DataRegs DataRegs
-{ get { return (DataRegs)(DataRegsVsa)CachedObject(typeof(DataRegsVsa)); } }
+{ get { return (DataRegsVsa)CachedObject(typeof(DataRegsVsa)); } }
         public override void  Default()
 {            ((TallalorVsaVector._Measurement)obj).Default();}
         public override Measurement.DemodConfigType  DemodConfig
@@ -44,52 +44,52 @@ using System.Windows.Forms;
             set { ((TallalorVsaVector._Measurement)obj).DemodConfig = (TallalorVsaVector.MsmtDemodConfigType)value; }
     }
         public override DigDemod DigDemod
-{ get { return (DigDemod)(DigDemodVsa)CachedObject(typeof(DigDemodVsa)); } }
+{ get { return (DigDemodVsa)CachedObject(typeof(DigDemodVsa)); } }
         public override DigDemod1xEVDO DigDemod1xEVDO
-{ get { return (DigDemod1xEVDO)(DigDemod1xEVDOVsa)CachedObject(typeof(DigDemod1xEVDOVsa)); } }
+{ get { return (DigDemod1xEVDOVsa)CachedObject(typeof(DigDemod1xEVDOVsa)); } }
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public override DigDemod3G DigDemod3G
-{ get { return (DigDemod3G)(DigDemod3GVsa)CachedObject(typeof(DigDemod3GVsa)); } }
+{ get { return (DigDemod3GVsa)CachedObject(typeof(DigDemod3GVsa)); } }
         public override DigDemod3GPP DigDemod3GPP
-{ get { return (DigDemod3GPP)(DigDemod3GPPVsa)CachedObject(typeof(DigDemod3GPPVsa)); } }
+{ get { return (DigDemod3GPPVsa)CachedObject(typeof(DigDemod3GPPVsa)); } }
         public override DigDemod802_16OFDM DigDemod802_16OFDM
-{ get { return (DigDemod802_16OFDM)(DigDemod802_16OFDMVsa)CachedObject(typeof(DigDemod802_16OFDMVsa)); } }
+{ get { return (DigDemod802_16OFDMVsa)CachedObject(typeof(DigDemod802_16OFDMVsa)); } }
         public override DigDemodOFDM11n DigDemodOFDM11n
-{ get { return (DigDemodOFDM11n)(DigDemodOFDM11nVsa)CachedObject(typeof(DigDemodOFDM11nVsa)); } }
+{ get { return (DigDemodOFDM11nVsa)CachedObject(typeof(DigDemodOFDM11nVsa)); } }
         public override DigDemodRFID DigDemodRFID
-{ get { return (DigDemodRFID)(DigDemodRFIDVsa)CachedObject(typeof(DigDemodRFIDVsa)); } }
+{ get { return (DigDemodRFIDVsa)CachedObject(typeof(DigDemodRFIDVsa)); } }
         public override DigDemod802_16OFDMA DigDemod802_16OFDMA
-{ get { return (DigDemod802_16OFDMA)(DigDemod802_16OFDMAVsa)CachedObject(typeof(DigDemod802_16OFDMAVsa)); } }
+{ get { return (DigDemod802_16OFDMAVsa)CachedObject(typeof(DigDemod802_16OFDMAVsa)); } }
         public override DigDemodCdma2000 DigDemodCdma2000
-{ get { return (DigDemodCdma2000)(DigDemodCdma2000Vsa)CachedObject(typeof(DigDemodCdma2000Vsa)); } }
+{ get { return (DigDemodCdma2000Vsa)CachedObject(typeof(DigDemodCdma2000Vsa)); } }
         public override DigDemodDSSS DigDemodDSSS
-{ get { return (DigDemodDSSS)(DigDemodDSSSVsa)CachedObject(typeof(DigDemodDSSSVsa)); } }
+{ get { return (DigDemodDSSSVsa)CachedObject(typeof(DigDemodDSSSVsa)); } }
         /// <summary>
-        /// Cast through object rather than through the Vsa type like the other groups; the result
+        /// Cast straight to DigDemodLTE rather than to the Vsa type like the other groups; the result
         /// must still be a DigDemodLTE, or the cast throws at run time.
         /// </summary>
         public override DigDemodLTE DigDemodLTE
-{ get { return (DigDemodLTE)(object)CachedObject(typeof(DigDemodLTEVsa)); } }
+{ get { return (DigDemodLTE)CachedObject(typeof(DigDemodLTEVsa)); } }
         public override DigDemodMBOFDM DigDemodMBOFDM
-{ get { return (DigDemodMBOFDM)(DigDemodMBOFDMVsa)CachedObject(typeof(DigDemodMBOFDMVsa)); } }
+{ get { return (DigDemodMBOFDMVsa)CachedObject(typeof(DigDemodMBOFDMVsa)); } }
         public override DigDemodOFDM DigDemodOFDM
-{ get { return (DigDemodOFDM)(DigDemodOFDMVsa)CachedObject(typeof(DigDemodOFDMVsa)); } }
+{ get { return (DigDemodOFDMVsa)CachedObject(typeof(DigDemodOFDMVsa)); } }
         public override DigDemodSAM DigDemodSAM
-{ get { return (DigDemodSAM)(DigDemodSAMVsa)CachedObject(typeof(DigDemodSAMVsa)); } }
+{ get { return (DigDemodSAMVsa)CachedObject(typeof(DigDemodSAMVsa)); } }
         public override DigDemodTDSCDMA DigDemodTDSCDMA
-{ get { return (DigDemodTDSCDMA)(DigDemodTDSCDMAVsa)CachedObject(typeof(DigDemodTDSCDMAVsa)); } }
+{ get { return (DigDemodTDSCDMAVsa)CachedObject(typeof(DigDemodTDSCDMAVsa)); } }
         public override DigDemodTEDS DigDemodTEDS
-{ get { return (DigDemodTEDS)(DigDemodTEDSVsa)CachedObject(typeof(DigDemodTEDSVsa)); } }
+{ get { return (DigDemodTEDSVsa)CachedObject(typeof(DigDemodTEDSVsa)); } }
         public override void  Disconnect()
 {            ((TallalorVsaVector._Measurement)obj).Disconnect();}
         public override Frequency Frequency
-{ get { return (Frequency)(FrequencyVsa)CachedObject(typeof(FrequencyVsa)); } }
+{ get { return (FrequencyVsa)CachedObject(typeof(FrequencyVsa)); } }
         public override Hardware Hardware
-{ get { return (Hardware)(HardwareVsa)CachedObject(typeof(HardwareVsa)); } }
+{ get { return (HardwareVsa)CachedObject(typeof(HardwareVsa)); } }
         public override void  Initialize()
 {            ((TallalorVsaVector._Measurement)obj).Initialize();}
         public override Inputs Inputs
-{ get { return (Inputs)(InputsVsa)CachedObject(typeof(InputsVsa)); } }
+{ get { return (InputsVsa)CachedObject(typeof(InputsVsa)); } }
         public override void  Pause()
 {            ((TallalorVsaVector._Measurement)obj).Pause();}
         public override void  RecallFile(string filename)
@@ -103,18 +103,18 @@ using System.Windows.Forms;
         public override void  SaveFile(string filename)
 { ((TallalorVsaVector._Measurement)obj).SaveFile(filename);}
         public override Source Source
-{ get { return (Source)(SourceVsa)CachedObject(typeof(SourceVsa)); } }
+{ get { return (SourceVsa)CachedObject(typeof(SourceVsa)); } }
         public override void  Start()
 { ((TallalorVsaVector._Measurement)obj).Start();}
         /// <summary>
         /// Status is the only group that also passes this measurement to CachedObject.
         /// </summary>
         public override Status Status
-{ get { return (Status)(StatusVsa)CachedObject(typeof(StatusVsa), this); } }
+{ get { return (StatusVsa)CachedObject(typeof(StatusVsa), this); } }
         public override void  Suspend()
 { ((TallalorVsaVector._Measurement)obj).Suspend();}
         public override Time Time
-{ get { return (Time)(TimeVsa)CachedObject(typeof(TimeVsa)); } }
+{ get { return (TimeVsa)CachedObject(typeof(TimeVsa)); } }
         public override bool  UpdateEnable
 { get { return (bool)((TallalorVsaVector._Measurement)obj).UpdateEnable;  }
             set { ((TallalorVsaVector._Measurement)obj).UpdateEnable = value; }
