@@ -29,7 +29,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override MathFunc Item(int index)
 {            
-            TallalorVsaVector.MathFunc obj0 = (TallalorVsaVector.MathFunc)null;
+            TallalorVsaVector.MathFunc obj0 = null;
             try
             {
                 System.Collections.IEnumerator e = ((TallalorVsaVector._MathFuncs)obj).GetEnumerator(); e.Reset();
@@ -42,7 +42,7 @@ namespace Agilent.Vsa.Instrument
             }
             catch
             {
-                return (MathFuncVsa)null;
+                return null;
             }
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace Agilent.Vsa.Instrument
                     return new MathFuncVsa(_oApp, name);
                 }
             }
-            return (MathFuncVsa)null;
+            return null;
             }
         /// <summary>
         /// The wrapper records the name the application assigned, so a later rename made outside

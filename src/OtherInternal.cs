@@ -27,7 +27,7 @@ namespace Agilent.Vsa.Instrument
         /// the same wrapper.
         /// </summary>
         public override InpDigChannel Digital
-        { get { return (InpDigChannel)CachedObject(typeof(InpDigChannelVsa), (int)_index); } }
+        { get { return (InpDigChannel)CachedObject(typeof(InpDigChannelVsa), _index); } }
         public override double Impedance { get { return obj.Impedance; } }
         public override double MixerLevel { get { return obj.MixerLevel; } }
         public override double Range { get { return obj.Range; } set { obj.Range = value; } }
@@ -120,7 +120,7 @@ namespace Agilent.Vsa.Instrument
         public override Recording Recording
         { get { return (Recording)CachedObject(typeof(RecordingVsa)); } }
         public override Trigger Trigger
-        { get { return (Trigger)CachedObject(typeof(TriggerVsa), (AnalyzerBase)this); } }
+        { get { return (Trigger)CachedObject(typeof(TriggerVsa), this); } }
         public override UserInput UserInput
         { get { return (UserInput)CachedObject(typeof(UserInputVsa)); } }
     }

@@ -269,7 +269,7 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                return (TriggerVsa)CachedObject(typeof(TriggerVsa), (AnalyzerBase)this);
+                return (TriggerVsa)CachedObject(typeof(TriggerVsa), this);
             }
         }
     }

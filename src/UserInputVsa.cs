@@ -300,7 +300,7 @@ namespace Agilent.Vsa.Instrument
                 try
                 {
                     // Cached per this input, so repeated reads return the same status wrapper.
-                    return (StatusVsa)CachedObject(typeof(StatusVsa), (AnalyzerBase)this);
+                    return (StatusVsa)CachedObject(typeof(StatusVsa), this);
                 }
                 catch
                 {
