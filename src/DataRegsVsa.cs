@@ -36,8 +36,7 @@ namespace Agilent.Vsa.Instrument
         Item(int index)
         {
             // returns: The Number register.
-            DataReg Register = new DataRegVsa(_oApp, index);
-            return Register;
+            return new DataRegVsa(_oApp, index);
         }
 
         public override void

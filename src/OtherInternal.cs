@@ -499,8 +499,7 @@ namespace Agilent.Vsa.Instrument
                 blist.Reset();
                 for(int i = 0; i < _index; ++i)
                     blist.MoveNext();
-                AgtVsaVector.LteBurst b = (AgtVsaVector.LteBurst)blist.Current;
-                return b;
+                return (AgtVsaVector.LteBurst)blist.Current;
             }
             catch { }
             throw new NullReferenceException(string.Format(

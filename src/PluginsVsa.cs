@@ -38,7 +38,6 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override object Item(int index)
         {
-            object result = null;
             try
             {
                 System.Collections.IEnumerator iterator = ((AgtVsaVector._Plugins)obj).GetEnumerator();
@@ -50,9 +49,7 @@ namespace Agilent.Vsa.Instrument
                     iterator.MoveNext();
                 }
 
-                result = iterator.Current;
-
-                return result;
+                return iterator.Current;
             }
             catch { }
 
