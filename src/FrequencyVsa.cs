@@ -17,8 +17,7 @@ namespace Agilent.Vsa.Instrument
 
 		override public bool AutoFreqPoints {
 				get {
-				bool			retVal = obj.AutoFreqPoints;
-				return retVal;
+				return obj.AutoFreqPoints;
 				}
 				set {
 					obj.AutoFreqPoints = value;
@@ -30,8 +29,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public int Band {
 				get {
-				short			retVal = obj.Band;
-				return (int) retVal;
+				return obj.Band;
 				}
 				set {
 					obj.Band = (short) value;
@@ -39,8 +37,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int BandCount {
 				get {
-				short			retVal = obj.BandCount;
-				return (int) retVal;
+				return obj.BandCount;
 			}
 		}
 		/// <summary>
@@ -48,17 +45,14 @@ namespace Agilent.Vsa.Instrument
 		/// analyzer side.
 		/// </summary>
 		override public double BandStart(int band) {
-				double			retVal = obj.get_BandStart((short) band);
-				return retVal;
+				return obj.get_BandStart((short) band);
 		}
 		override public double BandStop(int band) {
-				double			retVal = obj.get_BandStop((short) band);
-				return retVal;
+				return obj.get_BandStop((short) band);
 		}
 		override public double Center {
 				get {
-				double			retVal = obj.Center;
-				return retVal;
+				return obj.Center;
 				}
 				set {
 					obj.Center = value;
@@ -68,8 +62,7 @@ namespace Agilent.Vsa.Instrument
 		override public void FromSpecAnalyzer() {obj.FromSpecAnalyzer();}
 		override public WindowType GateWindow {
 				get {
-				TallalorVsaVector.measFreqWindowType retVal = obj.GateWindow;
-				return (WindowType) retVal;
+				return (WindowType) obj.GateWindow;
 				}
 				set {
 					obj.GateWindow = (TallalorVsaVector.measFreqWindowType) value;
@@ -77,8 +70,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool GateWindowIsMain {
 				get {
-				bool			retVal = obj.GateWindowIsMain;
-				return retVal;
+				return obj.GateWindowIsMain;
 				}
 				set {
 					obj.GateWindowIsMain = value;
@@ -86,21 +78,18 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool MirrorFreq {
 				get {
-				bool			retVal = obj.MirrorFreq;
-				return retVal;
+				return obj.MirrorFreq;
 				}
 				set {
 					obj.MirrorFreq = value;
 				}
 		}
 		override public double MirrorAroundCenter(double freq) {
-				double			retVal = obj.MirrorAroundCenter(freq);
-				return retVal;
+				return obj.MirrorAroundCenter(freq);
 		}
 		override public int Points {
 				get {
-				int			retVal = obj.Points;
-				return retVal;
+				return obj.Points;
 				}
 				set {
 					obj.Points = value;
@@ -110,14 +99,12 @@ namespace Agilent.Vsa.Instrument
 		/// Asks the analyzer for the closest point count it supports; nothing is changed.
 		/// </summary>
 		override public int PointsNearest(int points) {
-				int			retVal = obj.PointsNearest(points);
-				return retVal;
+				return obj.PointsNearest(points);
 		}
 		override public void RecordingCenterSpan() {obj.RecordingCenterSpan();}
 		override public double ResBW {
 				get {
-				double			retVal = obj.ResBW;
-				return retVal;
+				return obj.ResBW;
 				}
 				set {
 					obj.ResBW = value;
@@ -125,8 +112,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool ResBWArbitrary {
 				get {
-				bool			retVal = obj.ResBWArbitrary;
-				return retVal;
+				return obj.ResBWArbitrary;
 				}
 				set {
 					obj.ResBWArbitrary = value;
@@ -134,8 +120,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public ResBWCoupleType ResBWCouple {
 				get {
-				TallalorVsaVector.measResBWCoupleType retVal = obj.ResBWCouple;
-				return (ResBWCoupleType) retVal;
+				return (ResBWCoupleType) obj.ResBWCouple;
 				}
 				set {
 					obj.ResBWCouple = (TallalorVsaVector.measResBWCoupleType) value;
@@ -146,8 +131,7 @@ namespace Agilent.Vsa.Instrument
 		/// is not changed.
 		/// </summary>
 		override public double ResBWNearest(double resBW) {
-				double			retVal = obj.ResBWNearest(resBW);
-				return retVal;
+				return obj.ResBWNearest(resBW);
 		}
 		/// <summary>
 		/// Center and span are sent in one call so the analyzer applies them together.
@@ -159,8 +143,7 @@ namespace Agilent.Vsa.Instrument
 		override public void SetStartStop(bool zoom, double start, double stop) {obj.SetStartStop(zoom, start, stop);}
 		override public bool SignalTrack {
 				get {
-				bool			retVal = obj.SignalTrack;
-				return retVal;
+				return obj.SignalTrack;
 				}
 				set {
 					obj.SignalTrack = value;
@@ -171,8 +154,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public int SignalTrackChannel {
 				get {
-				short			retVal = obj.SignalTrackChannel;
-				return (int) retVal;
+				return obj.SignalTrackChannel;
 				}
 				set {
 					obj.SignalTrackChannel = (short) value;
@@ -180,8 +162,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double Span {
 				get {
-				double			retVal = obj.Span;
-				return retVal;
+				return obj.Span;
 				}
 				set {
 					obj.Span = value;
@@ -189,8 +170,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double StartFreq {
 				get {
-				double			retVal = obj.StartFreq;
-				return retVal;
+				return obj.StartFreq;
 				}
 				set {
 					obj.StartFreq = value;
@@ -198,8 +178,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double Step {
 				get {
-				double			retVal = obj.Step;
-				return retVal;
+				return obj.Step;
 				}
 				set {
 					obj.Step = value;
@@ -207,8 +186,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool StepAuto {
 				get {
-				bool			retVal = obj.StepAuto;
-				return retVal;
+				return obj.StepAuto;
 				}
 				set {
 					obj.StepAuto = value;
@@ -216,8 +194,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public double StopFreq {
 				get {
-				double			retVal = obj.StopFreq;
-				return retVal;
+				return obj.StopFreq;
 				}
 				set {
 					obj.StopFreq = value;
@@ -225,8 +202,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public WindowType Window {
 				get {
-				TallalorVsaVector.measFreqWindowType retVal = obj.Window;
-				return (WindowType) retVal;
+				return (WindowType) obj.Window;
 				}
 				set {
 					obj.Window = (TallalorVsaVector.measFreqWindowType) value;
@@ -234,8 +210,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public bool Zoom {
 				get {
-				bool			retVal = obj.Zoom;
-				return retVal;
+				return obj.Zoom;
 				}
 				set {
 					obj.Zoom = value;
