@@ -18,20 +18,16 @@ namespace Agilent.Vsa.Instrument
 		/// call.
 		/// </summary>
 		override public string Address(ModuleType hw, int chan) {
-				string			retVal = obj.get_Address((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_Address((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public string DefaultAddress(bool simulate, ModuleType hw, int chan) {
-				string			retVal = obj.get_DefaultAddress(simulate, (TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_DefaultAddress(simulate, (TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public string DriverRev(ModuleType hw, int chan) {
-				string			retVal = obj.get_DriverRev((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_DriverRev((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public bool EnableRefLock(ModuleType hw, int chan) {
-				bool			retVal = obj.get_EnableRefLock((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_EnableRefLock((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		/// <summary>
 		/// Returns the prior lock setting; the automation setter takes the new value by reference,
@@ -44,8 +40,7 @@ namespace Agilent.Vsa.Instrument
 				return oldVal;
 		}
 		override public double ExtRefFreq(ModuleType hw, int chan) {
-				double			retVal = obj.get_ExtRefFreq((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_ExtRefFreq((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		/// <summary>
 		/// The old frequency is read first and returned once the new one has been written.
@@ -57,8 +52,7 @@ namespace Agilent.Vsa.Instrument
 				return oldVal;
 		}
 		override public bool ExtRefMaster(ModuleType hw, int chan) {
-				bool			retVal = obj.get_ExtRefMaster((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_ExtRefMaster((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public bool ExtRefMaster(ModuleType hw, int chan, bool newVal) {
 				// Swap values to return old value and set the new one
@@ -67,16 +61,13 @@ namespace Agilent.Vsa.Instrument
 				return oldVal;
 		}
 		override public string FirmwareRev(ModuleType hw, int chan) {
-				string			retVal = obj.get_FirmwareRev((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_FirmwareRev((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public string Model(ModuleType hw, int chan) {
-				string			retVal = obj.get_Model((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_Model((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public object Parameter(ModuleType hw, int chan, string name) {
-				object			retVal = obj.get_Parameter((TallalorVsaVector.HardwareModuleType) hw, (short) chan, name);
-				return retVal;
+				return obj.get_Parameter((TallalorVsaVector.HardwareModuleType) hw, (short) chan, name);
 		}
 		/// <summary>
 		/// The value is passed as an untyped object; its type is checked only by the analyzer for
@@ -91,34 +82,29 @@ namespace Agilent.Vsa.Instrument
 		override public string[] ParameterNames(ModuleType hw, int chan) {
 				// Converts the automation result into a string array through the base class
 				// helper.
-				string[]		retVal = (string[]) ToArray(obj.get_ParameterNames((TallalorVsaVector.HardwareModuleType) hw, (short) chan), typeof (string));
-				return retVal;
+				return (string[]) ToArray(obj.get_ParameterNames((TallalorVsaVector.HardwareModuleType) hw, (short) chan), typeof (string));
 		}
 		override public bool SaveAddresses {
 				get {
-				bool			retVal = obj.SaveAddresses;
-				return retVal;
+				return obj.SaveAddresses;
 				}
 				set {
 					obj.SaveAddresses = value;
 				}
 		}
 		override public string SavedAddress(ModuleType hw, int chan) {
-				string			retVal = obj.get_SavedAddress((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_SavedAddress((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		override public bool SelectDefault {
 				get {
-				bool			retVal = obj.SelectDefault;
-				return retVal;
+				return obj.SelectDefault;
 				}
 				set {
 					obj.SelectDefault = value;
 				}
 		}
 		override public string SerialNumber(ModuleType hw, int chan) {
-				string			retVal = obj.get_SerialNumber((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
-				return retVal;
+				return obj.get_SerialNumber((TallalorVsaVector.HardwareModuleType) hw, (short) chan);
 		}
 		/// <summary>
 		/// The three arrays are passed through unchanged; how their lengths relate to channels is
@@ -130,8 +116,7 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		override public bool Simulate {
 				get {
-				bool			retVal = obj.Simulate;
-				return retVal;
+				return obj.Simulate;
 			}
 		}
 	}
