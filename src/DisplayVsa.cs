@@ -33,8 +33,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int ColorCount {
 				get {
-				int			retVal = obj.ColorCount;
-				return retVal;
+				return obj.ColorCount;
 			}
 		}
 		override public void Default() {obj.Default();}
@@ -76,8 +75,7 @@ namespace Agilent.Vsa.Instrument
 				return oldVal;
 		}
 		override public bool IsColorByTrace(ColorType what) {
-				bool			retVal = obj.get_IsColorByTrace((TallalorVsaVector.DisplayColorType) what);
-				return retVal;
+				return obj.get_IsColorByTrace((TallalorVsaVector.DisplayColorType) what);
 		}
 		/// <summary>
 		/// The index is narrowed to short before being passed on.
@@ -94,8 +92,7 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int MapUserColorCount {
 				get {
-				int			retVal = obj.MapUserColorCount;
-				return retVal;
+				return obj.MapUserColorCount;
 				}
 				set {
 					obj.MapUserColorCount = (short) value;
@@ -129,14 +126,12 @@ namespace Agilent.Vsa.Instrument
 		}
 		override public int MapUserColorMaxCount {
 				get {
-				int			retVal = obj.MapUserColorMaxCount;
-				return retVal;
+				return obj.MapUserColorMaxCount;
 			}
 		}
 		override public bool MenuVisible {
 				get {
-				bool			retVal = obj.MenuVisible;
-				return retVal;
+				return obj.MenuVisible;
 				}
 				set {
 					obj.MenuVisible = value;
@@ -148,8 +143,7 @@ namespace Agilent.Vsa.Instrument
 		override public void SaveMapUserColorFile(string filename) {obj.SaveMapUserColorFile(filename);}
 		override public bool StatusVisible {
 				get {
-				bool			retVal = obj.StatusVisible;
-				return retVal;
+				return obj.StatusVisible;
 				}
 				set {
 					obj.StatusVisible = value;
