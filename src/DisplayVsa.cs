@@ -41,18 +41,18 @@ namespace Agilent.Vsa.Instrument
 		override public Font Font(FontType what) {
 				// Builds a new System.Drawing.Font from the COM font's name, size and style flags;
 				// the caller owns it and should dispose it.
-				stdole.IFont retVal = obj.get_Font((TallalorVsaVector.DisplayFontType) what);  // retVal is a COM Font
+				stdole.IFont displayFont = obj.get_Font((TallalorVsaVector.DisplayFontType) what);
 				// The COM size is a decimal, so it is narrowed to float for System.Drawing.
-				float fontSize = (float) retVal.Size;
-				string fontName = retVal.Name;
+				float fontSize = (float) displayFont.Size;
+				string fontName = displayFont.Name;
 				FontStyle fontFlags = FontStyle.Regular;
-				if (retVal.Bold)
+				if (displayFont.Bold)
 					fontFlags |= FontStyle.Bold;
-				if (retVal.Italic)
+				if (displayFont.Italic)
 					fontFlags |= FontStyle.Italic;
-				if (retVal.Strikethrough)
+				if (displayFont.Strikethrough)
 					fontFlags |= FontStyle.Strikeout;
-				if (retVal.Underline)
+				if (displayFont.Underline)
 					fontFlags |= FontStyle.Underline;
 				return new Font(fontName, fontSize, fontFlags);
 		}
