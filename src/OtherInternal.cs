@@ -454,24 +454,24 @@ namespace Agilent.Vsa.Instrument
         public override System.Drawing.Image Picture
         {
             get {
-                string fn = System.IO.Path.GetTempFileName();
+                string tempFile = System.IO.Path.GetTempFileName();
                 // The stream is opened before SaveAsFile because the analyzer writes through the
                 // raw OS handle of this stream, not through a file name.
-                System.IO.FileStream ph = new System.IO.FileStream(fn, System.IO.FileMode.OpenOrCreate);
-                int outRts;
-                try { obj.Picture.SaveAsFile(ph.SafeFileHandle.DangerousGetHandle(), false, out outRts); }
-                catch { ph.Close(); System.IO.File.Delete(fn); throw; }
+                System.IO.FileStream stream = new System.IO.FileStream(tempFile, System.IO.FileMode.OpenOrCreate);
+                int size;
+                try { obj.Picture.SaveAsFile(stream.SafeFileHandle.DangerousGetHandle(), false, out size); }
+                catch { stream.Close(); System.IO.File.Delete(tempFile); throw; }
                 // The stream is closed before the Bitmap constructor opens the same path, so the
                 // written bytes are flushed and the file is not held open twice.
-                ph.Close();
+                stream.Close();
                 System.Drawing.Image ret;
                 // The image is copied into a new Bitmap and the file-backed one is disposed. A
                 // Bitmap built from a path keeps that file locked, so without the copy File.Delete
                 // below would fail.
-                using (System.Drawing.Bitmap fileImage = new System.Drawing.Bitmap(fn))
+                using (System.Drawing.Bitmap fileImage = new System.Drawing.Bitmap(tempFile))
                     ret = new System.Drawing.Bitmap(fileImage);
                 // If the Bitmap load throws, the file stays in the temp folder.
-                System.IO.File.Delete(fn);
+                System.IO.File.Delete(tempFile);
                 return ret;
             }
             set { throw new System.NotSupportedException(); }
