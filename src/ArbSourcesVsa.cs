@@ -43,8 +43,8 @@ namespace Agilent.Vsa.Instrument
 		}
 
 		/// <summary>
-		/// The index is 0-based with respect to MoveNext steps: index 0 reads Current with no
-		/// MoveNext. Any failure, an out-of-range index included, gives null.
+		/// The enumerator is moved index times, so index 1 gives the first source and index 0 reads
+		/// Current with no MoveNext. Any failure, an out-of-range index included, gives null.
 		/// </summary>
 		public override ArbSource Item(int index)
 		{

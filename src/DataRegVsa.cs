@@ -38,7 +38,7 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// The format string is passed through unchanged; the existing comment lists the accepted
+        /// The format string is passed through unchanged; the comment in the body lists the accepted
         /// names.
         /// </summary>
         public override void
