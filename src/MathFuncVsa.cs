@@ -47,7 +47,7 @@ namespace Agilent.Vsa.Instrument
             // The application is renamed first, then _name, so later lookups search for the new
             // name. If the rename throws, _name keeps the old one.
             set { ((TallalorVsaVector._MathFunc)obj).Name = value;
-            _name = value; ;}
+            _name = value; }
     }
         public override string  Text
 { get { return (string)((TallalorVsaVector._MathFunc)obj).Text;  }
