@@ -19,7 +19,7 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                return ((Agilent.Vsa.AgtVsaScalar._Application)((ApplicationSa)_oApp).obj).Display.Traces;
+                return ((ApplicationSa)_oApp).obj.Display.Traces;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Agilent.Vsa.Instrument
                 // other origin this returns null, so its members cannot be used.
                 if (_origin is Inputs)
                 {
-                    return ((Agilent.Vsa.AgtVsaScalar._Application)((ApplicationSa)_oApp).obj).Measurement.Inputs.Trigger;
+                    return ((ApplicationSa)_oApp).obj.Measurement.Inputs.Trigger;
                 }
                 else
                 {
@@ -638,7 +638,7 @@ namespace Agilent.Vsa.Instrument
             if (format == DataFormatType.ascii)
             {
 
-                object dataObj = (object)data;
+                object dataObj = data;
                 // Do it in ascii.
                 _fmtIO.WriteString(command + " ", false);
                 _fmtIO.WriteList(ref dataObj,
@@ -665,7 +665,7 @@ namespace Agilent.Vsa.Instrument
                 MyRead(string.Format("(Write<Bool>({0}): useFormat == {1} not supported", command, useFormat));
             }
 
-            object dataObj = (object)data;
+            object dataObj = data;
 
             // Do it in ascii boolean.
             _fmtIO.WriteString(command + " ", false);
@@ -916,7 +916,7 @@ namespace Agilent.Vsa.Instrument
                 resultBoolean = new bool[resultInt16.Length];
                 for (int i = 0; i < resultInt16.Length; ++i)
                 {
-                    resultBoolean[i] = (resultInt16[i] != (short)0);
+                    resultBoolean[i] = (resultInt16[i] != 0);
                 }
             }
             MyRead((resultBoolean == null) ? "NULL" : "Bool Array, size = " + resultBoolean.Length.ToString());
@@ -927,7 +927,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (IsConnectError)
             {
-                return (int)0;
+                return 0;
             }
             CheckQuery(ref command);
             CheckMessageAvailable();
@@ -962,7 +962,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (IsConnectError)
             {
-                return (int)0;
+                return 0;
             }
             CheckQuery(ref command);
             CheckMessageAvailable();

@@ -109,7 +109,7 @@ namespace Agilent.Vsa.Instrument
 
                 // any source other than external uses the magnitude
                 // trigger settings, so the remainder of the logic will work properly
-                if ((TrigSource)TriggerSource == TrigSource.External1)
+                if (TriggerSource == TrigSource.External1)
                     return ":TRIG:" + TrigSourceEnums[(int) TrigSource.External1] + ":";
                 else
                     return ":TRIG:" + TrigSourceEnums[(int) TrigSource.Magnitude] + ":";

@@ -52,7 +52,7 @@ namespace Agilent.Vsa.Instrument
             get { return app.ReadInt(app.DISP + "ACT") == _index; }
             // Writing false does nothing, because deactivating a trace is only possible by
             // activating another.
-            set { if (value) app.Write(app.DISP + "ACT", (int)_index); }
+            set { if (value) app.Write(app.DISP + "ACT", _index); }
         }
 
         public override double Aperture
@@ -384,7 +384,7 @@ namespace Agilent.Vsa.Instrument
             get
             {
                 // The marker is cached per trace index.
-                return (MarkerVsaScpi)CachedObject(typeof(MarkerVsaScpi), (int)_index);
+                return (MarkerVsaScpi)CachedObject(typeof(MarkerVsaScpi), _index);
             }
         }
 
