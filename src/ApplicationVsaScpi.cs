@@ -604,8 +604,7 @@ namespace Agilent.Vsa.Instrument
 
         internal string Quote(string value)
         {
-            value = "\"" + value + "\"";
-            return value;
+            return "\"" + value + "\"";
         }
 
         internal void Write(string command)

@@ -62,8 +62,7 @@ namespace Agilent.Vsa.Instrument
             isRepeat = (control == AvgControl.Repeat);
             style = StyleType.None;
 
-            AvgType types = type;
-            switch (types)
+            switch (type)
             {
                 case AvgType.Max:
                     style = StyleType.PeakHold;
