@@ -576,7 +576,7 @@ namespace Agilent.Vsa.Instrument
                 {
                     return false;
                 }
-                // Bit 16 of the status byte is set while a reply is waiting in the output queue.
+                // Bit 4 (value 16) of the status byte is set while a reply is waiting to be read.
                 return (_fmtIO.IO.ReadSTB() & MessageAvailableBit) != 0;
             }
         }
@@ -1341,8 +1341,8 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Bit values of the operation condition register. Bit 16 is set while a measurement is
-        /// running.
+        /// Bit values of the operation condition register. Bit 4 (value 16) is set while a
+        /// measurement is running.
         /// </summary>
         [Flags]
         internal  enum StatusBits

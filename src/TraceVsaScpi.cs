@@ -63,9 +63,9 @@ namespace Agilent.Vsa.Instrument
 
         /// <summary>
         /// Steps down from MAX_APERTURE by halving and returns whichever of the two steps around
-        /// pct is nearer. For example, with steps 8, 4, 2 and pct 3, it returns 4, since 4 - 3 &lt;
-        /// 3 - 2. A pct above the maximum returns the maximum, and a pct below every step returns
-        /// MIN_APERTURE.
+        /// pct is nearer. For example, with steps 8, 4, 2 and pct 3.5, it returns 4, since 4 - 3.5
+        /// &lt; 3.5 - 2. A pct above the maximum returns the maximum, and a pct below every step
+        /// returns MIN_APERTURE.
         /// </summary>
         public override double ApertureNearest(double pct)
         {
