@@ -1529,27 +1529,27 @@ namespace Agilent.Vsa.Instrument
         public override int PointsNearest(int value)
         {
 
-            int pts = ApplicationVsaScpi.MAX_BLOCK_SIZE;
+            int blockSize = ApplicationVsaScpi.MAX_BLOCK_SIZE;
 
-            // Each rung of the ladder is round(pts / 1.28) + 1. The top rung is 524288 / 1.28 + 1
-            // = 409601 and the bottom rung is 64 / 1.28 + 1 = 51.
-            int dt = (int)Math.Round((double)pts / 1.28) + 1;
+            // Each rung of the ladder is round(blockSize / 1.28) + 1. The top rung is
+            // 524288 / 1.28 + 1 = 409601 and the bottom rung is 64 / 1.28 + 1 = 51.
+            int points = (int)Math.Round((double)blockSize / 1.28) + 1;
 
             // Halves the block size on each pass down to MIN_BLOCK_SIZE, so the rungs are 524288,
             // 262144, and so on down to 64.
-            for (; pts >= ApplicationVsaScpi.MIN_BLOCK_SIZE; pts /= 2)
+            for (; blockSize >= ApplicationVsaScpi.MIN_BLOCK_SIZE; blockSize /= 2)
             {
-                int prevDt = dt;
-                dt = (int)Math.Round((double)pts / 1.28) + 1;
-                if (value > dt)
+                int prevPoints = points;
+                points = (int)Math.Round((double)blockSize / 1.28) + 1;
+                if (value > points)
                 {
                     // Returns the first rung whose point count still covers the requested value.
                     // With a value of 300000, the rung for 262144 gives 204801, which is too
                     // small, so the answer is the previous rung, 409601.
-                    return prevDt;
+                    return prevPoints;
                 }
             }
-            return dt;
+            return points;
         }
 
         public override double ResBW
