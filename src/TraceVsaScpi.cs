@@ -211,15 +211,15 @@ namespace Agilent.Vsa.Instrument
             {
                 // Measurement names are all names minus "No Data", marker summaries, math results
                 // and registers; the result is null when none remain.
-                System.Collections.Generic.List<string> l = new System.Collections.Generic.List<string>(DataNames);
+                System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>(DataNames);
 
-                Remove(l, new string[] { DataNameNoData }); // no data
-                Remove(l, DataNamesMarker);
-                Remove(l, DataNamesMath);
-                Remove(l, DataNamesReg);
+                Remove(names, new string[] { DataNameNoData }); // no data
+                Remove(names, DataNamesMarker);
+                Remove(names, DataNamesMath);
+                Remove(names, DataNamesReg);
 
-                if (l.Count <= 0) return null;
-                return l.ToArray();
+                if (names.Count <= 0) return null;
+                return names.ToArray();
             }
         }
 
