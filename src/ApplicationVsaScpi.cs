@@ -19,7 +19,7 @@ namespace Agilent.Vsa.Instrument
         {
             get
             {
-                return ((Agilent.Vsa.AgtVsaScalar._Application)((ApplicationSa)_oApp).obj).Display.Traces;
+                return ((ApplicationSa)_oApp).obj.Display.Traces;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Agilent.Vsa.Instrument
                 // other origin this returns null, so its members cannot be used.
                 if (_origin is Inputs)
                 {
-                    return ((Agilent.Vsa.AgtVsaScalar._Application)((ApplicationSa)_oApp).obj).Measurement.Inputs.Trigger;
+                    return ((ApplicationSa)_oApp).obj.Measurement.Inputs.Trigger;
                 }
                 else
                 {
@@ -576,7 +576,7 @@ namespace Agilent.Vsa.Instrument
                 {
                     return false;
                 }
-                // Bit 16 of the status byte is set while a reply is waiting in the output queue.
+                // Bit 4 (value 16) of the status byte is set while a reply is waiting to be read.
                 return (_fmtIO.IO.ReadSTB() & MessageAvailableBit) != 0;
             }
         }
@@ -604,8 +604,7 @@ namespace Agilent.Vsa.Instrument
 
         internal string Quote(string value)
         {
-            value = "\"" + value + "\"";
-            return value;
+            return "\"" + value + "\"";
         }
 
         internal void Write(string command)
@@ -638,7 +637,7 @@ namespace Agilent.Vsa.Instrument
             if (format == DataFormatType.ascii)
             {
 
-                object dataObj = (object)data;
+                object dataObj = data;
                 // Do it in ascii.
                 _fmtIO.WriteString(command + " ", false);
                 _fmtIO.WriteList(ref dataObj,
@@ -665,7 +664,7 @@ namespace Agilent.Vsa.Instrument
                 MyRead(string.Format("(Write<Bool>({0}): useFormat == {1} not supported", command, useFormat));
             }
 
-            object dataObj = (object)data;
+            object dataObj = data;
 
             // Do it in ascii boolean.
             _fmtIO.WriteString(command + " ", false);
@@ -916,7 +915,7 @@ namespace Agilent.Vsa.Instrument
                 resultBoolean = new bool[resultInt16.Length];
                 for (int i = 0; i < resultInt16.Length; ++i)
                 {
-                    resultBoolean[i] = (resultInt16[i] != (short)0);
+                    resultBoolean[i] = (resultInt16[i] != 0);
                 }
             }
             MyRead((resultBoolean == null) ? "NULL" : "Bool Array, size = " + resultBoolean.Length.ToString());
@@ -927,7 +926,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (IsConnectError)
             {
-                return (int)0;
+                return 0;
             }
             CheckQuery(ref command);
             CheckMessageAvailable();
@@ -962,7 +961,7 @@ namespace Agilent.Vsa.Instrument
         {
             if (IsConnectError)
             {
-                return (int)0;
+                return 0;
             }
             CheckQuery(ref command);
             CheckMessageAvailable();
@@ -1342,8 +1341,8 @@ namespace Agilent.Vsa.Instrument
         }
 
         /// <summary>
-        /// Bit values of the operation condition register. Bit 16 is set while a measurement is
-        /// running.
+        /// Bit values of the operation condition register. Bit 4 (value 16) is set while a
+        /// measurement is running.
         /// </summary>
         [Flags]
         internal  enum StatusBits
@@ -1530,27 +1529,27 @@ namespace Agilent.Vsa.Instrument
         public override int PointsNearest(int value)
         {
 
-            int pts = ApplicationVsaScpi.MAX_BLOCK_SIZE;
+            int blockSize = ApplicationVsaScpi.MAX_BLOCK_SIZE;
 
-            // Each rung of the ladder is round(pts / 1.28) + 1. The top rung is 524288 / 1.28 + 1
-            // = 409601 and the bottom rung is 64 / 1.28 + 1 = 51.
-            int dt = (int)Math.Round((double)pts / 1.28) + 1;
+            // Each rung of the ladder is round(blockSize / 1.28) + 1. The top rung is
+            // 524288 / 1.28 + 1 = 409601 and the bottom rung is 64 / 1.28 + 1 = 51.
+            int points = (int)Math.Round((double)blockSize / 1.28) + 1;
 
             // Halves the block size on each pass down to MIN_BLOCK_SIZE, so the rungs are 524288,
             // 262144, and so on down to 64.
-            for (; pts >= ApplicationVsaScpi.MIN_BLOCK_SIZE; pts /= 2)
+            for (; blockSize >= ApplicationVsaScpi.MIN_BLOCK_SIZE; blockSize /= 2)
             {
-                int prevDt = dt;
-                dt = (int)Math.Round((double)pts / 1.28) + 1;
-                if (value > dt)
+                int prevPoints = points;
+                points = (int)Math.Round((double)blockSize / 1.28) + 1;
+                if (value > points)
                 {
                     // Returns the first rung whose point count still covers the requested value.
                     // With a value of 300000, the rung for 262144 gives 204801, which is too
                     // small, so the answer is the previous rung, 409601.
-                    return prevDt;
+                    return prevPoints;
                 }
             }
-            return dt;
+            return points;
         }
 
         public override double ResBW

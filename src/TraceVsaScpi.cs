@@ -52,7 +52,7 @@ namespace Agilent.Vsa.Instrument
             get { return app.ReadInt(app.DISP + "ACT") == _index; }
             // Writing false does nothing, because deactivating a trace is only possible by
             // activating another.
-            set { if (value) app.Write(app.DISP + "ACT", (int)_index); }
+            set { if (value) app.Write(app.DISP + "ACT", _index); }
         }
 
         public override double Aperture
@@ -63,9 +63,9 @@ namespace Agilent.Vsa.Instrument
 
         /// <summary>
         /// Steps down from MAX_APERTURE by halving and returns whichever of the two steps around
-        /// pct is nearer. For example, with steps 8, 4, 2 and pct 3, it returns 4, since 4 - 3 &lt;
-        /// 3 - 2. A pct above the maximum returns the maximum, and a pct below every step returns
-        /// MIN_APERTURE.
+        /// pct is nearer. For example, with steps 8, 4, 2 and pct 3.5, it returns 4, since 4 - 3.5
+        /// &lt; 3.5 - 2. A pct above the maximum returns the maximum, and a pct below every step
+        /// returns MIN_APERTURE.
         /// </summary>
         public override double ApertureNearest(double pct)
         {
@@ -211,15 +211,15 @@ namespace Agilent.Vsa.Instrument
             {
                 // Measurement names are all names minus "No Data", marker summaries, math results
                 // and registers; the result is null when none remain.
-                System.Collections.Generic.List<string> l = new System.Collections.Generic.List<string>(DataNames);
+                System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>(DataNames);
 
-                Remove(l, new string[] { DataNameNoData }); // no data
-                Remove(l, DataNamesMarker);
-                Remove(l, DataNamesMath);
-                Remove(l, DataNamesReg);
+                Remove(names, new string[] { DataNameNoData }); // no data
+                Remove(names, DataNamesMarker);
+                Remove(names, DataNamesMath);
+                Remove(names, DataNamesReg);
 
-                if (l.Count <= 0) return null;
-                return l.ToArray();
+                if (names.Count <= 0) return null;
+                return names.ToArray();
             }
         }
 
@@ -384,7 +384,7 @@ namespace Agilent.Vsa.Instrument
             get
             {
                 // The marker is cached per trace index.
-                return (MarkerVsaScpi)CachedObject(typeof(MarkerVsaScpi), (int)_index);
+                return (MarkerVsaScpi)CachedObject(typeof(MarkerVsaScpi), _index);
             }
         }
 
