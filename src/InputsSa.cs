@@ -31,7 +31,7 @@ namespace Agilent.Vsa.Instrument
         public override Trigger Trigger
         {
             // The trigger is cached with this Inputs object passed as its parent argument.
-            get { return (TriggerSa)CachedObject( typeof( TriggerSa ), (AnalyzerBase)this ); }
+            get { return (TriggerSa)CachedObject( typeof( TriggerSa ), this ); }
         }
     }
 }
