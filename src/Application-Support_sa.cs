@@ -489,7 +489,6 @@ namespace Agilent.Vsa.Instrument
 		/// </summary>
 		public override object Item(int index)
 		{
-			object mf = null;
 			try
 			{
 				// unfortunately the COM-VSA Plugins collection wrapper does not expose the item member
@@ -498,8 +497,7 @@ namespace Agilent.Vsa.Instrument
 				enu.Reset();
 				for (int i=0; i<index; i++) 
 					enu.MoveNext();
-				mf = enu.Current;
-				return mf;
+				return enu.Current;
 			}
 			catch 
 			{
