@@ -29,7 +29,7 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override MathFunc Item(int index)
 {            
-            TallalorVsaVector.MathFunc obj0 = null;
+            TallalorVsaVector.MathFunc mathFunc = null;
             try
             {
                 System.Collections.IEnumerator e = ((TallalorVsaVector._MathFuncs)obj).GetEnumerator(); e.Reset();
@@ -37,8 +37,8 @@ namespace Agilent.Vsa.Instrument
                 // and the catch returns null.
                 for (int i = 0; i < index; i++)
                     e.MoveNext();
-                obj0 = (TallalorVsaVector.MathFunc)e.Current;
-                return new MathFuncVsa(_oApp, (string)((TallalorVsaVector._MathFunc)obj0).Name);
+                mathFunc = (TallalorVsaVector.MathFunc)e.Current;
+                return new MathFuncVsa(_oApp, (string)((TallalorVsaVector._MathFunc)mathFunc).Name);
             }
             catch
             {
@@ -68,8 +68,8 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override MathFunc NewMathFunc()
 {            
-            TallalorVsaVector.MathFunc obj0 = ((TallalorVsaVector._MathFuncs)obj).NewMathFunc();
-            return new MathFuncVsa(_oApp, (string)((TallalorVsaVector._MathFunc)obj0).Name);
+            TallalorVsaVector.MathFunc mathFunc = ((TallalorVsaVector._MathFuncs)obj).NewMathFunc();
+            return new MathFuncVsa(_oApp, (string)((TallalorVsaVector._MathFunc)mathFunc).Name);
             }
         public override void  RemoveAll()
 {            ((TallalorVsaVector._MathFuncs)obj).RemoveAll();}

@@ -18,9 +18,9 @@ namespace Agilent.Vsa.Instrument
                 e.Reset();
                 while (e.MoveNext())
                 {
-                    TallalorVsaVector.OfdmaDownlinkBurst m = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                    if (m.Name == _name)
-                        return m;
+                    TallalorVsaVector.OfdmaDownlinkBurst current = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
+                    if (current.Name == _name)
+                        return current;
                 }
                 throw new System.NullReferenceException(String.Format("Burst '{0}' does not exist", _name));
             }

@@ -32,14 +32,14 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override object Item(int index)
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = null;
+            TallalorVsaVector.OfdmaDownlinkBurst burst = null;
             try
             {
                 System.Collections.IEnumerator e = obj.GetEnumerator(); e.Reset();
                 for (int i = 0; i < index; i++)
                     e.MoveNext ();
-                obj0 = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, obj0.Name);
+                burst = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
+                return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, burst.Name);
             }
             catch
             {
@@ -56,8 +56,8 @@ namespace Agilent.Vsa.Instrument
             e.Reset ();
             while (e.MoveNext ())
            {
-                TallalorVsaVector.OfdmaDownlinkBurst m = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
-                if (m != null && m.Name == name)
+                TallalorVsaVector.OfdmaDownlinkBurst current = (TallalorVsaVector.OfdmaDownlinkBurst)e.Current;
+                if (current != null && current.Name == name)
                 {
                     return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, name);
                 }
@@ -66,8 +66,8 @@ namespace Agilent.Vsa.Instrument
             }
         public override OfdmaBurst NewBurst()
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = obj.NewBurst();
-            return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, obj0.Name);
+            TallalorVsaVector.OfdmaDownlinkBurst burst = obj.NewBurst();
+            return new OfdmaDownlinkBurstVsa (_oApp, _mfName, _index, _zName, burst.Name);
              }
         /// <summary>
         /// The burst is created first and renamed afterwards. If the rename throws, the unnamed new
@@ -75,11 +75,11 @@ namespace Agilent.Vsa.Instrument
         /// </summary>
         public override OfdmaBurst NewBurst(string name)
 {
-            TallalorVsaVector.OfdmaDownlinkBurst obj0 = obj.NewBurst();
-            obj0.Name = name;
+            TallalorVsaVector.OfdmaDownlinkBurst burst = obj.NewBurst();
+            burst.Name = name;
             // The name is read back, so the wrapper holds the name the application stored rather
             // than the requested one.
-            return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, obj0.Name);
+            return new OfdmaDownlinkBurstVsa (_oApp,  _mfName, _index,  _zName, burst.Name);
               }
         /// <summary>
         /// The index is narrowed to short before removal.
