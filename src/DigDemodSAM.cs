@@ -601,7 +601,7 @@ namespace Agilent.Vsa.Instrument
     internal class DigDemodSAMSafe : DigDemodSAM
     {
         #region Constructors
-        // should never be called
+        // built only through Application.CachedObject
         internal DigDemodSAMSafe(Application oApp) : base(oApp) { }
         #endregion
         /// <summary>

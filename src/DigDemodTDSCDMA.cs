@@ -898,7 +898,7 @@ namespace Agilent.Vsa.Instrument
 	internal class DigDemodTDSCDMASafe : DigDemodTDSCDMA
 	{
 		#region Constructors
-		// should never be called
+		// built only through Application.CachedObject
 		internal DigDemodTDSCDMASafe(Application oApp) : base(oApp) { }
 		#endregion
 		/// <summary>

@@ -394,7 +394,7 @@ namespace Agilent.Vsa.Instrument
     internal class DisplaySafe : Display
     {
         #region Constructors
-        // should never be called
+        // built only through Application.CachedObject
         internal DisplaySafe(Application oApp) : base(oApp) { }
         #endregion
         public override Color Color(ColorType what, int traceNum)

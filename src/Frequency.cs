@@ -539,7 +539,7 @@ namespace Agilent.Vsa.Instrument
 	internal class FrequencySafe : Frequency
 	{
 		#region Constructors
-		// should never be called
+		// built only through Application.CachedObject
 		internal FrequencySafe(Application oApp) : base(oApp) { }
 		#endregion
 		public override bool AutoFreqPoints
