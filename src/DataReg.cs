@@ -18,7 +18,7 @@ namespace Agilent.Vsa.Instrument
     /// Creates a data register object.
     /// </summary>
     /// <param name="oApp">Owning application.</param>
-    /// <param name="index">Zero based register index.</param>
+    /// <param name="index">One based register index.</param>
     internal DataReg( Application oApp, int index ): base( oApp )
     {
       // The cast truncates to 16 bits, so an index outside the short range wraps to a different
@@ -84,7 +84,7 @@ namespace Agilent.Vsa.Instrument
     /// <summary>
     /// Returns the DataReg object, based on index.
     /// </summary>
-    /// <param name="index">Zero based index to the data register item.</param>
+    /// <param name="index">One based index to the data register item.</param>
     /// <returns>Data register item.</returns>
     /// <exception cref="ArgumentOutOfRangeException">
     /// When index is out of range.
